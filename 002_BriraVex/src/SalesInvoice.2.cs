@@ -1,0 +1,320 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+//Database
+using LanraVan;
+
+//Dev Express
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
+
+namespace BriraVex
+{
+    public partial class SalesInvoice : Form
+    {
+        private void PrintInvoice(int s_Invid)
+        {
+            try
+            {
+                db = new FrxDbEntities();
+                // An unknown invoice id returns without printing and without a message.
+                tblInvoiceMaster Obj = db.tblInvoiceMasters.Where(c => c.InvoiceId == s_Invid).FirstOrDefault();
+                if (Obj == null)
+                    return;
+
+                string InvoiceNo = Obj.InvoiceNo;
+                // Create an instance of the report.
+                XtraReport report = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultInvoiceTemplate + ".frxr", true);
+
+                ReportPrintTool pt = new ReportPrintTool(report);
+
+                CmFun.XtraReportPageSizeAndOrientationSet(report, CommanSettings.gDefaultInvoiceTemplatePageSize, CommanSettings.gDefaultInvoiceTemplatePageOrientation);
+
+                //Set the parameter value.
+                report.Parameters["InvNo"].Value = InvoiceNo;
+                // Hiding the parameter stops the preview from asking the user for the invoice
+                // number.
+                report.Parameters["InvNo"].Visible = false;
+
+                // The amount-in-words parameter is set only when the template declares more than
+                // one parameter. The second parameter is expected to be named ToWord.
+                if (report.Parameters.Count > 1)
+                {
+
+                    report.Parameters["ToWord"].Value = CommonFunction.NumberToWord(Convert.ToDouble(Obj.BillAmount));
+                    report.Parameters["ToWord"].Visible = false;
+                }
+
+
+
+
+                String DefaultPrinter = CommonFunction.GetDefaultPrinter();
+                // An empty printer name means no default printer was found. The user is told and
+                // nothing is printed.
+                if (DefaultPrinter.Length > 0)
+                {
+                    pt.Print(DefaultPrinter);
+                }
+                else
+                {
+                    XtraMessageBox.Show("Kindly check default printer not set.");
+                }
+            }
+            catch (Exception ex)
+            {
+                // Print failures are only logged, so the user sees no error.
+                CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+            }
+        }
+
+        private string InvoiceUpdate()
+        {
+            using (FrxDbEntities db = new FrxDbEntities())
+            {
+                // The book is looked up by its displayed name before the transaction starts. If no
+                // book matches, reading its SerialId throws and the update is rolled back.
+                var BookDetail = db.SerialMsts.Where(c => c.TransactionName == CmbBook.Text).FirstOrDefault();
+               
+                db.Connection.Open();
+                // Every SaveChanges call below runs inside this transaction because the connection
+                // was opened by hand first, so the Rollback in the catch undoes every step from
+                // the master row to the receipt.
+                System.Data.Common.DbTransaction dbTran = db.Connection.BeginTransaction();
+                
+                try
+                {
+                    var query = (from itm in db.tblInvoiceMasters
+                                 where itm.InvoiceId == PkVal
+                                 select itm);
+
+                    tblInvoiceMaster tblInvoiceMaster = query.FirstOrDefault();
+
+                    tblInvoiceMaster.InvoiceNo = txtQuotationNo.Text;
+                    tblInvoiceMaster.InvoiceNumber = Convert.ToInt32(txtQuotationNo.Tag);
+                    tblInvoiceMaster.InvoiceType = cmbInvoiceType.Text;
+                    tblInvoiceMaster.BookId = Convert.ToInt16(BookDetail.SerialId);
+                    tblInvoiceMaster.BookName = CmbBook.Text;
+                    tblInvoiceMaster.Title = txtTitle.Text;
+                    tblInvoiceMaster.Date = Convert.ToDateTime(dtpDate.Text);
+                    tblInvoiceMaster.DueDate = Convert.ToDateTime(dtpDueDate.Text);
+                    tblInvoiceMaster.Referance = txtReferenceNo.Text;
+
+                    // The type is compared case-insensitively. A cash sale stores customer id 0
+                    // with the typed name, address and contact. A type that is neither cash nor
+                    // credit leaves the customer fields unchanged.
+                    if (cmbInvoiceType.Text.ToLower() == "cash")
+                    {
+                        tblInvoiceMaster.CustomerId = 0;
+                        tblInvoiceMaster.CustomerName = txtCustomerName.Text;
+                        tblInvoiceMaster.CustomerAddress = txtCustomerAddress.Text;
+                        tblInvoiceMaster.CustomerContactNo = txtCustomerContactNo.Text;
+                    }
+                    else if (cmbInvoiceType.Text.ToLower() == "credit")
+                    {
+                        tblInvoiceMaster.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
+                        tblInvoiceMaster.CustomerName = sledCustomerName.Text;
+                    }
+                    
+                    tblInvoiceMaster.SalePersonId = Convert.ToInt16(sledSalesPerson.EditValue);
+                    tblInvoiceMaster.CustomerNote = txtCustomerNotes.Text;
+                    tblInvoiceMaster.TermsAndConditions = txtTermsAndConditions.Text;
+                    // The entry date and time are reset to the moment of this update, not kept
+                    // from the first save.
+                    tblInvoiceMaster.EntryDate = DateTime.Now.Date;
+                    tblInvoiceMaster.EntryTime = DateTime.Now.ToShortTimeString();
+                    tblInvoiceMaster.isDiscountItemLevel = isDiscountItemLevel;
+                    tblInvoiceMaster.isDiscountTotalLevel = isDiscountTotalLevel;
+                    tblInvoiceMaster.isDiscountBeforeTax = isDiscountBeforeTax;
+                    tblInvoiceMaster.isDiscountAfterTax = isDiscountAfterTax;
+                    tblInvoiceMaster.UserId = 1;
+
+                    tblInvoiceMaster.IsCustomerNote = txtCustomerNotes.Tag.ToString();
+                    tblInvoiceMaster.IsTermsAndConditions = txtTermsAndConditions.Tag.ToString();
+                    tblInvoiceMaster.BillAmount = Convert.ToDecimal(LblBillAmount.Text);
+                    tblInvoiceMaster.SeriesMode = pBtnNumberSettings.Tag.ToString();
+                    tblInvoiceMaster.DueDays = Convert.ToInt16(txtDueDays.Text);
+
+                    db.SaveChanges();
+
+                    if (tblInvoiceMaster.InvoiceId > 0)
+                    {
+                        // Detail lines are replaced, not merged: all stored lines for the invoice
+                        // are deleted and rebuilt from the grid. An empty grid leaves the invoice
+                        // with no lines.
+                        List<tblInvoiceDetail> DetailObj = db.tblInvoiceDetails.Where(c => c.InvoiceMasterId == PkVal).ToList();
+
+                        foreach (var itm in DetailObj)
+                        {
+                            db.tblInvoiceDetails.DeleteObject(itm);
+                            db.SaveChanges();
+                        }
+
+
+                        for (int i = 0; i < DgvItemDetails.Rows.Count; i++)
+                        {
+                            tblInvoiceDetail tblInvoice = new tblInvoiceDetail();
+
+                            tblInvoice.InvoiceMasterId = PkVal;
+                            tblInvoice.Date = dtpDate.DateTime;
+                            tblInvoice.SrNo = Convert.ToInt16(DgvItemDetails.Rows[i].Cells["iSrNo"].Value.ToString());
+                            tblInvoice.ItemId = Convert.ToInt16(DgvItemDetails.Rows[i].Cells["IItemCode"].Value.ToString());
+                            tblInvoice.Qty = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IQty"].Value.ToString());
+                            tblInvoice.Rate = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IRate"].Value.ToString());
+                            tblInvoice.Unit = DgvItemDetails.Rows[i].Cells["IUnit"].Value.ToString();
+                            tblInvoice.BeforeTaxDiscountPer = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IDiscountBeforeTaxPer"].Value.ToString());
+                            tblInvoice.BeforeTaxDiscountAmount = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IDiscountBeforeTaxAmt"].Value.ToString());
+                            tblInvoice.AfterTaxDiscountPer = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IDiscountAfterTaxPer"].Value.ToString());
+                            tblInvoice.AfterTaxDiscountAmount = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IDiscountAfterTaxAmt"].Value.ToString());
+                            tblInvoice.TaxId = Convert.ToInt16(DgvItemDetails.Rows[i].Cells["ITaxCode"].Value.ToString());
+                            tblInvoice.ItemAmount = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IAmount"].Value.ToString());
+                            // The include-tax flag is stored as the string "1" or "0", not as a
+                            // boolean.
+                            if (Convert.ToBoolean(DgvItemDetails.Rows[i].Cells["iAmtIncludeTax"].Value) == true)
+                                tblInvoice.IsAmountIncludeTax = "1";
+                            else
+                                tblInvoice.IsAmountIncludeTax = "0";
+                            tblInvoice.Description = DgvItemDetails.Rows[i].Cells["iItemDesc"].Value.ToString();
+                            tblInvoice.TaxableAmount = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["INetAmount"].Value.ToString());
+                            tblInvoice.BeforeTaxDiscountAmountPerQty = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IDiscountBeforeTaxAmtPerQty"].Value.ToString());
+                            tblInvoice.ItemAmountPerQty = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IAmountPerQty"].Value.ToString());
+                            tblInvoice.TaxableAmountPerQty = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["INetAmountPerQty"].Value.ToString());
+
+                            db.tblInvoiceDetails.AddObject(tblInvoice);
+                            db.SaveChanges();
+                        }
+
+                    }
+
+
+                    if (tblInvoiceMaster.InvoiceId > 0)
+                    {
+                        // The tax summary is also rebuilt from scratch, the same way as the detail
+                        // lines.
+                        List<tblInvoiceTaxesSummary> TaxInvSumm = db.tblInvoiceTaxesSummaries.Where(c => c.InvoiceMasterId == PkVal).ToList();
+
+                        foreach (var itm in TaxInvSumm)
+                        {
+                            db.tblInvoiceTaxesSummaries.DeleteObject(itm);
+                            db.SaveChanges();
+                        }
+                        for (int i = 0; i < DgvCalculationDetail.Rows.Count; i++)
+                        {
+                            tblInvoiceTaxesSummary tblTaxesSummary = new tblInvoiceTaxesSummary();
+
+                            tblTaxesSummary.InvoiceMasterId = PkVal;
+                            // The serial number comes from the grid row order and starts at 1, so
+                            // the third row is stored as 3.
+                            tblTaxesSummary.TaxSummarySrNo = i + 1;
+                            tblTaxesSummary.FieldName = DgvCalculationDetail.Rows[i].Cells["LblName"].Value.ToString();
+                            // Empty percent and tax code cells are stored as an empty string. The
+                            // other cells call ToString on Value directly, so an empty cell there
+                            // throws and rolls back the whole update.
+                            tblTaxesSummary.FieldPer = DgvCalculationDetail.Rows[i].Cells["LblPer"].Value == null ? "" : DgvCalculationDetail.Rows[i].Cells["LblPer"].Value.ToString();
+                            tblTaxesSummary.FieldAmount = Convert.ToDecimal(DgvCalculationDetail.Rows[i].Cells["LblAmount"].Value.ToString());
+                            tblTaxesSummary.FieldCode = DgvCalculationDetail.Rows[i].Cells["LblTaxCode"].Value == null ? "" : DgvCalculationDetail.Rows[i].Cells["LblTaxCode"].Value.ToString();
+
+                            db.tblInvoiceTaxesSummaries.AddObject(tblTaxesSummary);
+                            db.SaveChanges();
+                        }
+                    }
+
+                    #region [Cash Invoice Receipt Add]
+                    if (cmbInvoiceType.Text.ToLower() == "cash")
+                    {
+                        // Only a receipt already linked to this invoice is updated; this method
+                        // never creates a receipt.
+                        var lCreatedReceiptNo = Convert.ToInt16(tblInvoiceMaster.ReceiptId);
+                        
+                        tblReceiptMaster ll = db.tblReceiptMasters.Where(n => n.ReceiptId == lCreatedReceiptNo).FirstOrDefault();
+                        if (ll != null)
+                        {
+                            var v1 = ll;
+                            v1.CustomerId = Convert.ToInt16(0);
+                            v1.ReceiveById = Convert.ToInt16(1);
+                            v1.ReceiveDate = Convert.ToDateTime(dtpDate.EditValue);
+                            v1.Amount = Convert.ToDecimal(LblBillAmount.Text);
+                            v1.ReferenceNo = txtReferenceNo.Text;
+                            v1.Remarks = "Receipt generated again cash bill : "+txtQuotationNo.Text;
+                            v1.Notes = "";
+                            v1.EntryDate = DateTime.Now;
+                            v1.EntryTime = DateTime.Now.ToShortTimeString();
+                            v1.UserId = Convert.ToInt16(CommanSettings.gUserId);
+                            v1.ReceivedAmount = Convert.ToDecimal(0);
+                            v1.ExcessAmount = Convert.ToDecimal(0);
+                            v1.EntryModule = this.Name;
+                            v1.EntryModuleMode = "CashReceipt" ;
+                            db.SaveChanges();
+                        }
+                        
+                        // The invoice is marked paid only when a receipt detail row exists for
+                        // this receipt id.
+                        if (lCreatedReceiptNo > 0)
+                        {
+                            tblReceiptDetail l1 = db.tblReceiptDetails.Where(n => n.ReceiptMasterId == lCreatedReceiptNo).FirstOrDefault();
+                            if (l1 != null)
+                            {
+                                var v1 = l1;
+                                v1.SrNo = 1;
+                                v1.InvoiceNo = txtQuotationNo.Text;
+                                v1.InvoiceId = tblInvoiceMaster.InvoiceId;
+                                v1.InvoiceDate = Convert.ToDateTime(dtpDate.EditValue);
+                                v1.BillAmount = Convert.ToDecimal(LblBillAmount.Text);
+                                v1.ReceivedAmount = Convert.ToDecimal(0);
+                                v1.DueAmount = Convert.ToDecimal(0);
+                                v1.ReceiveAmount = Convert.ToDecimal(LblBillAmount.Text);
+                                v1.DiscountAmount = Convert.ToDecimal(0);
+                                v1.BalanceAmount = Convert.ToDecimal(0);
+                                v1.EntryModule = this.Name;
+                                v1.EntryModuleMode = "CashReceipt";
+                                db.SaveChanges();
+
+                                // For cash sales the full bill amount counts as received. With a
+                                // due amount of 0, the invoice shows as settled.
+                                tblInvoiceMaster.ReceivedAmount = Convert.ToDecimal(LblBillAmount.Text);
+                                tblInvoiceMaster.DueAmount = Convert.ToDecimal(0);
+                                tblInvoiceMaster.ReceiptId = lCreatedReceiptNo;
+                                tblInvoiceMaster.ReceiveStatus = "Received";
+                                db.SaveChanges();
+                            }
+                        }
+                    }
+                    #endregion
+
+                    dbTran.Commit();
+                    db.AcceptAllChanges();
+
+                    // PkVal is cleared only after a successful commit. On failure it keeps its
+                    // value, so the same invoice can be saved again.
+                    PkVal = 0;
+
+                    // The caller gets the invoice id as text on success and an empty string on any
+                    // failure.
+                    return tblInvoiceMaster.InvoiceId.ToString();
+                }
+                catch (Exception ex)
+                {
+                    // The error is logged, not shown. The empty return is the only signal the
+                    // caller gets.
+                    dbTran.Rollback();
+                    CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                    return "";
+                }
+                finally
+                {
+                    if (dbTran != null)
+                        dbTran.Dispose();
+                }
+            }
+        }
+
+
+    }
+}
