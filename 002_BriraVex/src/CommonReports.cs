@@ -1,7 +1,7 @@
 using DevExpress.XtraReports.UI;
 using System;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using LanraVan;
 
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 namespace BriraVex
 {
     public partial class SalesInvoice : Form

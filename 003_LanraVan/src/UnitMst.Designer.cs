@@ -11,8 +11,8 @@ namespace LanraVan
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="UnitMst")]
-    public class UnitMst : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="UnitMst")]
+    public class UnitMst : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 UnitId
         {
             get
@@ -46,7 +46,7 @@ namespace LanraVan
                 if (_UnitId != value)
                 {
                     ReportPropertyChanging("UnitId");
-                    _UnitId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UnitId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UnitId");
                 }
             }
@@ -57,7 +57,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitName
         {
             get
@@ -67,7 +67,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("UnitName");
-                _UnitName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UnitName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UnitName");
             }
         }

@@ -9,10 +9,10 @@ namespace LanraVan
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="UserMst")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="UserMst")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class UserMst : global::System.Data.Objects.DataClasses.EntityObject
+    public class UserMst : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -40,7 +40,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 UserId
         {
             get
@@ -52,7 +52,7 @@ namespace LanraVan
                 if (_UserId != value)
                 {
                     ReportPropertyChanging("UserId");
-                    _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserId");
                 }
             }
@@ -63,7 +63,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String EmailId
         {
             get
@@ -73,7 +73,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("EmailId");
-                _EmailId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _EmailId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("EmailId");
             }
         }
@@ -83,7 +83,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Password
         {
             get
@@ -93,7 +93,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Password");
             }
         }
@@ -103,7 +103,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 IsActive
         {
             get
@@ -113,7 +113,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("IsActive");
-                _IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsActive");
             }
         }

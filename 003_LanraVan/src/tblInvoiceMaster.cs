@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace LanraVan
 {
@@ -11,7 +11,7 @@ namespace LanraVan
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblInvoiceMaster")]
-    public partial class tblInvoiceMaster : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblInvoiceMaster : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     

@@ -7,8 +7,8 @@ namespace LanraVan
 	/// </summary>
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblQuotationDetail")]
-	public partial class tblQuotationDetail : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblQuotationDetail")]
+	public partial class tblQuotationDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -34,7 +34,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public long QuotationDetailId
 		{
@@ -56,7 +56,7 @@ namespace LanraVan
 					// from the Changing hook leaves both the field and the tracker untouched.
 					OnQuotationDetailIdChanging(value);
 					ReportPropertyChanging("QuotationDetailId");
-					_QuotationDetailId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_QuotationDetailId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					// The name passed to ReportPropertyChanging and ReportPropertyChanged must
 					// match the mapped property name exactly. If the property is renamed and these
 					// strings are not, every assignment throws.
@@ -70,7 +70,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> QuotationMasterId
 		{
@@ -87,7 +87,7 @@ namespace LanraVan
 				ReportPropertyChanging("QuotationMasterId");
 				// Nullable int, matching tblQuotationMaster.QuotationId, while this line's own key
 				// is a long. It is a plain value with no navigation property declared.
-				_QuotationMasterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_QuotationMasterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("QuotationMasterId");
 				OnQuotationMasterIdChanged();
 			}
@@ -97,7 +97,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> Date
 		{
@@ -111,7 +111,7 @@ namespace LanraVan
 				ReportPropertyChanging("Date");
 				// Stored per line, apart from tblQuotationMaster.Date. Changing one never changes
 				// the other here.
-				_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Date");
 				OnDateChanged();
 			}
@@ -121,7 +121,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> SrNo
 		{
@@ -133,7 +133,7 @@ namespace LanraVan
 			{
 				OnSrNoChanging(value);
 				ReportPropertyChanging("SrNo");
-				_SrNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_SrNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("SrNo");
 				OnSrNoChanged();
 			}
@@ -143,7 +143,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> ItemId
 		{
@@ -155,7 +155,7 @@ namespace LanraVan
 			{
 				OnItemIdChanging(value);
 				ReportPropertyChanging("ItemId");
-				_ItemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_ItemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("ItemId");
 				OnItemIdChanged();
 			}
@@ -165,7 +165,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> Qty
 		{
@@ -181,7 +181,7 @@ namespace LanraVan
 				// itself.
 				OnQtyChanging(value);
 				ReportPropertyChanging("Qty");
-				_Qty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Qty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Qty");
 				OnQtyChanged();
 			}
@@ -191,7 +191,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> Rate
 		{
@@ -203,7 +203,7 @@ namespace LanraVan
 			{
 				OnRateChanging(value);
 				ReportPropertyChanging("Rate");
-				_Rate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Rate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Rate");
 				OnRateChanged();
 			}
@@ -213,7 +213,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Unit
 		{
@@ -227,7 +227,7 @@ namespace LanraVan
 				ReportPropertyChanging("Unit");
 				// The second argument true lets null through. With false, SetValidValue throws a
 				// ConstraintException for null.
-				_Unit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Unit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Unit");
 				OnUnitChanged();
 			}
@@ -237,7 +237,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> BeforeTaxDiscountPer
 		{
@@ -249,7 +249,7 @@ namespace LanraVan
 			{
 				OnBeforeTaxDiscountPerChanging(value);
 				ReportPropertyChanging("BeforeTaxDiscountPer");
-				_BeforeTaxDiscountPer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_BeforeTaxDiscountPer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("BeforeTaxDiscountPer");
 				OnBeforeTaxDiscountPerChanged();
 			}
@@ -259,7 +259,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> BeforeTaxDiscountAmount
 		{
@@ -271,7 +271,7 @@ namespace LanraVan
 			{
 				OnBeforeTaxDiscountAmountChanging(value);
 				ReportPropertyChanging("BeforeTaxDiscountAmount");
-				_BeforeTaxDiscountAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_BeforeTaxDiscountAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("BeforeTaxDiscountAmount");
 				OnBeforeTaxDiscountAmountChanged();
 			}
@@ -281,7 +281,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> AfterTaxDiscountPer
 		{
@@ -293,7 +293,7 @@ namespace LanraVan
 			{
 				OnAfterTaxDiscountPerChanging(value);
 				ReportPropertyChanging("AfterTaxDiscountPer");
-				_AfterTaxDiscountPer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_AfterTaxDiscountPer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("AfterTaxDiscountPer");
 				OnAfterTaxDiscountPerChanged();
 			}
@@ -303,7 +303,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> AfterTaxDiscountAmount
 		{
@@ -315,7 +315,7 @@ namespace LanraVan
 			{
 				OnAfterTaxDiscountAmountChanging(value);
 				ReportPropertyChanging("AfterTaxDiscountAmount");
-				_AfterTaxDiscountAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_AfterTaxDiscountAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("AfterTaxDiscountAmount");
 				OnAfterTaxDiscountAmountChanged();
 			}
@@ -325,7 +325,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> TaxId
 		{
@@ -337,7 +337,7 @@ namespace LanraVan
 			{
 				OnTaxIdChanging(value);
 				ReportPropertyChanging("TaxId");
-				_TaxId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_TaxId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("TaxId");
 				OnTaxIdChanged();
 			}
@@ -347,7 +347,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> ItemAmount
 		{
@@ -359,7 +359,7 @@ namespace LanraVan
 			{
 				OnItemAmountChanging(value);
 				ReportPropertyChanging("ItemAmount");
-				_ItemAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_ItemAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("ItemAmount");
 				OnItemAmountChanged();
 			}
@@ -369,7 +369,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string IsAmountIncludeTax
 		{
@@ -383,7 +383,7 @@ namespace LanraVan
 				// so readers must handle values other than the ones they expect.
 				OnIsAmountIncludeTaxChanging(value);
 				ReportPropertyChanging("IsAmountIncludeTax");
-				_IsAmountIncludeTax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_IsAmountIncludeTax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("IsAmountIncludeTax");
 				OnIsAmountIncludeTaxChanged();
 			}
@@ -393,7 +393,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Description
 		{
@@ -405,7 +405,7 @@ namespace LanraVan
 			{
 				OnDescriptionChanging(value);
 				ReportPropertyChanging("Description");
-				_Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Description");
 				OnDescriptionChanged();
 			}
@@ -415,7 +415,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> TaxableAmount
 		{
@@ -427,7 +427,7 @@ namespace LanraVan
 			{
 				OnTaxableAmountChanging(value);
 				ReportPropertyChanging("TaxableAmount");
-				_TaxableAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_TaxableAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("TaxableAmount");
 				OnTaxableAmountChanged();
 			}
@@ -437,7 +437,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> ItemAmountPerQty
 		{
@@ -449,7 +449,7 @@ namespace LanraVan
 			{
 				OnItemAmountPerQtyChanging(value);
 				ReportPropertyChanging("ItemAmountPerQty");
-				_ItemAmountPerQty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_ItemAmountPerQty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("ItemAmountPerQty");
 				OnItemAmountPerQtyChanged();
 			}
@@ -459,7 +459,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> TaxableAmountPerQty
 		{
@@ -471,7 +471,7 @@ namespace LanraVan
 			{
 				OnTaxableAmountPerQtyChanging(value);
 				ReportPropertyChanging("TaxableAmountPerQty");
-				_TaxableAmountPerQty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_TaxableAmountPerQty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("TaxableAmountPerQty");
 				OnTaxableAmountPerQtyChanged();
 			}
@@ -481,7 +481,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> BeforeTaxDiscountAmountPerQty
 		{
@@ -493,7 +493,7 @@ namespace LanraVan
 			{
 				OnBeforeTaxDiscountAmountPerQtyChanging(value);
 				ReportPropertyChanging("BeforeTaxDiscountAmountPerQty");
-				_BeforeTaxDiscountAmountPerQty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_BeforeTaxDiscountAmountPerQty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("BeforeTaxDiscountAmountPerQty");
 				OnBeforeTaxDiscountAmountPerQtyChanged();
 			}

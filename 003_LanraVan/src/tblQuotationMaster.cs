@@ -7,8 +7,8 @@ namespace LanraVan
 	/// </summary>
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblQuotationMaster")]
-	public partial class tblQuotationMaster : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblQuotationMaster")]
+	public partial class tblQuotationMaster : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -32,7 +32,7 @@ namespace LanraVan
         /// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string QuotationNo
 		{
@@ -48,7 +48,7 @@ namespace LanraVan
 				// either leaves the other as it was.
 				OnQuotationNoChanging(value);
 				ReportPropertyChanging("QuotationNo");
-				_QuotationNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_QuotationNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("QuotationNo");
 				OnQuotationNoChanged();
 			}
@@ -58,7 +58,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> Date
 		{
@@ -70,7 +70,7 @@ namespace LanraVan
 			{
 				OnDateChanging(value);
 				ReportPropertyChanging("Date");
-				_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Date");
 				OnDateChanged();
 			}
@@ -80,7 +80,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Referance
 		{
@@ -92,7 +92,7 @@ namespace LanraVan
 			{
 				OnReferanceChanging(value);
 				ReportPropertyChanging("Referance");
-				_Referance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Referance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Referance");
 				OnReferanceChanged();
 			}
@@ -102,7 +102,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> CustomerId
 		{
@@ -114,7 +114,7 @@ namespace LanraVan
 			{
 				OnCustomerIdChanging(value);
 				ReportPropertyChanging("CustomerId");
-				_CustomerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_CustomerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("CustomerId");
 				OnCustomerIdChanged();
 			}
@@ -124,7 +124,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> SalePersonId
 		{
@@ -136,7 +136,7 @@ namespace LanraVan
 			{
 				OnSalePersonIdChanging(value);
 				ReportPropertyChanging("SalePersonId");
-				_SalePersonId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_SalePersonId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("SalePersonId");
 				OnSalePersonIdChanged();
 			}
@@ -146,7 +146,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string CustomerNote
 		{
@@ -158,7 +158,7 @@ namespace LanraVan
 			{
 				OnCustomerNoteChanging(value);
 				ReportPropertyChanging("CustomerNote");
-				_CustomerNote = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CustomerNote = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CustomerNote");
 				OnCustomerNoteChanged();
 			}
@@ -168,7 +168,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string TermsAndConditions
 		{
@@ -180,7 +180,7 @@ namespace LanraVan
 			{
 				OnTermsAndConditionsChanging(value);
 				ReportPropertyChanging("TermsAndConditions");
-				_TermsAndConditions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_TermsAndConditions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("TermsAndConditions");
 				OnTermsAndConditionsChanged();
 			}
@@ -190,7 +190,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> EntryDate
 		{
@@ -202,7 +202,7 @@ namespace LanraVan
 			{
 				OnEntryDateChanging(value);
 				ReportPropertyChanging("EntryDate");
-				_EntryDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_EntryDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("EntryDate");
 				OnEntryDateChanged();
 			}
@@ -212,7 +212,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string EntryTime
 		{
@@ -226,7 +226,7 @@ namespace LanraVan
 				// checked against EntryDate.
 				OnEntryTimeChanging(value);
 				ReportPropertyChanging("EntryTime");
-				_EntryTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_EntryTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("EntryTime");
 				OnEntryTimeChanged();
 			}
@@ -236,7 +236,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string isDiscountItemLevel
 		{
@@ -251,7 +251,7 @@ namespace LanraVan
 				// can hold values at the same time.
 				OnisDiscountItemLevelChanging(value);
 				ReportPropertyChanging("isDiscountItemLevel");
-				_isDiscountItemLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_isDiscountItemLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("isDiscountItemLevel");
 				OnisDiscountItemLevelChanged();
 			}
@@ -261,7 +261,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string isDiscountTotalLevel
 		{
@@ -273,7 +273,7 @@ namespace LanraVan
 			{
 				OnisDiscountTotalLevelChanging(value);
 				ReportPropertyChanging("isDiscountTotalLevel");
-				_isDiscountTotalLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_isDiscountTotalLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("isDiscountTotalLevel");
 				OnisDiscountTotalLevelChanged();
 			}
@@ -283,7 +283,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string isDiscountBeforeTax
 		{
@@ -295,7 +295,7 @@ namespace LanraVan
 			{
 				OnisDiscountBeforeTaxChanging(value);
 				ReportPropertyChanging("isDiscountBeforeTax");
-				_isDiscountBeforeTax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_isDiscountBeforeTax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("isDiscountBeforeTax");
 				OnisDiscountBeforeTaxChanged();
 			}
@@ -305,7 +305,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string isDiscountAfterTax
 		{
@@ -317,7 +317,7 @@ namespace LanraVan
 			{
 				OnisDiscountAfterTaxChanging(value);
 				ReportPropertyChanging("isDiscountAfterTax");
-				_isDiscountAfterTax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_isDiscountAfterTax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("isDiscountAfterTax");
 				OnisDiscountAfterTaxChanged();
 			}
@@ -327,7 +327,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> UserId
 		{
@@ -339,7 +339,7 @@ namespace LanraVan
 			{
 				OnUserIdChanging(value);
 				ReportPropertyChanging("UserId");
-				_UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("UserId");
 				OnUserIdChanged();
 			}
@@ -349,7 +349,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Title
 		{
@@ -361,7 +361,7 @@ namespace LanraVan
 			{
 				OnTitleChanging(value);
 				ReportPropertyChanging("Title");
-				_Title = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Title = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Title");
 				OnTitleChanged();
 			}
@@ -371,7 +371,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string IsCustomerNote
 		{
@@ -386,7 +386,7 @@ namespace LanraVan
 				// also true.
 				OnIsCustomerNoteChanging(value);
 				ReportPropertyChanging("IsCustomerNote");
-				_IsCustomerNote = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_IsCustomerNote = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("IsCustomerNote");
 				OnIsCustomerNoteChanged();
 			}
@@ -396,7 +396,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string IsTermsAndConditions
 		{
@@ -408,7 +408,7 @@ namespace LanraVan
 			{
 				OnIsTermsAndConditionsChanging(value);
 				ReportPropertyChanging("IsTermsAndConditions");
-				_IsTermsAndConditions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_IsTermsAndConditions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("IsTermsAndConditions");
 				OnIsTermsAndConditionsChanged();
 			}
@@ -418,7 +418,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> BillAmount
 		{
@@ -432,7 +432,7 @@ namespace LanraVan
 				// or from the tax summary.
 				OnBillAmountChanging(value);
 				ReportPropertyChanging("BillAmount");
-				_BillAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_BillAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("BillAmount");
 				OnBillAmountChanged();
 			}
@@ -442,7 +442,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int QuotationId
 		{
@@ -458,7 +458,7 @@ namespace LanraVan
 				{
 					OnQuotationIdChanging(value);
 					ReportPropertyChanging("QuotationId");
-					_QuotationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_QuotationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("QuotationId");
 					OnQuotationIdChanged();
 				}
@@ -469,7 +469,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string SeriesMode
 		{
@@ -481,7 +481,7 @@ namespace LanraVan
 			{
 				OnSeriesModeChanging(value);
 				ReportPropertyChanging("SeriesMode");
-				_SeriesMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_SeriesMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("SeriesMode");
 				OnSeriesModeChanged();
 			}
@@ -491,7 +491,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<long> QuotationNumber
 		{
@@ -505,7 +505,7 @@ namespace LanraVan
 				// here.
 				OnQuotationNumberChanging(value);
 				ReportPropertyChanging("QuotationNumber");
-				_QuotationNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_QuotationNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("QuotationNumber");
 				OnQuotationNumberChanged();
 			}
@@ -515,7 +515,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Status
 		{
@@ -529,7 +529,7 @@ namespace LanraVan
 				// statuses.
 				OnStatusChanging(value);
 				ReportPropertyChanging("Status");
-				_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Status");
 				OnStatusChanged();
 			}
@@ -539,7 +539,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> Ref_InvoiceId
 		{
@@ -553,7 +553,7 @@ namespace LanraVan
 				// left to the caller.
 				OnRef_InvoiceIdChanging(value);
 				ReportPropertyChanging("Ref_InvoiceId");
-				_Ref_InvoiceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Ref_InvoiceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Ref_InvoiceId");
 				OnRef_InvoiceIdChanged();
 			}

@@ -7,8 +7,8 @@ namespace LanraVan
 	/// </summary>
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblQuotationTaxesSummary")]
-	public partial class tblQuotationTaxesSummary : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblQuotationTaxesSummary")]
+	public partial class tblQuotationTaxesSummary : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -32,7 +32,7 @@ namespace LanraVan
         /// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> TaxSummarySrNo
 		{
@@ -46,7 +46,7 @@ namespace LanraVan
 				// quotation.
 				OnTaxSummarySrNoChanging(value);
 				ReportPropertyChanging("TaxSummarySrNo");
-				_TaxSummarySrNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_TaxSummarySrNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("TaxSummarySrNo");
 				OnTaxSummarySrNoChanged();
 			}
@@ -56,7 +56,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int QuotaTaxesSummaryId
 		{
@@ -72,7 +72,7 @@ namespace LanraVan
 				{
 					OnQuotaTaxesSummaryIdChanging(value);
 					ReportPropertyChanging("QuotaTaxesSummaryId");
-					_QuotaTaxesSummaryId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_QuotaTaxesSummaryId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("QuotaTaxesSummaryId");
 					OnQuotaTaxesSummaryIdChanged();
 				}
@@ -83,7 +83,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string FieldCode
 		{
@@ -95,7 +95,7 @@ namespace LanraVan
 			{
 				OnFieldCodeChanging(value);
 				ReportPropertyChanging("FieldCode");
-				_FieldCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_FieldCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("FieldCode");
 				OnFieldCodeChanged();
 			}
@@ -105,7 +105,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string FieldName
 		{
@@ -117,7 +117,7 @@ namespace LanraVan
 			{
 				OnFieldNameChanging(value);
 				ReportPropertyChanging("FieldName");
-				_FieldName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_FieldName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("FieldName");
 				OnFieldNameChanged();
 			}
@@ -127,7 +127,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string FieldPer
 		{
@@ -141,7 +141,7 @@ namespace LanraVan
 				// computes the other from it, so the two can disagree.
 				OnFieldPerChanging(value);
 				ReportPropertyChanging("FieldPer");
-				_FieldPer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_FieldPer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("FieldPer");
 				OnFieldPerChanged();
 			}
@@ -151,7 +151,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> FieldAmount
 		{
@@ -163,7 +163,7 @@ namespace LanraVan
 			{
 				OnFieldAmountChanging(value);
 				ReportPropertyChanging("FieldAmount");
-				_FieldAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_FieldAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("FieldAmount");
 				OnFieldAmountChanged();
 			}
@@ -173,7 +173,7 @@ namespace LanraVan
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> QuotationMasterId
 		{
@@ -187,7 +187,7 @@ namespace LanraVan
 				// no navigation property declared.
 				OnQuotationMasterIdChanging(value);
 				ReportPropertyChanging("QuotationMasterId");
-				_QuotationMasterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_QuotationMasterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("QuotationMasterId");
 				OnQuotationMasterIdChanged();
 			}

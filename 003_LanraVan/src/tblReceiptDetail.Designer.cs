@@ -9,10 +9,10 @@ namespace LanraVan
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblReceiptDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblReceiptDetail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tblReceiptDetail : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblReceiptDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 ReceiptDetailId
         {
             get
@@ -46,7 +46,7 @@ namespace LanraVan
                 if (_ReceiptDetailId != value)
                 {
                     ReportPropertyChanging("ReceiptDetailId");
-                    _ReceiptDetailId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReceiptDetailId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReceiptDetailId");
                 }
             }
@@ -58,7 +58,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ReceiptMasterId
         {
             get
@@ -68,7 +68,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceiptMasterId");
-                _ReceiptMasterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceiptMasterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceiptMasterId");
             }
         }
@@ -78,7 +78,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> SrNo
         {
             get
@@ -88,7 +88,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("SrNo");
-                _SrNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SrNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SrNo");
             }
         }
@@ -97,7 +97,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String InvoiceNo
         {
             get
@@ -107,7 +107,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("InvoiceNo");
-                _InvoiceNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _InvoiceNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("InvoiceNo");
             }
         }
@@ -117,7 +117,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> InvoiceId
         {
             get
@@ -127,7 +127,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("InvoiceId");
-                _InvoiceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InvoiceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InvoiceId");
             }
         }
@@ -137,7 +137,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> InvoiceDetailSrNo
         {
             get
@@ -147,7 +147,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("InvoiceDetailSrNo");
-                _InvoiceDetailSrNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InvoiceDetailSrNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InvoiceDetailSrNo");
             }
         }
@@ -157,7 +157,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> InvoiceDate
         {
             get
@@ -167,7 +167,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("InvoiceDate");
-                _InvoiceDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InvoiceDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InvoiceDate");
             }
         }
@@ -177,7 +177,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> BillAmount
         {
             get
@@ -187,7 +187,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("BillAmount");
-                _BillAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BillAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BillAmount");
             }
         }
@@ -197,7 +197,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> ReceiveAmount
         {
             get
@@ -207,7 +207,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceiveAmount");
-                _ReceiveAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceiveAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceiveAmount");
             }
         }
@@ -217,7 +217,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> DiscountAmount
         {
             get
@@ -227,7 +227,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("DiscountAmount");
-                _DiscountAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DiscountAmount");
             }
         }
@@ -237,7 +237,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> ReceivedAmount
         {
             get
@@ -247,7 +247,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceivedAmount");
-                _ReceivedAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceivedAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceivedAmount");
             }
         }
@@ -257,7 +257,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> DueAmount
         {
             get
@@ -267,7 +267,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("DueAmount");
-                _DueAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DueAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DueAmount");
             }
         }
@@ -277,7 +277,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> BalanceAmount
         {
             get
@@ -287,7 +287,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("BalanceAmount");
-                _BalanceAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BalanceAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BalanceAmount");
             }
         }
@@ -297,7 +297,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EntryModule
         {
             get
@@ -307,7 +307,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("EntryModule");
-                _EntryModule = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EntryModule = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EntryModule");
             }
         }
@@ -317,7 +317,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EntryModuleMode
         {
             get
@@ -327,7 +327,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("EntryModuleMode");
-                _EntryModuleMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EntryModuleMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EntryModuleMode");
             }
         }

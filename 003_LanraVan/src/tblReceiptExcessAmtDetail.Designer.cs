@@ -11,8 +11,8 @@ namespace LanraVan
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblReceiptExcessAmtDetail")]
-    public class tblReceiptExcessAmtDetail : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblReceiptExcessAmtDetail")]
+    public class tblReceiptExcessAmtDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ReceiptMasterId
         {
             get
@@ -44,7 +44,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceiptMasterId");
-                _ReceiptMasterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceiptMasterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceiptMasterId");
             }
         }
@@ -54,7 +54,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> CustomerId
         {
             get
@@ -64,7 +64,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("CustomerId");
-                _CustomerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CustomerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CustomerId");
             }
         }
@@ -74,7 +74,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> ReceiveAmount
         {
             get
@@ -84,7 +84,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceiveAmount");
-                _ReceiveAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceiveAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceiveAmount");
             }
         }
@@ -94,7 +94,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> ReceivedAmount
         {
             get
@@ -104,7 +104,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceivedAmount");
-                _ReceivedAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceivedAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceivedAmount");
             }
         }
@@ -114,7 +114,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> ExcessAmount
         {
             get
@@ -124,7 +124,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ExcessAmount");
-                _ExcessAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExcessAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExcessAmount");
             }
         }
@@ -134,7 +134,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Mode
         {
             get
@@ -144,7 +144,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("Mode");
-                _Mode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Mode");
             }
         }
@@ -154,7 +154,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ReceiptExcessDetailId
         {
             get
@@ -166,7 +166,7 @@ namespace LanraVan
                 if (_ReceiptExcessDetailId != value)
                 {
                     ReportPropertyChanging("ReceiptExcessDetailId");
-                    _ReceiptExcessDetailId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReceiptExcessDetailId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReceiptExcessDetailId");
                 }
             }
@@ -177,7 +177,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> DrAmount
         {
             get
@@ -187,7 +187,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("DrAmount");
-                _DrAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DrAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DrAmount");
             }
         }
@@ -197,7 +197,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> CrAmount
         {
             get
@@ -207,7 +207,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("CrAmount");
-                _CrAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CrAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CrAmount");
             }
         }

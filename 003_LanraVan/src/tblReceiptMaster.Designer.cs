@@ -9,10 +9,10 @@ namespace LanraVan
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblReceiptMaster")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="tblReceiptMaster")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tblReceiptMaster : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblReceiptMaster : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ReceiptId
         {
             get
@@ -46,7 +46,7 @@ namespace LanraVan
                 if (_ReceiptId != value)
                 {
                     ReportPropertyChanging("ReceiptId");
-                    _ReceiptId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReceiptId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReceiptId");
                 }
             }
@@ -57,7 +57,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> ReceiptNumber
         {
             get
@@ -67,7 +67,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceiptNumber");
-                _ReceiptNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceiptNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceiptNumber");
             }
         }
@@ -77,7 +77,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> CustomerId
         {
             get
@@ -87,7 +87,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("CustomerId");
-                _CustomerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CustomerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CustomerId");
             }
         }
@@ -97,7 +97,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ReceiveById
         {
             get
@@ -107,7 +107,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceiveById");
-                _ReceiveById = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceiveById = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceiveById");
             }
         }
@@ -117,7 +117,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> ReceiveDate
         {
             get
@@ -127,7 +127,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceiveDate");
-                _ReceiveDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceiveDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceiveDate");
             }
         }
@@ -137,7 +137,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> Amount
         {
             get
@@ -147,7 +147,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("Amount");
-                _Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Amount");
             }
         }
@@ -157,7 +157,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ReferenceNo
         {
             get
@@ -167,7 +167,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReferenceNo");
-                _ReferenceNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ReferenceNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ReferenceNo");
             }
         }
@@ -177,7 +177,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Remarks
         {
             get
@@ -187,7 +187,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("Remarks");
-                _Remarks = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Remarks = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Remarks");
             }
         }
@@ -197,7 +197,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -207,7 +207,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -217,7 +217,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> EntryDate
         {
             get
@@ -227,7 +227,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("EntryDate");
-                _EntryDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EntryDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EntryDate");
             }
         }
@@ -237,7 +237,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EntryTime
         {
             get
@@ -247,7 +247,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("EntryTime");
-                _EntryTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EntryTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EntryTime");
             }
         }
@@ -257,7 +257,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> UserId
         {
             get
@@ -267,7 +267,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
             }
         }
@@ -277,7 +277,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> ReceivedAmount
         {
             get
@@ -287,7 +287,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ReceivedAmount");
-                _ReceivedAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceivedAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceivedAmount");
             }
         }
@@ -297,7 +297,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> ExcessAmount
         {
             get
@@ -307,7 +307,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("ExcessAmount");
-                _ExcessAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExcessAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExcessAmount");
             }
         }
@@ -317,7 +317,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EntryModule
         {
             get
@@ -327,7 +327,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("EntryModule");
-                _EntryModule = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EntryModule = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EntryModule");
             }
         }
@@ -337,7 +337,7 @@ namespace LanraVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EntryModuleMode
         {
             get
@@ -347,7 +347,7 @@ namespace LanraVan
             set
             {
                 ReportPropertyChanging("EntryModuleMode");
-                _EntryModuleMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EntryModuleMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EntryModuleMode");
             }
         }
