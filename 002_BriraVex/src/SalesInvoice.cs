@@ -15,7 +15,6 @@ using System.Data;
 using DevExpress.Utils;
 
 using LanraVan;
-using BriraVex.Classes;
 
 namespace BriraVex
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using BriraVex.DataSetReportsTableAdapters;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports.UI;
 using System.IO;
