@@ -92,10 +92,9 @@ namespace DevExpress.Data
             if (source == null) return new object[0];
             if (source is DataSet) source = ((DataSet)source).Tables[0];
             if (source is DataTable) return ((DataTable)source).DefaultView;
-            if (source is IListSource) return ((IListSource)source).GetList();
             if (source is IList) return (IList)source;
             var en = source as IEnumerable;
-            if (en == null) return new[] { source };
+            if (en == null) return source is IListSource ? ((IListSource)source).GetList() : new[] { source };
             Type t = ElementType(source.GetType()) ?? typeof(object);
             var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(t));
             foreach (object o in en) list.Add(o);
