@@ -312,3 +312,22 @@ INSERT INTO SalesPersonMst (SalesPersonName) SELECT 'Sam Seller' WHERE @demo;
 -- A new business only: the first-run setup dialogs (company details, then invoice printing).
 INSERT INTO SetupConfigration (FormObjectName, IsConfig) SELECT * FROM (VALUES
   ('BusinessEntry', 0), ('SettingsInvoicePrinting', 0)) WHERE NOT @demo;
+
+-- Every business: the reports of Reports. Parameters are "@Type_Label" and Conditions the SQL that each
+-- filter appends, in the same order, after the query (ReportsParametersForm); the query always runs
+-- through CommonReports.ShowReports. The tax summary makes one column per tax from its PivotScript.
+INSERT INTO ReportsMst (ReportTitle, MethodName, Query, Parameters, Conditions, IsPivot, PivotScript, IsActive) VALUES
+  ('Sales Register', 'SaleRegisterReport',
+   'Select InvoiceNo, Date, CustomerName, BookName, BillAmount, ReceivedAmount, DueAmount From tblInvoiceMaster Where 1=1',
+   '@Date_FromDate,@Date_ToDate,@Lkp_CustomerName,@Lkp_BookName',
+   ' And date(Date) >= , And date(Date) <= , And CustomerId = , And BookId = ', NULL, NULL, 1),
+  ('Customer Outstanding', 'CustomerOutStandingReport',
+   'Select CustomerName, InvoiceNo, Date, DueDate, BillAmount, ReceivedAmount, DueAmount From tblInvoiceMaster Where DueAmount > 0',
+   '@Lkp_CustomerName', ' And CustomerId = ', NULL, NULL, 1),
+  ('Receipt Register', 'ShowReports',
+   'Select r.ReceiptNumber, r.ReceiveDate, c.CustomerName, r.Amount, r.ReferenceNo, r.Remarks From tblReceiptMaster r Left Join CustomerMst c On c.CustomerId = r.CustomerId Where 1=1',
+   '@Date_FromDate,@Date_ToDate', ' And date(r.ReceiveDate) >= , And date(r.ReceiveDate) <= ', NULL, NULL, 1),
+  ('Tax Summary', 'ShowReports',
+   'Select * From (Select m.InvoiceNo, m.Date, m.CustomerName [pivotscript] From tblInvoiceMaster m Join tblInvoiceTaxesSummary t On t.InvoiceMasterId = m.InvoiceId Group By m.InvoiceId) Where 1=1',
+   '@Date_FromDate,@Date_ToDate', ' And date(Date) >= , And date(Date) <= ', '1',
+   'Select Distinct t.FieldName As DistinctFieldName From tblInvoiceTaxesSummary t Join tblInvoiceMaster m On m.InvoiceId = t.InvoiceMasterId Where t.FieldCode In (Select TaxId From TaxesMst)', 1);
