@@ -54,6 +54,33 @@ namespace DevExpress.DashboardCommon
 
 namespace DevExpress.DashboardWin
 {
+    // Edits a dashboard file: its title above, its item names one a row below; what else the file holds is kept.
+    public class DashboardDesigner : Panel
+    {
+        XElement xml;
+        readonly TextBox title = new TextBox { Dock = DockStyle.Top };
+        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, BackgroundColor = SystemColors.Window };
+        public DashboardDesigner() { grid.Columns.Add("Name", "Item"); Controls.Add(grid); Controls.Add(title); }
+
+        public void LoadDashboard(string filePath)
+        {
+            using (var s = System.IO.File.OpenRead(filePath)) xml = XElement.Load(s);
+            title.Text = (string)xml.Attribute("Title");
+            grid.Rows.Clear();
+            foreach (var i in xml.Elements("Item")) grid.Rows.Add((string)i.Attribute("Name"));
+        }
+
+        public void SaveDashboard(string filePath)
+        {
+            grid.EndEdit();
+            xml.SetAttributeValue("Title", title.Text);
+            xml.Elements("Item").Remove();
+            foreach (DataGridViewRow r in grid.Rows)
+                if (!r.IsNewRow && r.Cells[0].Value != null) xml.Add(new XElement("Item", new XAttribute("Name", r.Cells[0].Value)));
+            using (var s = System.IO.File.Create(filePath)) xml.Save(s);
+        }
+    }
+
     public class DashboardViewer : Control, ISupportInitialize
     {
         DashboardCommon.Dashboard dashboard; List<string> lines = new List<string>();
