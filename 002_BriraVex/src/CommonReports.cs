@@ -57,6 +57,7 @@ namespace BriraVex
             DataTable dt = new DataTable();
             try
             {
+                lStrFilterString = string.Empty;
                 if (lStrParameters.Length > 0)
                 {
                      var ReportsByParameter = new Forms.ReportsParametersForm { mParameterslist = lStrParameters, mQuerystring = lStrQuery, mConditionsString = lStrConditions,mPivotScript = lStrPivotScript,mIsPivot = lStrIsPivot };
