@@ -224,7 +224,7 @@ namespace DevExpress.XtraEditors
     public class SplitGroupPanel : PanelControl { }
 
     // Two panels side by side (Horizontal) or one above the other; Panel1 is SplitterPosition wide/high.
-    public class SplitContainerControl : PanelControl
+    public class SplitContainerControl : PanelControl, ISupportInitialize
     {
         bool horizontal = true; int splitterPosition = 100;
         public SplitContainerControl()
@@ -237,9 +237,12 @@ namespace DevExpress.XtraEditors
         public bool Horizontal { get { return horizontal; } set { horizontal = value; PerformLayout(); } }
         public int SplitterPosition { get { return splitterPosition; } set { splitterPosition = value; PerformLayout(); } }
         public bool IsSplitterFixed { get; set; }
+        // The designer fills the panels before it sizes the container: they take their size before their children anchor.
+        public new void BeginInit() { Panel1.SuspendLayout(); Panel2.SuspendLayout(); }
+        public new void EndInit() { OnLayout(null); Panel1.ResumeLayout(false); Panel2.ResumeLayout(false); }
         protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnLayout(e);
+            if (e != null) base.OnLayout(e);
             if (Panel1 == null) return;
             Size s = ClientSize; int p = splitterPosition, gap = IsSplitterFixed ? 0 : 4;
             if (horizontal) { Panel1.Bounds = new Rectangle(0, 0, p, s.Height); Panel2.Bounds = new Rectangle(p + gap, 0, Math.Max(0, s.Width - p - gap), s.Height); }
