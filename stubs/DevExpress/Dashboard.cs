@@ -59,7 +59,7 @@ namespace DevExpress.DashboardWin
     {
         XElement xml;
         readonly TextBox title = new TextBox { Dock = DockStyle.Top };
-        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, BackgroundColor = SystemColors.Window };
+        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, BackgroundColor = SystemColors.Window, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         public DashboardDesigner() { grid.Columns.Add("Name", "Item"); Controls.Add(grid); Controls.Add(title); }
 
         public void LoadDashboard(string filePath)
