@@ -69,7 +69,7 @@ namespace BriraVex.Forms
             // 
             this.LblDashBoard.Location = new System.Drawing.Point(12, 10);
             this.LblDashBoard.Name = "LblDashBoard";
-            this.LblDashBoard.Size = new System.Drawing.Size(50, 13);
+            this.LblDashBoard.Size = new System.Drawing.Size(60, 13);
             this.LblDashBoard.TabIndex = 0;
             this.LblDashBoard.Text = "Dashboard";
             // 
