@@ -108,7 +108,7 @@ namespace BriraVex
             this.ChkPrintAfterSave.Properties.Appearance.Options.UseFont = true;
             this.ChkPrintAfterSave.Properties.Caption = "Quotation print automatic, after a quotation saved";
             this.ChkPrintAfterSave.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.ChkPrintAfterSave.Size = new System.Drawing.Size(276, 20);
+            this.ChkPrintAfterSave.Size = new System.Drawing.Size(330, 20);
             this.ChkPrintAfterSave.TabIndex = 10;
             this.ChkPrintAfterSave.CheckedChanged += new System.EventHandler(this.checkEdit1_CheckedChanged);
             // 
@@ -118,7 +118,7 @@ namespace BriraVex
             this.Btnh_SetQuotTemplate.Cursor = System.Windows.Forms.Cursors.Hand;
             this.Btnh_SetQuotTemplate.Location = new System.Drawing.Point(326, 450);
             this.Btnh_SetQuotTemplate.Name = "Btnh_SetQuotTemplate";
-            this.Btnh_SetQuotTemplate.Size = new System.Drawing.Size(130, 16);
+            this.Btnh_SetQuotTemplate.Size = new System.Drawing.Size(180, 16);
             this.Btnh_SetQuotTemplate.TabIndex = 10;
             this.Btnh_SetQuotTemplate.Text = "View Quotation Template";
             this.Btnh_SetQuotTemplate.Click += new System.EventHandler(this.Btnh_SetQuotTemplate_Click);
