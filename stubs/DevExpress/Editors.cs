@@ -227,11 +227,13 @@ namespace DevExpress.XtraEditors
     // Two panels side by side (Horizontal) or one above the other; Panel1 is SplitterPosition wide/high.
     public class SplitContainerControl : PanelControl
     {
-        bool horizontal = true; int splitterPosition = 100;
+        bool horizontal = true, panelsSized; int splitterPosition = 100;
+        // The panels' children are placed (and anchored) against the panels' first real size, not the default one.
         public SplitContainerControl()
         {
             Panel1 = new SplitGroupPanel(); Panel2 = new SplitGroupPanel();
             Controls.Add(Panel1); Controls.Add(Panel2);
+            Panel1.SuspendLayout(); Panel2.SuspendLayout();
         }
         public SplitGroupPanel Panel1 { get; private set; }
         public SplitGroupPanel Panel2 { get; private set; }
@@ -245,6 +247,7 @@ namespace DevExpress.XtraEditors
             Size s = ClientSize; int p = splitterPosition, gap = IsSplitterFixed ? 0 : 4;
             if (horizontal) { Panel1.Bounds = new Rectangle(0, 0, p, s.Height); Panel2.Bounds = new Rectangle(p + gap, 0, Math.Max(0, s.Width - p - gap), s.Height); }
             else { Panel1.Bounds = new Rectangle(0, 0, s.Width, p); Panel2.Bounds = new Rectangle(0, p + gap, s.Width, Math.Max(0, s.Height - p - gap)); }
+            if (!panelsSized) { panelsSized = true; Panel1.ResumeLayout(); Panel2.ResumeLayout(); }
         }
     }
 
