@@ -1,0 +1,196 @@
+namespace BriraVex
+{
+    partial class ItemEntry
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ItemEntry));
+            this.PanelMain = new DevExpress.XtraEditors.PanelControl();
+            this.panelHead = new DevExpress.XtraEditors.PanelControl();
+            this.LblHead = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtItemName = new DevExpress.XtraEditors.TextEdit();
+            this.label2 = new System.Windows.Forms.Label();
+            this.ledUnit = new DevExpress.XtraEditors.LookUpEdit();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtRate = new DevExpress.XtraEditors.TextEdit();
+            this.label4 = new System.Windows.Forms.Label();
+            this.ledTaxName = new DevExpress.XtraEditors.LookUpEdit();
+            this.BtnSave = new DevExpress.XtraEditors.SimpleButton();
+            this.BtnClose = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.PanelMain)).BeginInit();
+            this.PanelMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelHead)).BeginInit();
+            this.panelHead.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // PanelMain
+            // 
+            this.PanelMain.Controls.Add(this.panelHead);
+            this.PanelMain.Controls.Add(this.label1);
+            this.PanelMain.Controls.Add(this.txtItemName);
+            this.PanelMain.Controls.Add(this.label2);
+            this.PanelMain.Controls.Add(this.ledUnit);
+            this.PanelMain.Controls.Add(this.label3);
+            this.PanelMain.Controls.Add(this.txtRate);
+            this.PanelMain.Controls.Add(this.label4);
+            this.PanelMain.Controls.Add(this.ledTaxName);
+            this.PanelMain.Controls.Add(this.BtnSave);
+            this.PanelMain.Controls.Add(this.BtnClose);
+            this.PanelMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PanelMain.Location = new System.Drawing.Point(0, 0);
+            this.PanelMain.Name = "PanelMain";
+            this.PanelMain.Size = new System.Drawing.Size(400, 233);
+            this.PanelMain.TabIndex = 0;
+            // 
+            // panelHead
+            // 
+            this.panelHead.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
+            this.panelHead.Controls.Add(this.LblHead);
+            this.panelHead.Location = new System.Drawing.Point(0, 0);
+            this.panelHead.Name = "panelHead";
+            this.panelHead.Size = new System.Drawing.Size(400, 30);
+            this.panelHead.TabIndex = 0;
+            // 
+            // LblHead
+            // 
+            this.LblHead.AutoSize = true;
+            this.LblHead.Font = new System.Drawing.Font("Tahoma", 11.25F);
+            this.LblHead.Location = new System.Drawing.Point(5, 6);
+            this.LblHead.Name = "LblHead";
+            this.LblHead.Text = "Item Entry";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(20, 50);
+            this.label1.Name = "label1";
+            this.label1.Text = "Item Name";
+            // 
+            // txtItemName
+            // 
+            this.txtItemName.Location = new System.Drawing.Point(120, 47);
+            this.txtItemName.Name = "txtItemName";
+            this.txtItemName.Size = new System.Drawing.Size(260, 22);
+            this.txtItemName.TabIndex = 1;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(20, 82);
+            this.label2.Name = "label2";
+            this.label2.Text = "Unit";
+            // 
+            // ledUnit
+            // 
+            this.ledUnit.Location = new System.Drawing.Point(120, 79);
+            this.ledUnit.Name = "ledUnit";
+            this.ledUnit.Size = new System.Drawing.Size(150, 22);
+            this.ledUnit.TabIndex = 2;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(20, 114);
+            this.label3.Name = "label3";
+            this.label3.Text = "Rate";
+            // 
+            // txtRate
+            // 
+            this.txtRate.Location = new System.Drawing.Point(120, 111);
+            this.txtRate.Name = "txtRate";
+            this.txtRate.Size = new System.Drawing.Size(150, 22);
+            this.txtRate.TabIndex = 3;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(20, 146);
+            this.label4.Name = "label4";
+            this.label4.Text = "Tax";
+            // 
+            // ledTaxName
+            // 
+            this.ledTaxName.Location = new System.Drawing.Point(120, 143);
+            this.ledTaxName.Name = "ledTaxName";
+            this.ledTaxName.Size = new System.Drawing.Size(150, 22);
+            this.ledTaxName.TabIndex = 4;
+            // 
+            // BtnSave
+            // 
+            this.BtnSave.Image = global::BriraVex.Properties.Resources.Save1_24x24;
+            this.BtnSave.Location = new System.Drawing.Point(194, 188);
+            this.BtnSave.Name = "BtnSave";
+            this.BtnSave.Size = new System.Drawing.Size(90, 30);
+            this.BtnSave.TabIndex = 5;
+            this.BtnSave.Text = "&Save";
+            this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
+            // 
+            // BtnClose
+            // 
+            this.BtnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.BtnClose.Image = global::BriraVex.Properties.Resources.Cancel24x24;
+            this.BtnClose.Location = new System.Drawing.Point(290, 188);
+            this.BtnClose.Name = "BtnClose";
+            this.BtnClose.Size = new System.Drawing.Size(90, 30);
+            this.BtnClose.TabIndex = 6;
+            this.BtnClose.Text = "&Cancel";
+            this.BtnClose.Click += new System.EventHandler(this.BtnClose_Click);
+            // 
+            // ItemEntry
+            // 
+            this.AcceptButton = this.BtnSave;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.BtnClose;
+            this.ClientSize = new System.Drawing.Size(400, 233);
+            this.Controls.Add(this.PanelMain);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "ItemEntry";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Item Entry";
+            this.Load += new System.EventHandler(this.ItemEntry_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.PanelMain)).EndInit();
+            this.PanelMain.ResumeLayout(false);
+            this.PanelMain.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelHead)).EndInit();
+            this.panelHead.ResumeLayout(false);
+            this.panelHead.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl PanelMain;
+        private DevExpress.XtraEditors.PanelControl panelHead;
+        private System.Windows.Forms.Label LblHead;
+        private System.Windows.Forms.Label label1;
+        private DevExpress.XtraEditors.TextEdit txtItemName;
+        private System.Windows.Forms.Label label2;
+        private DevExpress.XtraEditors.LookUpEdit ledUnit;
+        private System.Windows.Forms.Label label3;
+        private DevExpress.XtraEditors.TextEdit txtRate;
+        private System.Windows.Forms.Label label4;
+        private DevExpress.XtraEditors.LookUpEdit ledTaxName;
+        private DevExpress.XtraEditors.SimpleButton BtnSave;
+        private DevExpress.XtraEditors.SimpleButton BtnClose;
+    }
+}
