@@ -28,7 +28,6 @@ namespace BriraVex
         /// </summary>
         private void InitializeComponent()
         {
-            DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ItemDetails));
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
@@ -50,10 +49,6 @@ namespace BriraVex
             // 
             // panelControl1
             // 
-            this.panelControl1.Appearance.BackColor = System.Drawing.Color.White;
-            this.panelControl1.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F);
-            this.panelControl1.Appearance.Options.UseBackColor = true;
-            this.panelControl1.Appearance.Options.UseFont = true;
             this.panelControl1.Controls.Add(this.panelControl2);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelControl1.Location = new System.Drawing.Point(0, 0);
@@ -76,15 +71,10 @@ namespace BriraVex
             // 
             // BtnClose
             // 
-            this.BtnClose.Appearance.Font = new System.Drawing.Font("Tahoma", 11.25F);
-            this.BtnClose.Appearance.Options.UseFont = true;
             this.BtnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.BtnClose.Image = global::BriraVex.Properties.Resources.Cancel24x24;
             this.BtnClose.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.TopCenter;
             this.BtnClose.Location = new System.Drawing.Point(163, 37);
-            this.BtnClose.LookAndFeel.SkinMaskColor = System.Drawing.Color.IndianRed;
-            this.BtnClose.LookAndFeel.SkinName = "Visual Studio 2013 Blue";
-            this.BtnClose.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnClose.Name = "BtnClose";
             this.BtnClose.Size = new System.Drawing.Size(90, 30);
             this.BtnClose.TabIndex = 2;
@@ -97,8 +87,6 @@ namespace BriraVex
             this.panelHead.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
             this.panelHead.Controls.Add(this.label1);
             this.panelHead.Location = new System.Drawing.Point(0, 0);
-            this.panelHead.LookAndFeel.SkinName = "Visual Studio 2013 Blue";
-            this.panelHead.LookAndFeel.UseDefaultLookAndFeel = false;
             this.panelHead.Name = "panelHead";
             this.panelHead.Size = new System.Drawing.Size(560, 30);
             this.panelHead.TabIndex = 4;
@@ -115,12 +103,7 @@ namespace BriraVex
             // xGridMain
             // 
             this.xGridMain.Font = new System.Drawing.Font("Tahoma", 9.75F);
-            gridLevelNode1.RelationName = "Level1";
-            this.xGridMain.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
-            gridLevelNode1});
             this.xGridMain.Location = new System.Drawing.Point(8, 73);
-            this.xGridMain.LookAndFeel.SkinName = "Office 2013 Light Gray";
-            this.xGridMain.LookAndFeel.UseDefaultLookAndFeel = false;
             this.xGridMain.MainView = this.xGridDetails;
             this.xGridMain.Name = "xGridMain";
             this.xGridMain.Size = new System.Drawing.Size(544, 379);
@@ -130,29 +113,18 @@ namespace BriraVex
             // 
             // xGridDetails
             // 
-            this.xGridDetails.Appearance.Row.Font = new System.Drawing.Font("Tahoma", 11.25F);
-            this.xGridDetails.Appearance.Row.Options.UseFont = true;
             this.xGridDetails.GridControl = this.xGridMain;
             this.xGridDetails.Name = "xGridDetails";
             this.xGridDetails.OptionsBehavior.ReadOnly = true;
-            this.xGridDetails.OptionsDetail.SmartDetailHeight = true;
             this.xGridDetails.OptionsView.ShowAutoFilterRow = true;
             this.xGridDetails.OptionsView.ShowFooter = true;
             this.xGridDetails.OptionsView.ShowGroupPanel = false;
             // 
             // BtnNew
             // 
-            this.BtnNew.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.True;
-            this.BtnNew.Appearance.Font = new System.Drawing.Font("Tahoma", 11.25F);
-            this.BtnNew.Appearance.ForeColor = System.Drawing.Color.DarkSlateGray;
-            this.BtnNew.Appearance.Options.UseFont = true;
-            this.BtnNew.Appearance.Options.UseForeColor = true;
             this.BtnNew.Image = global::BriraVex.Properties.Resources.Add24x24;
             this.BtnNew.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.TopCenter;
             this.BtnNew.Location = new System.Drawing.Point(8, 37);
-            this.BtnNew.LookAndFeel.SkinMaskColor = System.Drawing.Color.Orange;
-            this.BtnNew.LookAndFeel.SkinName = "Visual Studio 2013 Blue";
-            this.BtnNew.LookAndFeel.UseDefaultLookAndFeel = false;
             this.BtnNew.Name = "BtnNew";
             this.BtnNew.Size = new System.Drawing.Size(149, 30);
             this.BtnNew.TabIndex = 1;
@@ -172,7 +144,6 @@ namespace BriraVex
             this.Name = "ItemDetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Item List";
-            this.TransparencyKey = System.Drawing.Color.Transparent;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.ItemDetails_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
