@@ -1,0 +1,311 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BriraVex;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using LanraVan;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    [Collection("Database")]
+    public class ReceiptTests : IClassFixture<DbCopy>
+    {
+        static T F<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Call(object form, string handler, EventArgs e = null)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+        }
+
+        // Runs act; a timer records the text of each modal form that opens (a message box's message), hands it to
+        // onModal and closes it.
+        static List<string> Answering(Action act, Action<Form> onModal = null)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                if (f == null) return;
+                FieldInfo msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                texts.Add(msg != null ? (string)msg.GetValue(f) : f.GetType().Name);
+                if (onModal != null) onModal(f);
+                f.Close();
+            };
+            timer.Start();
+            try { act(); } finally { timer.Dispose(); }
+            return texts;
+        }
+
+        static int Customer()
+        {
+            using (var db = new FrxDbEntities())
+            {
+                var c = new CustomerMst { CustomerName = "Customer " + Guid.NewGuid().ToString("N").Substring(0, 6) };
+                db.CustomerMsts.AddObject(c);
+                db.SaveChanges();
+                return c.CustomerId;
+            }
+        }
+
+        static int Invoice(int customerId, int day, decimal bill)
+        {
+            using (var db = new FrxDbEntities())
+            {
+                var i = new tblInvoiceMaster
+                {
+                    InvoiceNo = "INV-" + customerId + "-" + day, Date = new DateTime(2024, 1, day), CustomerId = customerId,
+                    BillAmount = bill, ReceivedAmount = 0, DueAmount = bill, ReceiveStatus = "Open",
+                };
+                db.tblInvoiceMasters.AddObject(i);
+                db.SaveChanges();
+                return i.InvoiceId;
+            }
+        }
+
+        static tblInvoiceMaster Stored(int invoiceId)
+        {
+            using (var db = new FrxDbEntities())
+                return db.tblInvoiceMasters.Single(i => i.InvoiceId == invoiceId);
+        }
+
+        static ReceiptEntry Open(int pkVal = 0, int invoiceId = 0)
+        {
+            var form = new ReceiptEntry { PkVal = pkVal, m_InvoiceId = invoiceId };
+            form.Show();
+            return form;
+        }
+
+        // A user picks the customer, leaves it, types the amount, leaves it and picks the cash account.
+        static void Enter(ReceiptEntry form, int customerId, string amount)
+        {
+            F<SearchLookUpEdit>(form, "sledCustomerName").EditValue = customerId;
+            Call(form, "sledCustomerName_Leave");
+            F<TextEdit>(form, "txtReceiveAmt").Text = amount;
+            Call(form, "txtReceiveAmt_Leave");
+            F<SearchLookUpEdit>(form, "sledReceiveByName").EditValue = 1;
+        }
+
+        static List<string> Save(ReceiptEntry form)
+        {
+            return Answering(() => F<SimpleButton>(form, "BtnSave").PerformClick());
+        }
+
+        static tblReceiptMaster LastReceipt(int customerId)
+        {
+            using (var db = new FrxDbEntities())
+                return db.tblReceiptMasters.Where(r => r.CustomerId == customerId).OrderByDescending(r => r.ReceiptId).First();
+        }
+
+        [Fact]
+        public void NewReceipt_AllocatesOldestInvoiceFirst()
+        {
+            int cust = Customer();
+            int newer = Invoice(cust, 20, 800), older = Invoice(cust, 10, 1000);
+            using (var form = Open())
+            {
+                Enter(form, cust, "1500");
+                Assert.Empty(Save(form));
+                Assert.Equal("New Receipt", F<Label>(form, "LblHead").Text);
+            }
+
+            Assert.Equal(0m, Stored(older).DueAmount);
+            Assert.Equal("Received", Stored(older).ReceiveStatus);
+            Assert.Equal(300m, Stored(newer).DueAmount);
+            Assert.Equal(500m, Stored(newer).ReceivedAmount);
+            Assert.Equal("Received Partially", Stored(newer).ReceiveStatus);
+            Assert.Equal(1500m, LastReceipt(cust).Amount);
+            Assert.Equal(0m, LastReceipt(cust).ExcessAmount);
+        }
+
+        [Fact]
+        public void ReceiptFromInvoice_PaysThatInvoiceOnly()
+        {
+            int cust = Customer();
+            int other = Invoice(cust, 1, 300), inv = Invoice(cust, 5, 450);
+            using (var form = Open(invoiceId: inv))
+            {
+                Assert.Equal("450", F<TextEdit>(form, "txtReceiveAmt").Text);
+                Assert.False(F<SearchLookUpEdit>(form, "sledCustomerName").Enabled);
+                F<SearchLookUpEdit>(form, "sledReceiveByName").EditValue = 1;
+                Assert.Empty(Save(form));
+            }
+
+            Assert.Equal("Received", Stored(inv).ReceiveStatus);
+            Assert.Equal(0m, Stored(inv).DueAmount);
+            Assert.Equal("Open", Stored(other).ReceiveStatus);
+        }
+
+        [Fact]
+        public void AmountOverTheDues_RecordsTheExcess_AndOffersItAsBalance()
+        {
+            int cust = Customer();
+            int inv = Invoice(cust, 3, 400);
+            using (var form = Open())
+            {
+                Enter(form, cust, "1000");
+                Assert.Equal("Excess Amount : 600", F<SimpleButton>(form, "btnExcessAmount").Text);
+                Assert.Empty(Save(form));
+
+                Invoice(cust, 4, 100);
+                F<SearchLookUpEdit>(form, "sledCustomerName").EditValue = cust;
+                Call(form, "sledCustomerName_Leave");
+                Assert.StartsWith("Available Balance : 600", F<SimpleButton>(form, "btnAvailablebalance").Text);
+            }
+
+            Assert.Equal("Received", Stored(inv).ReceiveStatus);
+            tblReceiptMaster r = LastReceipt(cust);
+            Assert.Equal(600m, r.ExcessAmount);
+            using (var db = new FrxDbEntities())
+            {
+                var excess = db.tblReceiptExcessAmtDetails.Single(x => x.ReceiptMasterId == r.ReceiptId);
+                Assert.Equal("Add", excess.Mode);
+                Assert.Equal(600m, excess.DrAmount);
+            }
+        }
+
+        [Fact]
+        public void EditReceipt_ReversesTheOldAllocation()
+        {
+            int cust = Customer();
+            int a = Invoice(cust, 10, 1000), b = Invoice(cust, 20, 800);
+            using (var form = Open())
+            {
+                Enter(form, cust, "1800");
+                Save(form);
+            }
+            int id = LastReceipt(cust).ReceiptId;
+
+            using (var form = Open(pkVal: id))
+            {
+                Assert.Equal("Edit Receipt", F<Label>(form, "LblHead").Text);
+                Assert.Equal(2, F<GridView>(form, "xGridDetails").RowCount);
+                F<TextEdit>(form, "txtReceiveAmt").Text = "1000";
+                Call(form, "txtReceiveAmt_Leave");
+                Assert.Empty(Save(form));
+            }
+
+            Assert.Equal("Received", Stored(a).ReceiveStatus);
+            Assert.Equal("Open", Stored(b).ReceiveStatus);
+            Assert.Equal(800m, Stored(b).DueAmount);
+            Assert.Equal(0m, Stored(b).ReceivedAmount);
+            Assert.Equal(1000m, LastReceipt(cust).Amount);
+            using (var db = new FrxDbEntities())
+                Assert.Equal(new int?[] { a }, db.tblReceiptDetails.Where(d => d.ReceiptMasterId == id).Select(d => d.InvoiceId).ToArray());
+        }
+
+        [Fact]
+        public void ClearAll_TurnsAnEditBackIntoANewReceipt()
+        {
+            int cust = Customer();
+            Invoice(cust, 2, 250);
+            using (var form = Open())
+            {
+                Enter(form, cust, "250");
+                Save(form);
+            }
+            tblReceiptMaster r = LastReceipt(cust);
+
+            using (var form = Open(pkVal: r.ReceiptId))
+            {
+                F<SimpleButton>(form, "BtnClear").PerformClick();
+                Assert.Equal("New Receipt", F<Label>(form, "LblHead").Text);
+                Assert.Equal((r.ReceiptNumber + 1).ToString(), F<TextEdit>(form, "txtReceiptNo").Text);
+                Assert.Equal(0, form.PkVal);
+            }
+        }
+
+        [Fact]
+        public void Save_RefusesEachIncompleteEntry()
+        {
+            int cust = Customer();
+            int inv = Invoice(cust, 7, 500);
+            int receipts;
+            using (var db = new FrxDbEntities()) receipts = db.tblReceiptMasters.Count();
+            using (var form = Open())
+            {
+                var customer = F<SearchLookUpEdit>(form, "sledCustomerName");
+                var account = F<SearchLookUpEdit>(form, "sledReceiveByName");
+                var amount = F<TextEdit>(form, "txtReceiveAmt");
+                var grid = F<GridView>(form, "xGridDetails");
+
+                Assert.Equal(new[] { "Kindly Select Customer Name.!" }, Save(form));
+                customer.EditValue = cust;
+                Call(form, "sledCustomerName_Leave");
+                Assert.Equal(new[] { "Kindly Select Receivedby Name.!" }, Save(form));
+                account.EditValue = 1;
+                Assert.Equal(new[] { "You cant make receipt with 0 Amount .!" }, Save(form));
+                amount.Text = "500";
+                Call(form, "txtReceiveAmt_Leave");
+                amount.Text = "400";
+                Assert.Equal(new[] { "Your adjustment not match, kindly check receive amount against bill .!" }, Save(form));
+
+                grid.SetRowCellValue(0, "ReceiveAmount", 600);
+                Assert.Equal(new[] { "You have enterd over due amount." }, Answering(() => Call(form, "xGridMain_Click")));
+                Assert.Equal(0m, Convert.ToDecimal(grid.GetRowCellValue(0, "ReceiveAmount")));
+            }
+            using (var db = new FrxDbEntities()) Assert.Equal(receipts, db.tblReceiptMasters.Count());
+            Assert.Equal("Open", Stored(inv).ReceiveStatus);
+        }
+
+        [Fact]
+        public void F12OnCashBankAccount_OpensCashBankAccounts_ThenReloadsTheAccounts()
+        {
+            using (var form = Open())
+            {
+                var account = F<SearchLookUpEdit>(form, "sledReceiveByName");
+                int before = account.Items.Count;
+                var opened = Answering(() => Call(form, "sledReceiveByName_KeyDown", new KeyEventArgs(Keys.F12)), dlg =>
+                {
+                    using (var db = new FrxDbEntities())
+                    {
+                        db.AccountMasters.AddObject(new AccountMaster { AccountName = "Petty Cash", EntryMode = "Cash" });
+                        db.SaveChanges();
+                    }
+                });
+                Assert.Equal(new[] { "CashBankAccounts" }, opened);
+                Assert.Equal(before + 1, account.Items.Count);
+            }
+        }
+
+        [Fact]
+        public void ReceiptList_ShowsReceipts_NewAndEditOpenTheEntry()
+        {
+            int cust = Customer();
+            Invoice(cust, 8, 700);
+            using (var form = Open())
+            {
+                Enter(form, cust, "700");
+                Save(form);
+            }
+            tblReceiptMaster r = LastReceipt(cust);
+
+            using (var list = new ReceiptDetails())
+            {
+                list.Show();
+                var grid = F<GridView>(list, "xGridDetails");
+                Assert.Equal(r.ReceiptId, grid.GetRowCellValue(0, "ReceiptId"));
+                Assert.Equal("Cash", grid.GetRowCellValue(0, "ReceivedBy"));
+                Assert.Equal(700m, grid.GetRowCellValue(0, "Amount"));
+                Assert.NotNull(grid.GetRowCellValue(0, "CustomerName"));
+
+                string head = null; int pk = -1;
+                Action<Form> look = dlg => { head = F<Label>(dlg, "LblHead").Text; pk = ((ReceiptEntry)dlg).PkVal; };
+                Assert.Equal(new[] { "ReceiptEntry" }, Answering(() => F<SimpleButton>(list, "BtnNew").PerformClick(), look));
+                Assert.Equal("New Receipt", head);
+
+                grid.FocusedRowHandle = 0;
+                Assert.Equal(new[] { "ReceiptEntry" }, Answering(() => Call(list, "EditButton_Click"), look));
+                Assert.Equal("Edit Receipt", head);
+                Assert.Equal(r.ReceiptId, pk);
+            }
+        }
+    }
+}
