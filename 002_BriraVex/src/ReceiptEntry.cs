@@ -137,6 +137,7 @@ namespace BriraVex
                           where c.CustomerId == objcm.CustomerId
                           where (c.DueAmount == null ? c.BillAmount : c.DueAmount) > 0
                          
+                          where !db.tblReceiptDetails.Any(d => d.ReceiptMasterId == PkVal && d.InvoiceId == c.InvoiceId)
                           orderby c.Date
                          select new
                          {

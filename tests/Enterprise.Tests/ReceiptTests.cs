@@ -172,13 +172,13 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void EditReceipt_ReversesTheOldAllocation()
+        public void EditReceipt_ReversesTheOldAllocation_ThenAppliesTheNewOne()
         {
             int cust = Customer();
             int a = Invoice(cust, 10, 1000), b = Invoice(cust, 20, 800);
             using (var form = Open())
             {
-                Enter(form, cust, "1800");
+                Enter(form, cust, "1500");
                 Save(form);
             }
             int id = LastReceipt(cust).ReceiptId;
@@ -187,18 +187,18 @@ namespace Enterprise.Tests
             {
                 Assert.Equal("Edit Receipt", F<Label>(form, "LblHead").Text);
                 Assert.Equal(2, F<GridView>(form, "xGridDetails").RowCount);
-                F<TextEdit>(form, "txtReceiveAmt").Text = "1000";
+                F<TextEdit>(form, "txtReceiveAmt").Text = "1200";
                 Call(form, "txtReceiveAmt_Leave");
                 Assert.Empty(Save(form));
             }
 
             Assert.Equal("Received", Stored(a).ReceiveStatus);
-            Assert.Equal("Open", Stored(b).ReceiveStatus);
-            Assert.Equal(800m, Stored(b).DueAmount);
-            Assert.Equal(0m, Stored(b).ReceivedAmount);
-            Assert.Equal(1000m, LastReceipt(cust).Amount);
+            Assert.Equal("Received Partially", Stored(b).ReceiveStatus);
+            Assert.Equal(600m, Stored(b).DueAmount);
+            Assert.Equal(200m, Stored(b).ReceivedAmount);
+            Assert.Equal(1200m, LastReceipt(cust).Amount);
             using (var db = new FrxDbEntities())
-                Assert.Equal(new int?[] { a }, db.tblReceiptDetails.Where(d => d.ReceiptMasterId == id).Select(d => d.InvoiceId).ToArray());
+                Assert.Equal(2, db.tblReceiptDetails.Count(d => d.ReceiptMasterId == id));
         }
 
         [Fact]
