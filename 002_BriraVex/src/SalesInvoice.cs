@@ -20,6 +20,360 @@ namespace BriraVex
 {
     public partial class SalesInvoice : Form
     {
+        public SalesInvoice()
+        {
+            InitializeComponent();
+        }
+
+        private FrxDbEntities db = new FrxDbEntities();
+        public int PkVal = 0;
+        public string mStatus = "";
+        public int mQuotationId = 0;
+        private string mOnEditOldInvoiceType = "";
+        private string mOnEditOldInvNo = "";
+        private long mOnEditOldInvNumb = 0;
+        private string mOnEditOldBookName = "";
+        private string mOnEditOldBookTitle = "";
+        private string isDiscountItemLevel, isDiscountTotalLevel, isDiscountBeforeTax, isDiscountAfterTax;
+        private int lOtherFieldCount = 0;
+        private string mReportPath = Application.StartupPath + "\\Reports\\";
+        private CommonFunction CmFun = new CommonFunction();
+        private CommanSettings cmnstng = new CommanSettings();
+
+        private void SalesInvoice_Load(object sender, EventArgs e)
+        {
+            CmFun.FunFillSearchLookUpEditFromCustomerEntityObject(sledCustomerName);
+            CmFun.FunFillSearchLookUpEditFromSalesPersonEntityObject(sledSalesPerson);
+            FillItemLookUp();
+            CmFun.FunFillLookUpEditFromTaxMstEntityObject(ledTaxName);
+            CmbBook.Properties.Items.AddRange(db.SerialMsts.Where(c => c.TransactionMode == "Invoice" && c.IsActive == 1).Select(c => c.TransactionName).ToArray());
+
+            isDiscountItemLevel = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.ApplyDiscountPerItem.ToString());
+            isDiscountTotalLevel = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.ApplyDiscountTotalAmount.ToString());
+            isDiscountBeforeTax = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.ApplyDiscountBeforeTax.ToString());
+            isDiscountAfterTax = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.ApplyDiscountAfterTax.ToString());
+            txtCustomerNotes.Tag = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_ShowNotesRemarks.ToString());
+            txtTermsAndConditions.Tag = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_ShowTermsConditions.ToString());
+
+            int lEditId = PkVal;
+            ClearControls();
+            ClearItemDetailControls();
+            dtpDate.EditValue = DateTime.Now.Date;
+            cmbInvoiceType.Text = "Cash";
+            CmbBook.Text = db.SerialMsts.Where(c => c.TransactionMode == "Invoice" && c.IsDefault == 1).Select(c => c.TransactionName).FirstOrDefault();
+            if (lEditId > 0)
+                LoadInvoice(lEditId);
+            else if (mQuotationId > 0)
+                LoadQuotation();
+            else
+                SetCalculationGrid();
+            cmbInvoiceType_Leave(sender, e);
+            GetBillSeries();
+        }
+
+        private void FillItemLookUp()
+        {
+            sledItemName.Properties.DataSource = new FrxDbEntities().ItemMsts.Select(c => new { c.ItemId, c.ItemName, c.Unit, c.Rate }).ToList();
+            sledItemName.Properties.ValueMember = "ItemId";
+            sledItemName.Properties.DisplayMember = "ItemName";
+        }
+
+        /// <summary>
+        /// Shows a stored invoice for editing, or with mStatus "copy" as a new invoice with a new number.
+        /// </summary>
+        private void LoadInvoice(int lInvoiceId)
+        {
+            tblInvoiceMaster m = db.tblInvoiceMasters.Where(c => c.InvoiceId == lInvoiceId).First();
+            cmbInvoiceType.Text = m.InvoiceType;
+            dtpDate.EditValue = m.Date;
+            txtDueDays.Text = m.DueDays.ToString();
+            txtReferenceNo.Text = m.Referance;
+            if (m.InvoiceType.ToLower() == "cash")
+            {
+                txtCustomerName.Text = m.CustomerName;
+                txtCustomerAddress.Text = m.CustomerAddress;
+                txtCustomerContactNo.Text = m.CustomerContactNo;
+            }
+            else
+            {
+                sledCustomerName.EditValue = m.CustomerId;
+                sledCustomerName_Leave(null, null);
+            }
+            sledSalesPerson.EditValue = m.SalePersonId;
+            txtCustomerNotes.Text = m.CustomerNote;
+            txtTermsAndConditions.Text = m.TermsAndConditions;
+            isDiscountItemLevel = m.isDiscountItemLevel;
+            isDiscountTotalLevel = m.isDiscountTotalLevel;
+            isDiscountBeforeTax = m.isDiscountBeforeTax;
+            isDiscountAfterTax = m.isDiscountAfterTax;
+            ShowLines(db.tblInvoiceDetails.Where(c => c.InvoiceMasterId == lInvoiceId).OrderBy(c => c.SrNo).ToList()
+                    .Select(d => new object[] { d.SrNo, d.ItemId, d.Description, d.Qty, d.Unit, d.Rate, d.BeforeTaxDiscountPer, d.BeforeTaxDiscountAmount, d.AfterTaxDiscountPer, d.AfterTaxDiscountAmount, d.TaxId, "", d.IsAmountIncludeTax == "1", d.ItemAmount, d.TaxableAmount, d.BeforeTaxDiscountAmountPerQty, d.ItemAmountPerQty, d.TaxableAmountPerQty }),
+                db.tblInvoiceTaxesSummaries.Where(c => c.InvoiceMasterId == lInvoiceId).OrderBy(c => c.TaxSummarySrNo).ToList()
+                    .Select(t => new object[] { t.FieldName, t.FieldPer, t.FieldAmount, t.FieldCode }));
+            CmbBook.Text = m.BookName;
+            if (mStatus == "copy")
+            {
+                dtpDate.EditValue = DateTime.Now.Date;
+                txtDueDays_EditValueChanged(null, null);
+                return;
+            }
+            PkVal = lInvoiceId;
+            mOnEditOldInvoiceType = m.InvoiceType;
+            mOnEditOldInvNo = m.InvoiceNo;
+            mOnEditOldInvNumb = m.InvoiceNumber ?? 0;
+            mOnEditOldBookName = m.BookName;
+            mOnEditOldBookTitle = m.Title;
+            pBtnNumberSettings.Tag = m.SeriesMode;
+            LblHead.Text = "Edit Invoice";
+            BtnClear.Visible = true;
+        }
+
+        /// <summary>
+        /// Fills a new credit invoice from quotation mQuotationId: customer, sales person, notes, lines and totals.
+        /// </summary>
+        private void LoadQuotation()
+        {
+            tblQuotationMaster q = db.tblQuotationMasters.Where(c => c.QuotationId == mQuotationId).First();
+            cmbInvoiceType.Text = "Credit";
+            sledCustomerName.EditValue = q.CustomerId;
+            sledCustomerName_Leave(null, null);
+            sledSalesPerson.EditValue = q.SalePersonId;
+            txtReferenceNo.Text = q.Referance;
+            txtCustomerNotes.Text = q.CustomerNote;
+            txtTermsAndConditions.Text = q.TermsAndConditions;
+            isDiscountItemLevel = q.isDiscountItemLevel;
+            isDiscountTotalLevel = q.isDiscountTotalLevel;
+            isDiscountBeforeTax = q.isDiscountBeforeTax;
+            isDiscountAfterTax = q.isDiscountAfterTax;
+            ShowLines(db.tblQuotationDetails.Where(c => c.QuotationMasterId == mQuotationId).OrderBy(c => c.SrNo).ToList()
+                    .Select(d => new object[] { d.SrNo, d.ItemId, d.Description, d.Qty, d.Unit, d.Rate, d.BeforeTaxDiscountPer, d.BeforeTaxDiscountAmount, d.AfterTaxDiscountPer, d.AfterTaxDiscountAmount, d.TaxId, "", d.IsAmountIncludeTax == "1", d.ItemAmount, d.TaxableAmount, d.BeforeTaxDiscountAmountPerQty, d.ItemAmountPerQty, d.TaxableAmountPerQty }),
+                db.tblQuotationTaxesSummaries.Where(c => c.QuotationMasterId == mQuotationId).OrderBy(c => c.TaxSummarySrNo).ToList()
+                    .Select(t => new object[] { t.FieldName, t.FieldPer, t.FieldAmount, t.FieldCode }));
+        }
+
+        /// <summary>
+        /// Puts stored lines (in the item grid's column order) and stored calculation rows on screen.
+        /// </summary>
+        private void ShowLines(IEnumerable<object[]> lItems, IEnumerable<object[]> lCalculation)
+        {
+            foreach (object[] lRow in lItems)
+            {
+                int lTaxId = Convert.ToInt32(lRow[10]);
+                lRow[11] = db.TaxesMsts.Where(c => c.TaxId == lTaxId).Select(c => c.TaxName).FirstOrDefault() ?? "";
+                DgvItemDetails.Rows.Add(lRow);
+            }
+            DgvCalculationDetail.Rows.Clear();
+            foreach (object[] lRow in lCalculation)
+            {
+                int i = DgvCalculationDetail.Rows.Add(lRow);
+                string lCode = Convert.ToString(lRow[3]);
+                if (lCode == "-1")
+                {
+                    lOtherFieldCount++;
+                    DgvCalculationDetail.Rows[i].Cells["LblPer"].ReadOnly = true;
+                }
+                else if (lCode == "D" && isDiscountTotalLevel == "1")
+                    DgvCalculationDetail.Rows[i].Cells["LblName"].ReadOnly = DgvCalculationDetail.Rows[i].Cells["LblAmount"].ReadOnly = true;
+                else
+                    DgvCalculationDetail.Rows[i].ReadOnly = true;
+            }
+            CalculateFinalBillTotalAmount();
+            SeNewLocationOfAddExtraButton();
+            CalGridStyleApply();
+        }
+
+        /// <summary>
+        /// The calculation grid of a new invoice: the amount, the discount and the total. Tax rows go in
+        /// below the amount, extra charge lines above the discount.
+        /// </summary>
+        private void SetCalculationGrid()
+        {
+            DgvCalculationDetail.Rows.Clear();
+            lOtherFieldCount = 0;
+            DgvCalculationDetail.Rows.Add("Amount", "", 0, "0");
+            DgvCalculationDetail.Rows.Add(isDiscountBeforeTax == "1" ? "Discount (before tax)" : "Discount", 0, 0, "D");
+            DgvCalculationDetail.Rows.Add("Total", "", 0, "T");
+            DgvCalculationDetail.Rows[0].ReadOnly = true;
+            DgvCalculationDetail.Rows[1].ReadOnly = isDiscountTotalLevel != "1";
+            DgvCalculationDetail.Rows[1].Cells["LblName"].ReadOnly = DgvCalculationDetail.Rows[1].Cells["LblAmount"].ReadOnly = true;
+            DgvCalculationDetail.Rows[2].ReadOnly = true;
+            SeNewLocationOfAddExtraButton();
+            CalGridStyleApply();
+        }
+
+        /// <summary>
+        /// Removes the tax rows before CalculateBillAmount adds them again; a discount on the total before
+        /// tax is spread over the lines here, so that the taxes are worked out on the discounted amounts.
+        /// </summary>
+        private void RefresTaxesCalculateGrid()
+        {
+            for (int i = DgvCalculationDetail.Rows.Count - 1; i > 0; i--)
+            {
+                string lCode = DgvCalculationDetail.Rows[i].Cells["LblTaxCode"].Value.ToString();
+                if (lCode != "-1" && lCode != "D" && lCode != "T")
+                    DgvCalculationDetail.Rows.RemoveAt(i);
+            }
+            if (isDiscountTotalLevel == "1" && isDiscountBeforeTax == "1")
+            {
+                decimal lPer = DiscountPer();
+                foreach (DataGridViewRow lRow in DgvItemDetails.Rows)
+                {
+                    decimal lAmt = Math.Round(Convert.ToDecimal(lRow.Cells["IQty"].Value) * Convert.ToDecimal(lRow.Cells["IRate"].Value), 2);
+                    decimal lDisc = Math.Round(lAmt * lPer / 100, 2);
+                    SetLineAmounts(lRow, lAmt, lPer, lDisc, 0, 0);
+                }
+            }
+        }
+
+        private decimal DiscountPer()
+        {
+            decimal lPer;
+            decimal.TryParse(Convert.ToString(DgvCalculationDetail.Rows[DgvCalculationDetail.Rows.Count - 2].Cells["LblPer"].Value), out lPer);
+            return lPer;
+        }
+
+        /// <summary>
+        /// Total = amount + taxes + extra lines - discount after tax; shown in the last row and as the bill amount.
+        /// </summary>
+        private void CalculateFinalBillTotalAmount()
+        {
+            int lDiscRow = DgvCalculationDetail.Rows.Count - 2;
+            decimal lTotal = 0;
+            for (int i = 0; i < lDiscRow; i++)
+                lTotal += Convert.ToDecimal(DgvCalculationDetail.Rows[i].Cells["LblAmount"].Value);
+            if (isDiscountTotalLevel == "1" && isDiscountBeforeTax == "1" && DgvItemDetails.Rows.Count > 0
+                && Convert.ToDecimal(DgvItemDetails.Rows[0].Cells["IDiscountBeforeTaxPer"].Value) != DiscountPer())
+            {
+                CalculateBillAmount();
+                return;
+            }
+            decimal lDisc = 0;
+            if (isDiscountAfterTax == "1")
+            {
+                if (isDiscountTotalLevel == "1")
+                    lDisc = Math.Round(lTotal * DiscountPer() / 100, 2);
+                else
+                    foreach (DataGridViewRow lRow in DgvItemDetails.Rows)
+                        lDisc += Convert.ToDecimal(lRow.Cells["IDiscountAfterTaxAmt"].Value);
+            }
+            DgvCalculationDetail.Rows[lDiscRow].Cells["LblAmount"].Value = -lDisc;
+            DgvCalculationDetail.Rows[lDiscRow + 1].Cells["LblAmount"].Value = lTotal - lDisc;
+            LblBillAmount.Text = (lTotal - lDisc).ToString();
+        }
+
+        /// <summary>
+        /// Adds the item being entered as a line: a tax-inclusive amount is taken without its tax, the
+        /// line discount goes before or after tax per the discount settings; then the bill is worked out.
+        /// </summary>
+        private void AddItemInItemGrid()
+        {
+            CalculateIncludeVatAmt();
+            decimal lQty = Convert.ToDecimal(txtQty.Text);
+            decimal lAmt = ChkAmountIncludeTax.Checked ? Convert.ToDecimal(TxtItemAmount.Tag) : Math.Round(lQty * Convert.ToDecimal(txtRate.Text), 2);
+            decimal lDiscPer = isDiscountItemLevel == "1" ? Convert.ToDecimal(txtDiscount.Text) : 0;
+            int lTaxId = Convert.ToInt32(ledTaxName.EditValue);
+            int lItemId = Convert.ToInt32(sledItemName.EditValue);
+            int i = DgvItemDetails.Rows.Add();
+            DataGridViewRow lRow = DgvItemDetails.Rows[i];
+            lRow.Cells["iSrNo"].Value = i + 1;
+            lRow.Cells["IItemCode"].Value = lItemId;
+            lRow.Cells["iItemDesc"].Value = txtItemDescription.Text;
+            lRow.Cells["IQty"].Value = lQty;
+            lRow.Cells["IUnit"].Value = db.ItemMsts.Where(c => c.ItemId == lItemId).Select(c => c.Unit).FirstOrDefault() ?? "";
+            lRow.Cells["IRate"].Value = Math.Round(lAmt / lQty, 2);
+            lRow.Cells["iTaxCode"].Value = lTaxId;
+            lRow.Cells["iTaxName"].Value = ledTaxName.Text;
+            lRow.Cells["iAmtIncludeTax"].Value = ChkAmountIncludeTax.Checked;
+            if (isDiscountAfterTax == "1")
+            {
+                decimal lNet = lAmt + Math.Round(lAmt * TaxPer(lTaxId) / 100, 2);
+                SetLineAmounts(lRow, lAmt, 0, 0, lDiscPer, Math.Round(lNet * lDiscPer / 100, 2));
+            }
+            else
+                SetLineAmounts(lRow, lAmt, lDiscPer, Math.Round(lAmt * lDiscPer / 100, 2), 0, 0);
+            CalculateBillAmount();
+        }
+
+        private void SetLineAmounts(DataGridViewRow lRow, decimal lAmt, decimal lBeforePer, decimal lBeforeAmt, decimal lAfterPer, decimal lAfterAmt)
+        {
+            decimal lQty = Convert.ToDecimal(lRow.Cells["IQty"].Value);
+            lRow.Cells["IDiscountBeforeTaxPer"].Value = lBeforePer;
+            lRow.Cells["IDiscountBeforeTaxAmt"].Value = lBeforeAmt;
+            lRow.Cells["IDiscountAfterTaxPer"].Value = lAfterPer;
+            lRow.Cells["IDiscountAfterTaxAmt"].Value = lAfterAmt;
+            lRow.Cells["IAmount"].Value = lAmt - lBeforeAmt;
+            lRow.Cells["INetAmount"].Value = lAmt - lBeforeAmt;
+            lRow.Cells["IDiscountBeforeTaxAmtPerQty"].Value = Math.Round(lBeforeAmt / lQty, 2);
+            lRow.Cells["IAmountPerQty"].Value = lRow.Cells["IRate"].Value;
+            lRow.Cells["INetAmountPerQty"].Value = Math.Round((lAmt - lBeforeAmt) / lQty, 2);
+        }
+
+        /// <summary>
+        /// The rate of a tax, or the sum of its group's rates.
+        /// </summary>
+        private decimal TaxPer(int lTaxId)
+        {
+            List<int?> lIds = db.TaxesGroupDetails.Where(c => c.MainTaxId == lTaxId).Select(c => c.ReferenceTaxId).ToList();
+            if (lIds.Count == 0) lIds.Add(lTaxId);
+            return db.TaxesMsts.Where(c => lIds.Contains(c.TaxId)).Sum(c => c.TaxPer) ?? 0;
+        }
+
+        private void ClearItemDetailControls()
+        {
+            sledItemName.EditValue = null;
+            txtItemDescription.Text = "";
+            txtQty.Text = "1";
+            txtRate.Text = "0";
+            txtDiscount.Text = "0";
+            txtDiscount.Enabled = isDiscountItemLevel == "1";
+            ledTaxName.EditValue = null;
+            ChkAmountIncludeTax.Checked = false;
+            TxtItemAmount.Text = "0";
+            TxtItemAmount.Tag = "0";
+        }
+
+        private void sledItemName_EditValueChanged(object sender, EventArgs e)
+        {
+            if (sledItemName.EditValue == null) return;
+            int lItemId = Convert.ToInt32(sledItemName.EditValue);
+            ItemMst lItem = db.ItemMsts.Where(c => c.ItemId == lItemId).First();
+            txtRate.Text = lItem.Rate.ToString();
+            ledTaxName.EditValue = lItem.TaxId;
+            txtItemDescription.Text = lItem.ItemName;
+            PopupItemDescription.Show();
+            txtItemDescription.Focus();
+        }
+
+        private void ItemAmount_EditValueChanged(object sender, EventArgs e)
+        {
+            decimal lQty, lRate;
+            if (!ChkAmountIncludeTax.Checked && decimal.TryParse(txtQty.Text, out lQty) && decimal.TryParse(txtRate.Text, out lRate))
+                TxtItemAmount.Text = Math.Round(lQty * lRate, 2).ToString();
+        }
+
+        private void DgvItemDetails_UserDeletedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            CalculateBillAmount();
+        }
+
+        private void pBtnNewCustomer_Click(object sender, EventArgs e)
+        {
+            new CustomerEntry().ShowDialog();
+            CmFun.FunFillSearchLookUpEditFromCustomerEntityObject(sledCustomerName);
+        }
+
+        private void pBtnNewSalesPerson_Click(object sender, EventArgs e)
+        {
+            new SalesPersonEntry().ShowDialog();
+            CmFun.FunFillSearchLookUpEditFromSalesPersonEntityObject(sledSalesPerson);
+        }
+
+        private void pBtnNewItemEntry_Click(object sender, EventArgs e)
+        {
+            new ItemEntry().ShowDialog();
+            FillItemLookUp();
+        }
+
         private void CalculateBillAmount()
         {
             RefresTaxesCalculateGrid();            
