@@ -1,0 +1,317 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Mail;
+using System.Reflection;
+using System.Windows.Forms;
+using BriraVex;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using LanraVan;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    [Collection("Database")]
+    public class InvoiceTests : IClassFixture<DbCopy>
+    {
+        public InvoiceTests()
+        {
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Reports"));
+            // Until the shipped templates are in, the plainest invoice template.
+            string template = Path.Combine(Application.StartupPath, "Reports", "Invoice.frxr");
+            if (!File.Exists(template))
+                File.WriteAllText(template, "<Report Title=\"Invoice\"><Parameter Name=\"InvNo\"/><Parameter Name=\"ToWord\"/></Report>");
+            new CommanSettings().SetGlobalVariable();
+        }
+
+        static T F<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Call(object form, string method)
+        {
+            MethodInfo m = form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
+            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { form, EventArgs.Empty });
+        }
+
+        // Runs act; every modal form that opens meanwhile is recorded (message box text, else the form's
+        // own text) and given to answer, which closes it.
+        static List<string> Answering(Action act, Action<Form> answer = null)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                if (f == null) return;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                shown.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                timer.Stop();
+                if (answer != null) answer(f); else f.DialogResult = DialogResult.OK;
+                timer.Start();
+            };
+            timer.Start();
+            try { act(); } finally { timer.Dispose(); }
+            return shown;
+        }
+
+        static void Yes(Form f) { f.DialogResult = DialogResult.Yes; }
+
+        static SalesInvoice Open(int pkVal = 0, string status = null)
+        {
+            var form = new SalesInvoice { PkVal = pkVal, mStatus = status };
+            form.Show();
+            F<CheckEdit>(form, "ChkPrintAfterSave").Checked = false;
+            return form;
+        }
+
+        static void AddItem(SalesInvoice form, int itemId, string qty, string discount = "0", int? taxId = null)
+        {
+            F<SearchLookUpEdit>(form, "sledItemName").EditValue = itemId;
+            F<TextEdit>(form, "txtQty").Text = qty;
+            F<TextEdit>(form, "txtDiscount").Text = discount;
+            if (taxId != null) F<LookUpEdit>(form, "ledTaxName").EditValue = taxId;
+            Call(form, "BtnAdd_Enter");
+        }
+
+        static int LastInvoiceId()
+        {
+            using (var db = new FrxDbEntities()) return db.tblInvoiceMasters.Max(c => c.InvoiceId);
+        }
+
+        static int SaveCreditInvoice()
+        {
+            SalesInvoice form = Open();
+            F<ComboBoxEdit>(form, "cmbInvoiceType").Text = "Credit";
+            F<SearchLookUpEdit>(form, "sledCustomerName").EditValue = 1;
+            AddItem(form, 1, "1", "10");
+            Assert.Equal(2655m, Convert.ToDecimal(F<Label>(form, "LblBillAmount").Text));
+            Call(form, "BtnSave_Click");
+            form.Close();
+            return LastInvoiceId();
+        }
+
+        [Fact]
+        public void CashInvoice_SavesLinesTaxesAndReceipt_AsReceived_ThenPreviewsIt()
+        {
+            CommanSettings.gEnablePrintInvoiceAfterSave = "0";
+            SalesInvoice form = Open();
+            string number = F<TextEdit>(form, "txtQuotationNo").Text;
+            Assert.StartsWith("INV-", number);
+            F<TextEdit>(form, "txtCustomerName").Text = "Walk in";
+            AddItem(form, 2, "2");
+            AddItem(form, 1, "1", "0", 1);
+            F<CheckEdit>(form, "ChkPrintAfterSave").Checked = true;
+            List<string> shown = Answering(() => Call(form, "BtnSave_Click"), f =>
+            {
+                shown_viewer = ((BriraVex.Forms.ReportViewer)f).ReportViewer_Dx.Text;
+                f.Close();
+            });
+            Assert.Equal("INV-" + (long.Parse(number.Substring(4)) + 1), F<TextEdit>(form, "txtQuotationNo").Text);
+            form.Close();
+
+            Assert.Equal(new[] { "Invoice Preview" }, shown);
+            Assert.Contains("InvNo: " + number, shown_viewer);
+            using (var db = new FrxDbEntities())
+            {
+                tblInvoiceMaster m = db.tblInvoiceMasters.Single(c => c.InvoiceNo == number);
+                Assert.Equal(3255m, m.BillAmount);
+                Assert.Equal("Received", m.ReceiveStatus);
+                Assert.Equal(0m, m.DueAmount);
+                Assert.Equal(2, db.tblInvoiceDetails.Count(c => c.InvoiceMasterId == m.InvoiceId));
+                Assert.Equal(new[] { "Amount", "VAT 5%", "Discount (before tax)", "Total" },
+                    db.tblInvoiceTaxesSummaries.Where(c => c.InvoiceMasterId == m.InvoiceId).OrderBy(c => c.TaxSummarySrNo).Select(c => c.FieldName).ToArray());
+                Assert.Equal(3255m, db.tblReceiptMasters.Single(c => c.ReceiptId == m.ReceiptId).Amount);
+            }
+        }
+        static string shown_viewer;
+
+        [Fact]
+        public void CreditInvoice_WithTaxGroupAndItemDiscount_IsOpenWithTheBillDue()
+        {
+            int id = SaveCreditInvoice();
+            using (var db = new FrxDbEntities())
+            {
+                tblInvoiceMaster m = db.tblInvoiceMasters.Single(c => c.InvoiceId == id);
+                Assert.Equal("Open", m.ReceiveStatus);
+                Assert.Equal(2655m, m.DueAmount);
+                Assert.Equal(new decimal?[] { 2250m, 202.5m, 202.5m, 0m, 2655m },
+                    db.tblInvoiceTaxesSummaries.Where(c => c.InvoiceMasterId == id).OrderBy(c => c.TaxSummarySrNo).Select(c => c.FieldAmount).ToArray());
+            }
+        }
+
+        [Fact]
+        public void DiscountOnTheTotal_BeforeTaxLowersTheTaxes_AfterTaxLowersTheTotal()
+        {
+            var settings = new CommanSettings();
+            settings.UpdateApplicationSettings("ApplyDiscountPerItem", "0");
+            settings.UpdateApplicationSettings("ApplyDiscountTotalAmount", "1");
+            try
+            {
+                foreach (string before in new[] { "1", "0" })
+                {
+                    settings.UpdateApplicationSettings("ApplyDiscountBeforeTax", before);
+                    settings.UpdateApplicationSettings("ApplyDiscountAfterTax", before == "1" ? "0" : "1");
+                    SalesInvoice form = Open();
+                    AddItem(form, 1, "1");
+                    DataGridView calc = F<DataGridView>(form, "DgvCalculationDetail");
+                    calc.Rows[calc.Rows.Count - 2].Cells["LblPer"].Value = "10";
+                    Call(form, "CalculateFinalBillTotalAmount");
+                    Assert.Equal(before == "1" ? new[] { 2250m, 202.5m, 202.5m, 0m, 2655m } : new[] { 2500m, 225m, 225m, -295m, 2655m },
+                        calc.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["LblAmount"].Value)).ToArray());
+                    form.Close();
+                }
+            }
+            finally
+            {
+                settings.UpdateApplicationSettings("ApplyDiscountPerItem", "1");
+                settings.UpdateApplicationSettings("ApplyDiscountTotalAmount", "0");
+                settings.UpdateApplicationSettings("ApplyDiscountBeforeTax", "1");
+                settings.UpdateApplicationSettings("ApplyDiscountAfterTax", "0");
+            }
+        }
+
+        [Fact]
+        public void EditingAnInvoice_ReplacesItsLines()
+        {
+            int id = SaveCreditInvoice();
+            SalesInvoice form = Open(id, "open");
+            AddItem(form, 2, "1");
+            Call(form, "BtnSave_Click");
+            form.Close();
+            using (var db = new FrxDbEntities())
+            {
+                Assert.Equal(2, db.tblInvoiceDetails.Count(c => c.InvoiceMasterId == id));
+                Assert.Equal(2970m, db.tblInvoiceMasters.Single(c => c.InvoiceId == id).BillAmount);
+            }
+        }
+
+        [Fact]
+        public void CopyingAnInvoice_SavesANewOneAndLeavesTheSource()
+        {
+            int id = SaveCreditInvoice();
+            SalesInvoice form = Open(id, "copy");
+            Call(form, "BtnSave_Click");
+            form.Close();
+            int copy = LastInvoiceId();
+            using (var db = new FrxDbEntities())
+            {
+                Assert.NotEqual(id, copy);
+                tblInvoiceMaster source = db.tblInvoiceMasters.Single(c => c.InvoiceId == id), made = db.tblInvoiceMasters.Single(c => c.InvoiceId == copy);
+                Assert.NotEqual(source.InvoiceNo, made.InvoiceNo);
+                Assert.Equal(source.BillAmount, made.BillAmount);
+                Assert.Equal(1, db.tblInvoiceDetails.Count(c => c.InvoiceMasterId == id));
+                Assert.Equal(1, db.tblInvoiceDetails.Count(c => c.InvoiceMasterId == copy));
+            }
+        }
+
+        [Fact]
+        public void ValidateEntry_RefusesEachMissingPart()
+        {
+            int id = SaveCreditInvoice();
+            SalesInvoice form = Open(id, "received");
+            Assert.Equal(new[] { "Receipt made of this invoice. So you can not edit it. !" }, Answering(() => Call(form, "BtnSave_Click")));
+            form.Close();
+
+            form = Open();
+            var refusals = new List<string>();
+            Action save = () => refusals.AddRange(Answering(() => Call(form, "BtnSave_Click")));
+            F<ComboBoxEdit>(form, "cmbInvoiceType").Text = ""; save();
+            F<ComboBoxEdit>(form, "cmbInvoiceType").Text = "Cash";
+            string book = F<ComboBoxEdit>(form, "CmbBook").Text;
+            F<ComboBoxEdit>(form, "CmbBook").Text = ""; save();
+            F<ComboBoxEdit>(form, "CmbBook").Text = book;
+            string number = F<TextEdit>(form, "txtQuotationNo").Text;
+            F<TextEdit>(form, "txtQuotationNo").Text = ""; save();
+            F<TextEdit>(form, "txtQuotationNo").Text = number; save();
+            F<TextEdit>(form, "txtCustomerName").Text = "Walk in"; save();
+            form.Close();
+            Assert.Equal(new[] { "Kindly Select a Invoice type.!", "Kindly Select a Book.!", "Kindly Enter a Quotation No.!", "Kindly select a customer name!", "Kindly select an item.!" }, refusals);
+        }
+
+        static SalesDetails List(int invoiceId)
+        {
+            var list = new SalesDetails();
+            list.Show();
+            GridView view = F<GridView>(list, "xGridDetails");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(r => Convert.ToInt32(view.GetRowCellValue(r, "InvoiceId")) == invoiceId);
+            return list;
+        }
+
+        [Fact]
+        public void Delete_RefusedUnlessOpen_ElseRemovesLinesAndTaxRows_AndFreesItsQuotation()
+        {
+            int cash;
+            SalesInvoice form = Open();
+            F<TextEdit>(form, "txtCustomerName").Text = "Walk in";
+            AddItem(form, 2, "1");
+            Call(form, "BtnSave_Click");
+            form.Close();
+            cash = LastInvoiceId();
+            SalesDetails list = List(cash);
+            Assert.Equal(new[] { "Receipt made of this invoice. So you can not delete it. !" }, Answering(() => Call(list, "BtnDelete_Click")));
+            Assert.Equal(new[] { "Receipt made of this invoice. So you can not recreate it. !" }, Answering(() => Call(list, "MakeReceipt_Click")));
+            list.Close();
+
+            int id = SaveCreditInvoice();
+            using (var db = new FrxDbEntities())
+            {
+                db.tblQuotationMasters.AddObject(new tblQuotationMaster { QuotationNo = "QT-9", Status = "Invoiced", Ref_InvoiceId = id });
+                db.SaveChanges();
+            }
+            list = List(id);
+            Assert.Equal(new[] { "Are you sure want to delete record ?" }, Answering(() => Call(list, "BtnDelete_Click"), Yes));
+            list.Close();
+            using (var db = new FrxDbEntities())
+            {
+                Assert.False(db.tblInvoiceMasters.Any(c => c.InvoiceId == id));
+                Assert.False(db.tblInvoiceDetails.Any(c => c.InvoiceMasterId == id));
+                Assert.False(db.tblInvoiceTaxesSummaries.Any(c => c.InvoiceMasterId == id));
+                tblQuotationMaster q = db.tblQuotationMasters.Single(c => c.QuotationNo == "QT-9");
+                Assert.Equal("Open", q.Status);
+                Assert.Equal(0, q.Ref_InvoiceId);
+            }
+        }
+
+        [Fact]
+        public void Email_SendsThePdfToTheCustomer_AndRefusesAnEmptyTo()
+        {
+            int id = SaveCreditInvoice();
+            string pickup = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pickup);
+            CommanSettings.gEmailId = "shop@example.com";
+            CommanSettings.gEmailSmtpHost = "smtp.example.com";
+            CommanSettings.gEmailSmtpPort = "587";
+            SalesDetails list = List(id);
+            string number = F<GridView>(list, "xGridDetails").GetFocusedRowCellValue("InvoiceNo").ToString();
+            var seen = new List<string>();
+            List<string> shown = Answering(() => Call(list, "PBtnEmail_Click"), f =>
+            {
+                if (f is SendEmail)
+                {
+                    var smtp = F<SmtpClient>(f, "mSmtpClient");
+                    smtp.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
+                    smtp.PickupDirectoryLocation = pickup;
+                    seen.Add(F<TextEdit>(f, "txtTo").Text);
+                    string to = F<TextEdit>(f, "txtTo").Text;
+                    F<TextEdit>(f, "txtTo").Text = "";
+                    seen.AddRange(Answering(() => F<SimpleButton>(f, "BtnSend").PerformClick()));
+                    F<TextEdit>(f, "txtTo").Text = to;
+                    seen.AddRange(Answering(() => F<SimpleButton>(f, "BtnSend").PerformClick()));
+                }
+                else f.DialogResult = DialogResult.OK;
+            });
+            list.Close();
+
+            Assert.Equal(new[] { "acme@example.com", "Kindly enter an e-mail id to send to.!", "Mail sent successfully." }, seen);
+            string mail = File.ReadAllText(Directory.GetFiles(pickup).Single());
+            Assert.Contains("To: acme@example.com", mail);
+            Assert.Contains("Genrated a new Invoice with #" + number, mail);
+            Assert.Contains("name=" + number + ".pdf", mail);
+            Directory.Delete(pickup, true);
+        }
+    }
+}
