@@ -721,7 +721,7 @@ namespace BriraVex
             this.label22.AutoSize = true;
             this.label22.Location = new System.Drawing.Point(10, 510);
             this.label22.Name = "label22";
-            this.label22.Text = "Terms & Conditions";
+            this.label22.Text = "Terms and Conditions";
             // 
             // txtTermsAndConditions
             // 
@@ -817,7 +817,7 @@ namespace BriraVex
             // ChkPrintAfterSave
             // 
             this.ChkPrintAfterSave.EditValue = true;
-            this.ChkPrintAfterSave.Location = new System.Drawing.Point(480, 600);
+            this.ChkPrintAfterSave.Location = new System.Drawing.Point(480, 710);
             this.ChkPrintAfterSave.Name = "ChkPrintAfterSave";
             this.ChkPrintAfterSave.Properties.Caption = "Print after save";
             this.ChkPrintAfterSave.Size = new System.Drawing.Size(130, 22);
@@ -826,7 +826,7 @@ namespace BriraVex
             // BtnSave
             // 
             this.BtnSave.Image = global::BriraVex.Properties.Resources.Save1_24x24;
-            this.BtnSave.Location = new System.Drawing.Point(620, 596);
+            this.BtnSave.Location = new System.Drawing.Point(620, 706);
             this.BtnSave.Name = "BtnSave";
             this.BtnSave.Size = new System.Drawing.Size(110, 30);
             this.BtnSave.TabIndex = 25;
@@ -836,7 +836,7 @@ namespace BriraVex
             // BtnClear
             // 
             this.BtnClear.Image = global::BriraVex.Properties.Resources.Clear1;
-            this.BtnClear.Location = new System.Drawing.Point(740, 596);
+            this.BtnClear.Location = new System.Drawing.Point(740, 706);
             this.BtnClear.Name = "BtnClear";
             this.BtnClear.Size = new System.Drawing.Size(110, 30);
             this.BtnClear.TabIndex = 26;
@@ -847,7 +847,7 @@ namespace BriraVex
             // 
             this.BtnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.BtnClose.Image = global::BriraVex.Properties.Resources.Cancel24x24;
-            this.BtnClose.Location = new System.Drawing.Point(860, 596);
+            this.BtnClose.Location = new System.Drawing.Point(860, 706);
             this.BtnClose.Name = "BtnClose";
             this.BtnClose.Size = new System.Drawing.Size(110, 30);
             this.BtnClose.TabIndex = 27;
@@ -873,7 +873,7 @@ namespace BriraVex
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.BtnClose;
-            this.ClientSize = new System.Drawing.Size(984, 640);
+            this.ClientSize = new System.Drawing.Size(984, 745);
             this.Controls.Add(this.PopupItemDescription);
             this.Controls.Add(this.panelHead);
             this.Controls.Add(this.label1);

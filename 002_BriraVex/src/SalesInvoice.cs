@@ -59,6 +59,7 @@ namespace BriraVex
             ClearControls();
             ClearItemDetailControls();
             dtpDate.EditValue = DateTime.Now.Date;
+            txtDueDays_EditValueChanged(sender, e);
             cmbInvoiceType.Text = "Cash";
             CmbBook.Text = db.SerialMsts.Where(c => c.TransactionMode == "Invoice" && c.IsDefault == 1).Select(c => c.TransactionName).FirstOrDefault();
             if (lEditId > 0)
