@@ -102,7 +102,9 @@ namespace BriraVex
                     DgvCalculationDetail.Rows[i].Cells["LblPer"].ReadOnly = true;
                     lOtherFieldCount++;
                 }
-                else if (t.FieldCode != "-2" || isDiscountTotalLevel != "1")
+                else if (t.FieldCode == "D" && isDiscountTotalLevel == "1")
+                    DgvCalculationDetail.Rows[i].Cells["LblName"].ReadOnly = DgvCalculationDetail.Rows[i].Cells["LblAmount"].ReadOnly = true;
+                else
                     DgvCalculationDetail.Rows[i].ReadOnly = true;
             }
             CalculateFinalBillTotalAmount();
@@ -126,15 +128,16 @@ namespace BriraVex
         private void SetCalculationGrid()
         {
             // Row 0 is the amount of the items; tax rows go below it, extra lines above the discount
-            // row, and the last row is the total. The codes mark them: tax id, "-1" extra line,
-            // "-2" discount, "-3" total.
+            // row, and the last row is the total. The codes mark them as in SalesInvoice: tax id,
+            // "-1" extra line, "D" discount (its percentage), "T" total.
             DgvCalculationDetail.Rows.Clear();
             lOtherFieldCount = 0;
             DgvCalculationDetail.Rows.Add(new object[] { "Amount", "", 0, "0" });
-            DgvCalculationDetail.Rows.Add(new object[] { "Discount", "", 0, "-2" });
-            DgvCalculationDetail.Rows.Add(new object[] { "Total", "", 0, "-3" });
+            DgvCalculationDetail.Rows.Add(new object[] { isDiscountBeforeTax == "1" ? "Discount (before tax)" : "Discount", 0, 0, "D" });
+            DgvCalculationDetail.Rows.Add(new object[] { "Total", "", 0, "T" });
             DgvCalculationDetail.Rows[0].ReadOnly = true;
             DgvCalculationDetail.Rows[1].ReadOnly = isDiscountTotalLevel != "1";
+            DgvCalculationDetail.Rows[1].Cells["LblName"].ReadOnly = DgvCalculationDetail.Rows[1].Cells["LblAmount"].ReadOnly = true;
             DgvCalculationDetail.Rows[2].ReadOnly = true;
             SeNewLocationOfAddExtraButton();
             CalGridStyleApply();
@@ -142,12 +145,29 @@ namespace BriraVex
 
         private void RefresTaxesCalculateGrid()
         {
-            // Tax rows are the ones whose code is a tax id.
+            // Tax rows are the ones whose code is a tax id. A discount on the total before tax is
+            // spread over the lines, so that the taxes are worked out on the discounted amounts.
             for (int I = DgvCalculationDetail.Rows.Count - 1; I > 0; I--)
             {
-                if (Convert.ToInt32(DgvCalculationDetail.Rows[I].Cells["LblTaxCode"].Value) > 0)
+                string lCode = DgvCalculationDetail.Rows[I].Cells["LblTaxCode"].Value.ToString();
+                if (lCode != "-1" && lCode != "D" && lCode != "T")
                     DgvCalculationDetail.Rows.RemoveAt(I);
             }
+            if (isDiscountTotalLevel == "1" && isDiscountBeforeTax == "1")
+            {
+                foreach (DataGridViewRow lRow in DgvItemDetails.Rows)
+                {
+                    decimal lAmt = Math.Round(Convert.ToDecimal(lRow.Cells["IQty"].Value) * Convert.ToDecimal(lRow.Cells["IRate"].Value), 2);
+                    SetLineAmounts(lRow, lAmt, DiscountPer(), Math.Round(lAmt * DiscountPer() / 100, 2), 0, 0);
+                }
+            }
+        }
+
+        private decimal DiscountPer()
+        {
+            decimal lPer;
+            decimal.TryParse(Convert.ToString(DgvCalculationDetail.Rows[DgvCalculationDetail.Rows.Count - 2].Cells["LblPer"].Value), out lPer);
+            return lPer;
         }
 
         private void CalculateBillAmount()
@@ -199,31 +219,42 @@ namespace BriraVex
             DgvCalculationDetail.Rows[1].ReadOnly = true;
         }
 
+        /// <summary>
+        /// Total = amount + taxes + extra lines - discount after tax, as in SalesInvoice.
+        /// </summary>
         private void CalculateFinalBillTotalAmount()
         {
+            int lDiscRow = DgvCalculationDetail.Rows.Count - 2;
+            decimal lTotal = 0;
             try
             {
-                int lLast = DgvCalculationDetail.Rows.Count - 1;
-                decimal lTotal = 0;
-                // Amount, taxes and extra lines add up; the discount row is taken off.
-                for (int I = 0; I < lLast - 1; I++)
+                for (int I = 0; I < lDiscRow; I++)
                     lTotal += Convert.ToDecimal(DgvCalculationDetail.Rows[I].Cells["LblAmount"].Value);
-                DataGridViewRow lDiscount = DgvCalculationDetail.Rows[lLast - 1];
-                string lDiscountPer = Convert.ToString(lDiscount.Cells["LblPer"].Value);
-                // A discount percentage applies to the amount of the items, before tax.
-                if (lDiscountPer.Trim().Length > 0)
-                    lDiscount.Cells["LblAmount"].Value = Math.Round(Convert.ToDecimal(DgvCalculationDetail.Rows[0].Cells["LblAmount"].Value) * Convert.ToDecimal(lDiscountPer) / 100, 2);
-                lTotal -= Convert.ToDecimal(lDiscount.Cells["LblAmount"].Value);
-                // Item discounts after tax come off the total.
-                for (int I = 0; I < DgvItemDetails.Rows.Count; I++)
-                    lTotal -= Convert.ToDecimal(DgvItemDetails.Rows[I].Cells["IDiscountAfterTaxAmt"].Value);
-                DgvCalculationDetail.Rows[lLast].Cells["LblAmount"].Value = lTotal;
-                LblBillAmount.Text = lTotal.ToString();
             }
             catch (Exception ex)
             {
                 CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                return;
             }
+            // A changed discount on the total before tax is spread over the lines again.
+            if (isDiscountTotalLevel == "1" && isDiscountBeforeTax == "1" && DgvItemDetails.Rows.Count > 0
+                && Convert.ToDecimal(DgvItemDetails.Rows[0].Cells["IDiscountBeforeTaxPer"].Value) != DiscountPer())
+            {
+                CalculateBillAmount();
+                return;
+            }
+            decimal lDisc = 0;
+            if (isDiscountAfterTax == "1")
+            {
+                if (isDiscountTotalLevel == "1")
+                    lDisc = Math.Round(lTotal * DiscountPer() / 100, 2);
+                else
+                    foreach (DataGridViewRow lRow in DgvItemDetails.Rows)
+                        lDisc += Convert.ToDecimal(lRow.Cells["IDiscountAfterTaxAmt"].Value);
+            }
+            DgvCalculationDetail.Rows[lDiscRow].Cells["LblAmount"].Value = -lDisc;
+            DgvCalculationDetail.Rows[lDiscRow + 1].Cells["LblAmount"].Value = lTotal - lDisc;
+            LblBillAmount.Text = (lTotal - lDisc).ToString();
         }
 
         private void SeNewLocationOfAddExtraButton()
@@ -365,17 +396,41 @@ namespace BriraVex
             decimal.TryParse(txtDiscountPer.Text, out ldDiscountPer);
             if (isDiscountItemLevel != "1") ldDiscountPer = 0;
             decimal ldAmount = Convert.ToDecimal(TxtItemAmount.Tag);
-            decimal ldRate = Math.Round(ldAmount / ldQty, 2);
-            decimal ldDiscountAmt = Math.Round(ldAmount * ldDiscountPer / 100, 2);
-            // A discount before tax lowers the taxed amount; after tax it comes off the total.
-            bool lBeforeTax = isDiscountBeforeTax == "1";
-            decimal ldNetAmount = lBeforeTax ? ldAmount - ldDiscountAmt : ldAmount;
-            DgvItemDetails.Rows.Add(new object[] { DgvItemDetails.Rows.Count + 1, sledItemName.EditValue, sledItemName.Text, txtItemDescription.Text, ldQty, txtUnit.Text, ldRate,
-                lBeforeTax ? ldDiscountPer : 0, lBeforeTax ? ldDiscountAmt : 0, lBeforeTax ? 0 : ldDiscountPer, lBeforeTax ? 0 : ldDiscountAmt,
-                Convert.ToInt32(ledTaxName.EditValue), ledTaxName.Text, ldNetAmount, ChkAmountIncludeTax.Checked, ldNetAmount,
-                lBeforeTax ? Math.Round(ldDiscountAmt / ldQty, 2) : 0, ldRate, Math.Round(ldNetAmount / ldQty, 2) });
+            int lTaxId = Convert.ToInt32(ledTaxName.EditValue);
+            int i = DgvItemDetails.Rows.Add(new object[] { DgvItemDetails.Rows.Count + 1, sledItemName.EditValue, sledItemName.Text, txtItemDescription.Text, ldQty, txtUnit.Text,
+                Math.Round(ldAmount / ldQty, 2), 0, 0, 0, 0, lTaxId, ledTaxName.Text, 0, ChkAmountIncludeTax.Checked, 0, 0, 0, 0 });
+            // A line discount before tax lowers the taxed amount; after tax it is taken on the
+            // amount with its tax and comes off the total.
+            if (isDiscountAfterTax == "1")
+                SetLineAmounts(DgvItemDetails.Rows[i], ldAmount, 0, 0, ldDiscountPer, Math.Round((ldAmount + Math.Round(ldAmount * TaxPer(lTaxId) / 100, 2)) * ldDiscountPer / 100, 2));
+            else
+                SetLineAmounts(DgvItemDetails.Rows[i], ldAmount, ldDiscountPer, Math.Round(ldAmount * ldDiscountPer / 100, 2), 0, 0);
             CalculateBillAmount();
             ClearItemDetailControls();
+        }
+
+        private void SetLineAmounts(DataGridViewRow lRow, decimal lAmt, decimal lBeforePer, decimal lBeforeAmt, decimal lAfterPer, decimal lAfterAmt)
+        {
+            decimal lQty = Convert.ToDecimal(lRow.Cells["IQty"].Value);
+            lRow.Cells["IDiscountBeforeTaxPer"].Value = lBeforePer;
+            lRow.Cells["IDiscountBeforeTaxAmt"].Value = lBeforeAmt;
+            lRow.Cells["IDiscountAfterTaxPer"].Value = lAfterPer;
+            lRow.Cells["IDiscountAfterTaxAmt"].Value = lAfterAmt;
+            lRow.Cells["IAmount"].Value = lAmt - lBeforeAmt;
+            lRow.Cells["INetAmount"].Value = lAmt - lBeforeAmt;
+            lRow.Cells["IDiscountBeforeTaxAmtPerQty"].Value = Math.Round(lBeforeAmt / lQty, 2);
+            lRow.Cells["IAmountPerQty"].Value = lRow.Cells["IRate"].Value;
+            lRow.Cells["INetAmountPerQty"].Value = Math.Round((lAmt - lBeforeAmt) / lQty, 2);
+        }
+
+        /// <summary>
+        /// The rate of a tax, or the sum of its group's rates.
+        /// </summary>
+        private decimal TaxPer(int lTaxId)
+        {
+            List<int?> lIds = db.TaxesGroupDetails.Where(c => c.MainTaxId == lTaxId).Select(c => c.ReferenceTaxId).ToList();
+            if (lIds.Count == 0) lIds.Add(lTaxId);
+            return db.TaxesMsts.Where(c => lIds.Contains(c.TaxId)).Sum(c => c.TaxPer) ?? 0;
         }
 
         private void ClearItemDetailControls()

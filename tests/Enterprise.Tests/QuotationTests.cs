@@ -130,7 +130,7 @@ namespace Enterprise.Tests
                 Assert.StartsWith("QT-", m.QuotationNo);
                 Assert.Equal(new decimal?[] { 5000, 270 }, db.tblQuotationDetails.Where(c => c.QuotationMasterId == id).OrderBy(c => c.SrNo).Select(c => c.ItemAmount).ToArray());
                 var rows = db.tblQuotationTaxesSummaries.Where(c => c.QuotationMasterId == id).OrderBy(c => c.TaxSummarySrNo).ToList();
-                Assert.Equal(new[] { "Amount", "VAT 5%", "CGST 9%", "SGST 9%", "Discount", "Total" }, rows.Select(r => r.FieldName));
+                Assert.Equal(new[] { "Amount", "VAT 5%", "CGST 9%", "SGST 9%", "Discount (before tax)", "Total" }, rows.Select(r => r.FieldName));
                 Assert.Equal(new decimal?[] { 5270, 13.5m, 450, 450, 0, 6183.5m }, rows.Select(r => r.FieldAmount));
             }
             Assert.Empty(modal.Messages.Skip(1));
