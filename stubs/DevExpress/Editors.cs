@@ -81,6 +81,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; if (Owner is TextBoxBase) ((TextBoxBase)Owner).ReadOnly = value; } }
         public int MaxLength { get { return Owner is TextBoxBase ? ((TextBoxBase)Owner).MaxLength : 0; } set { if (Owner is TextBoxBase) ((TextBoxBase)Owner).MaxLength = value; } }
         public CharacterCasing CharacterCasing { get { return Owner is TextBox ? ((TextBox)Owner).CharacterCasing : CharacterCasing.Normal; } set { if (Owner is TextBox) ((TextBox)Owner).CharacterCasing = value; } }
+        public char PasswordChar { get { return Owner is TextBox ? ((TextBox)Owner).PasswordChar : '\0'; } set { if (Owner is TextBox) ((TextBox)Owner).PasswordChar = value; } }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
