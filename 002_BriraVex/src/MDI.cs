@@ -200,6 +200,9 @@ namespace BriraVex
             // Without this refresh, later reads through ConfigurationManager.ConnectionStrings
             // would return the cached values from before the save.
             ConfigurationManager.RefreshSection("connectionStrings");
+            // Mono's RefreshSection keeps the file it read first; dropping it makes the next read see the save.
+            object configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            configSystem?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(configSystem, null);
         }
 
         private void MDI_Load(object sender, EventArgs e)
@@ -224,7 +227,7 @@ namespace BriraVex
                 }
                 if (!File.Exists(Application.StartupPath + "\\ErrorLog.txt"))
                 {
-                    File.Create(Application.StartupPath + "\\ErrorLog.txt");
+                    File.Create(Application.StartupPath + "\\ErrorLog.txt").Close();
                 }
                 // set the short date pattern of the current culture.
                 CultureInfo myCIintl = (CultureInfo)Thread.CurrentThread.CurrentCulture.Clone();
@@ -518,7 +521,7 @@ namespace BriraVex
             this.TimerDashboard.Stop();
             BriraVex.Forms.Login aobj = new Forms.Login();
             aobj.ShowDialog();
-            TimerDashboard.Start();
+            if (CommanSettings.gDashboardEnable == "1") TimerDashboard.Start();
             this.SplContainer.Visible = true;
         }
 
