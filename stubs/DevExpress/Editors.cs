@@ -220,7 +220,8 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class PopupContainerControl : PanelControl { }
+    // A popup: hidden on its form until shown.
+    public class PopupContainerControl : PanelControl { public PopupContainerControl() { Visible = false; } }
 
     public class SplitGroupPanel : PanelControl { }
 
