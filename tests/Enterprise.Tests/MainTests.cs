@@ -34,12 +34,12 @@ namespace Enterprise.Tests
         }
 
         /// <summary>
-        /// A message box's text, or a form's Name.
+        /// A message box's text, or a form's class name.
         /// </summary>
         public static string TextOf(Form f)
         {
             FieldInfo msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            return msg != null ? (string)msg.GetValue(f) : f.Name;
+            return msg != null ? (string)msg.GetValue(f) : f.GetType().Name;
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace Enterprise.Tests
             var links = Modals.Field<NavBarControl>(mdi, "NavBar").Groups.SelectMany(g => g.ItemLinks).ToList();
             var dialogs = Modals.Answering(() => { foreach (var link in links.Concat(links)) link.PerformClick(); });
 
-            var embedded = Modals.Field<SplitContainerControl>(mdi, "SplContainer").Panel2.Controls.OfType<Form>().Select(f => f.Name).OrderBy(n => n);
+            var embedded = Modals.Field<SplitContainerControl>(mdi, "SplContainer").Panel2.Controls.OfType<Form>().Select(f => f.GetType().Name).OrderBy(n => n);
             Assert.Equal(new[] { "CashBankAccountsDetails", "CustomerDetails", "ItemDetails", "ReceiptDetails", "SalesDetails", "SalesQuotationDetails", "TaxDetails" }, embedded);
             var modal = new[] { "BusinessEntry", "SettingsDiscount", "SettingsQuotationPrinting", "SettingsInvoicePrinting", "SettingsEmailConfigration", "ChangePassword" };
             Assert.Equal(modal.Concat(modal), dialogs);
