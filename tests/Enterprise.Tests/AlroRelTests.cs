@@ -1,12 +1,11 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AlroRel;
 using Xunit;
+using static Enterprise.Tests.FormDriver;
 
 namespace Enterprise.Tests
 {
@@ -25,29 +24,12 @@ namespace Enterprise.Tests
             Directory.Delete(dir, true);
         }
 
-        static T Field<T>(Register reg, string name)
-        {
-            return (T)typeof(Register).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reg);
-        }
-
         // Runs the licence check; a timer answers the Register dialog through its own controls.
         static bool CheckAnswering(Action<Register> answer, out DialogResult result)
         {
+            bool ok = false;
             DialogResult shown = DialogResult.None;
-            Exception error = null;
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Register reg = Application.OpenForms.OfType<Register>().FirstOrDefault();
-                if (reg == null) return;
-                timer.Stop();
-                try { answer(reg); } catch (Exception ex) { error = ex; reg.Close(); }
-                shown = reg.DialogResult;
-            };
-            timer.Start();
-            bool ok = global::AlroRel.AlroRel.InitializeCharts();
-            timer.Dispose();
-            if (error != null) throw error;
+            Answering(() => ok = global::AlroRel.AlroRel.InitializeCharts(), reg => { answer((Register)reg); shown = reg.DialogResult; });
             result = shown;
             return ok;
         }

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Mail;
-using System.Reflection;
 using System.Windows.Forms;
 using BriraVex;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using LanraVan;
 using Xunit;
+using static Enterprise.Tests.FormDriver;
 
 namespace Enterprise.Tests
 {
@@ -26,54 +26,20 @@ namespace Enterprise.Tests
             new CommanSettings().SetGlobalVariable();
         }
 
-        static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Call(object form, string method)
-        {
-            MethodInfo m = form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
-            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { form, EventArgs.Empty });
-        }
-
-        // Runs act; every modal form that opens meanwhile is recorded (message box text, else the form's
-        // own text) and given to answer, which closes it.
-        static List<string> Answering(Action act, Action<Form> answer = null)
-        {
-            var shown = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
-                if (f == null) return;
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                shown.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                timer.Stop();
-                if (answer != null) answer(f); else f.DialogResult = DialogResult.OK;
-                timer.Start();
-            };
-            timer.Start();
-            try { act(); } finally { timer.Dispose(); }
-            return shown;
-        }
-
-        static void Yes(Form f) { f.DialogResult = DialogResult.Yes; }
-
         static SalesInvoice Open(int pkVal = 0, string status = null)
         {
             var form = new SalesInvoice { PkVal = pkVal, mStatus = status };
             form.Show();
-            F<CheckEdit>(form, "ChkPrintAfterSave").Checked = false;
+            Field<CheckEdit>(form, "ChkPrintAfterSave").Checked = false;
             return form;
         }
 
         static void AddItem(SalesInvoice form, int itemId, string qty, string discount = "0", int? taxId = null)
         {
-            F<SearchLookUpEdit>(form, "sledItemName").EditValue = itemId;
-            F<TextEdit>(form, "txtQty").Text = qty;
-            F<TextEdit>(form, "txtDiscount").Text = discount;
-            if (taxId != null) F<LookUpEdit>(form, "ledTaxName").EditValue = taxId;
+            Field<SearchLookUpEdit>(form, "sledItemName").EditValue = itemId;
+            Field<TextEdit>(form, "txtQty").Text = qty;
+            Field<TextEdit>(form, "txtDiscount").Text = discount;
+            if (taxId != null) Field<LookUpEdit>(form, "ledTaxName").EditValue = taxId;
             Call(form, "BtnAdd_Enter");
         }
 
@@ -85,10 +51,10 @@ namespace Enterprise.Tests
         static int SaveCreditInvoice()
         {
             SalesInvoice form = Open();
-            F<ComboBoxEdit>(form, "cmbInvoiceType").Text = "Credit";
-            F<SearchLookUpEdit>(form, "sledCustomerName").EditValue = 1;
+            Field<ComboBoxEdit>(form, "cmbInvoiceType").Text = "Credit";
+            Field<SearchLookUpEdit>(form, "sledCustomerName").EditValue = 1;
             AddItem(form, 1, "1", "10");
-            Assert.Equal(2655m, Convert.ToDecimal(F<Label>(form, "LblBillAmount").Text));
+            Assert.Equal(2655m, Convert.ToDecimal(Field<Label>(form, "LblBillAmount").Text));
             Call(form, "BtnSave_Click");
             form.Close();
             return LastInvoiceId();
@@ -99,18 +65,18 @@ namespace Enterprise.Tests
         {
             CommanSettings.gEnablePrintInvoiceAfterSave = "0";
             SalesInvoice form = Open();
-            string number = F<TextEdit>(form, "txtQuotationNo").Text;
+            string number = Field<TextEdit>(form, "txtQuotationNo").Text;
             Assert.StartsWith("INV-", number);
-            F<TextEdit>(form, "txtCustomerName").Text = "Walk in";
+            Field<TextEdit>(form, "txtCustomerName").Text = "Walk in";
             AddItem(form, 2, "2");
             AddItem(form, 1, "1", "0", 1);
-            F<CheckEdit>(form, "ChkPrintAfterSave").Checked = true;
+            Field<CheckEdit>(form, "ChkPrintAfterSave").Checked = true;
             List<string> shown = Answering(() => Call(form, "BtnSave_Click"), f =>
             {
                 shown_viewer = ((BriraVex.Forms.ReportViewer)f).ReportViewer_Dx.Text;
                 f.Close();
             });
-            Assert.Equal("INV-" + (long.Parse(number.Substring(4)) + 1), F<TextEdit>(form, "txtQuotationNo").Text);
+            Assert.Equal("INV-" + (long.Parse(number.Substring(4)) + 1), Field<TextEdit>(form, "txtQuotationNo").Text);
             form.Close();
 
             Assert.Equal(new[] { "Invoice Preview" }, shown);
@@ -157,7 +123,7 @@ namespace Enterprise.Tests
                     settings.UpdateApplicationSettings("ApplyDiscountAfterTax", before == "1" ? "0" : "1");
                     SalesInvoice form = Open();
                     AddItem(form, 1, "1");
-                    DataGridView calc = F<DataGridView>(form, "DgvCalculationDetail");
+                    DataGridView calc = Field<DataGridView>(form, "DgvCalculationDetail");
                     calc.Rows[calc.Rows.Count - 2].Cells["LblPer"].Value = "10";
                     Call(form, "CalculateFinalBillTotalAmount");
                     Assert.Equal(before == "1" ? new[] { 2250m, 202.5m, 202.5m, 0m, 2655m } : new[] { 2500m, 225m, 225m, -295m, 2655m },
@@ -219,15 +185,15 @@ namespace Enterprise.Tests
             form = Open();
             var refusals = new List<string>();
             Action save = () => refusals.AddRange(Answering(() => Call(form, "BtnSave_Click")));
-            F<ComboBoxEdit>(form, "cmbInvoiceType").Text = ""; save();
-            F<ComboBoxEdit>(form, "cmbInvoiceType").Text = "Cash";
-            string book = F<ComboBoxEdit>(form, "CmbBook").Text;
-            F<ComboBoxEdit>(form, "CmbBook").Text = ""; save();
-            F<ComboBoxEdit>(form, "CmbBook").Text = book;
-            string number = F<TextEdit>(form, "txtQuotationNo").Text;
-            F<TextEdit>(form, "txtQuotationNo").Text = ""; save();
-            F<TextEdit>(form, "txtQuotationNo").Text = number; save();
-            F<TextEdit>(form, "txtCustomerName").Text = "Walk in"; save();
+            Field<ComboBoxEdit>(form, "cmbInvoiceType").Text = ""; save();
+            Field<ComboBoxEdit>(form, "cmbInvoiceType").Text = "Cash";
+            string book = Field<ComboBoxEdit>(form, "CmbBook").Text;
+            Field<ComboBoxEdit>(form, "CmbBook").Text = ""; save();
+            Field<ComboBoxEdit>(form, "CmbBook").Text = book;
+            string number = Field<TextEdit>(form, "txtQuotationNo").Text;
+            Field<TextEdit>(form, "txtQuotationNo").Text = ""; save();
+            Field<TextEdit>(form, "txtQuotationNo").Text = number; save();
+            Field<TextEdit>(form, "txtCustomerName").Text = "Walk in"; save();
             form.Close();
             Assert.Equal(new[] { "Kindly Select a Invoice type.!", "Kindly Select a Book.!", "Kindly Enter a Quotation No.!", "Kindly select a customer name!", "Kindly select an item.!" }, refusals);
         }
@@ -236,7 +202,7 @@ namespace Enterprise.Tests
         {
             var list = new SalesDetails();
             list.Show();
-            GridView view = F<GridView>(list, "xGridDetails");
+            GridView view = Field<GridView>(list, "xGridDetails");
             view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(r => Convert.ToInt32(view.GetRowCellValue(r, "InvoiceId")) == invoiceId);
             return list;
         }
@@ -246,7 +212,7 @@ namespace Enterprise.Tests
         {
             int cash;
             SalesInvoice form = Open();
-            F<TextEdit>(form, "txtCustomerName").Text = "Walk in";
+            Field<TextEdit>(form, "txtCustomerName").Text = "Walk in";
             AddItem(form, 2, "1");
             Call(form, "BtnSave_Click");
             form.Close();
@@ -286,21 +252,21 @@ namespace Enterprise.Tests
             CommanSettings.gEmailSmtpHost = "smtp.example.com";
             CommanSettings.gEmailSmtpPort = "587";
             SalesDetails list = List(id);
-            string number = F<GridView>(list, "xGridDetails").GetFocusedRowCellValue("InvoiceNo").ToString();
+            string number = Field<GridView>(list, "xGridDetails").GetFocusedRowCellValue("InvoiceNo").ToString();
             var seen = new List<string>();
             List<string> shown = Answering(() => Call(list, "PBtnEmail_Click"), f =>
             {
                 if (f is SendEmail)
                 {
-                    var smtp = F<SmtpClient>(f, "mSmtpClient");
+                    var smtp = Field<SmtpClient>(f, "mSmtpClient");
                     smtp.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
                     smtp.PickupDirectoryLocation = pickup;
-                    seen.Add(F<TextEdit>(f, "txtTo").Text);
-                    string to = F<TextEdit>(f, "txtTo").Text;
-                    F<TextEdit>(f, "txtTo").Text = "";
-                    seen.AddRange(Answering(() => F<SimpleButton>(f, "BtnSend").PerformClick()));
-                    F<TextEdit>(f, "txtTo").Text = to;
-                    seen.AddRange(Answering(() => F<SimpleButton>(f, "BtnSend").PerformClick()));
+                    seen.Add(Field<TextEdit>(f, "txtTo").Text);
+                    string to = Field<TextEdit>(f, "txtTo").Text;
+                    Field<TextEdit>(f, "txtTo").Text = "";
+                    seen.AddRange(Answering(() => Field<SimpleButton>(f, "BtnSend").PerformClick()));
+                    Field<TextEdit>(f, "txtTo").Text = to;
+                    seen.AddRange(Answering(() => Field<SimpleButton>(f, "BtnSend").PerformClick()));
                 }
                 else f.DialogResult = DialogResult.OK;
             });

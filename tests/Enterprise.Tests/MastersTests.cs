@@ -1,58 +1,22 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BriraVex;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using LanraVan;
 using Xunit;
+using static Enterprise.Tests.FormDriver;
 
 namespace Enterprise.Tests
 {
     [Collection("Database")]
     public class MastersTests : IClassFixture<DbCopy>
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Handler(object form, string name)
-        {
-            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         static void Type(Form form, string field, string text) { Field<Control>(form, field).Text = text; }
         static void Save(Form form) { Field<SimpleButton>(form, "BtnSave").PerformClick(); }
         static readonly Action<Form> Close = f => f.Close();
-        static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes;
-
-        // Runs act while a timer answers, in turn, each modal form that opens (a dialog or a message
-        // box) with the next answer; returns what each showed: a message box's message, else the title.
-        static List<string> Answering(Action act, params Action<Form>[] answers)
-        {
-            var shown = new List<string>();
-            var handled = new List<Form>();
-            Exception error = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(o => o.Modal && o.Visible && !handled.Contains(o));
-                if (f == null || handled.Count == answers.Length) return;
-                Action<Form> answer = answers[handled.Count];
-                handled.Add(f);
-                FieldInfo message = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                shown.Add(message != null ? (string)message.GetValue(f) : f.Text);
-                f.BeginInvoke((Action)(() => { try { answer(f); } catch (Exception ex) { error = error ?? ex; f.Close(); } }));
-            };
-            timer.Start();
-            try { act(); } finally { timer.Dispose(); }
-            if (error != null) throw error;
-            Assert.Equal(answers.Length, handled.Count);
-            return shown;
-        }
 
         // A list opens as MDI embeds it: not top level, docked in a panel of the main window.
         static Form Host(Form list)
@@ -82,7 +46,7 @@ namespace Enterprise.Tests
         static void Edit(Form list, string column, string value)
         {
             Grid(list).FocusedRowHandle = Row(list, column, value);
-            Handler(list, "EditButton_Click");
+            Call(list, "EditButton_Click");
         }
 
         [Fact]
@@ -160,7 +124,7 @@ namespace Enterprise.Tests
                 Func<string, string> delete = name =>
                 {
                     Grid(list).FocusedRowHandle = Row(list, "TaxName", name);
-                    var shown = Answering(() => Handler(list, "BtnDelete_Click"), Yes, Close);
+                    var shown = Answering(() => Call(list, "BtnDelete_Click"), Yes, Close);
                     return shown[1];
                 };
                 Assert.Equal("You can't delete this record it was related to Tax entry...", delete("CGST 9%"));
@@ -178,7 +142,7 @@ namespace Enterprise.Tests
                     db.SaveChanges();
                 }
                 Grid(list).FocusedRowHandle = Row(list, "TaxName", "Old Tax");
-                Answering(() => Handler(list, "BtnDelete_Click"), Yes);
+                Answering(() => Call(list, "BtnDelete_Click"), Yes);
                 Assert.Equal(-1, Row(list, "TaxName", "Old Tax"));
                 Assert.NotEqual(-1, Row(list, "TaxName", "CGST 9%"));
             }

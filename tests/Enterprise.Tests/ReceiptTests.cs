@@ -1,49 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BriraVex;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using LanraVan;
 using Xunit;
+using static Enterprise.Tests.FormDriver;
 
 namespace Enterprise.Tests
 {
     [Collection("Database")]
     public class ReceiptTests : IClassFixture<DbCopy>
     {
-        static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Call(object form, string handler, EventArgs e = null)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
-        }
-
-        // Runs act; a timer records the text of each modal form that opens (a message box's message), hands it to
-        // onModal and closes it.
-        static List<string> Answering(Action act, Action<Form> onModal = null)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
-                if (f == null) return;
-                FieldInfo msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                texts.Add(msg != null ? (string)msg.GetValue(f) : f.GetType().Name);
-                if (onModal != null) onModal(f);
-                f.Close();
-            };
-            timer.Start();
-            try { act(); } finally { timer.Dispose(); }
-            return texts;
-        }
-
         static int Customer()
         {
             using (var db = new FrxDbEntities())
@@ -86,16 +56,16 @@ namespace Enterprise.Tests
         // A user picks the customer, leaves it, types the amount, leaves it and picks the cash account.
         static void Enter(ReceiptEntry form, int customerId, string amount)
         {
-            F<SearchLookUpEdit>(form, "sledCustomerName").EditValue = customerId;
+            Field<SearchLookUpEdit>(form, "sledCustomerName").EditValue = customerId;
             Call(form, "sledCustomerName_Leave");
-            F<TextEdit>(form, "txtReceiveAmt").Text = amount;
+            Field<TextEdit>(form, "txtReceiveAmt").Text = amount;
             Call(form, "txtReceiveAmt_Leave");
-            F<SearchLookUpEdit>(form, "sledReceiveByName").EditValue = 1;
+            Field<SearchLookUpEdit>(form, "sledReceiveByName").EditValue = 1;
         }
 
         static List<string> Save(ReceiptEntry form)
         {
-            return Answering(() => F<SimpleButton>(form, "BtnSave").PerformClick());
+            return Answering(() => Field<SimpleButton>(form, "BtnSave").PerformClick());
         }
 
         static tblReceiptMaster LastReceipt(int customerId)
@@ -113,7 +83,7 @@ namespace Enterprise.Tests
             {
                 Enter(form, cust, "1500");
                 Assert.Empty(Save(form));
-                Assert.Equal("New Receipt", F<Label>(form, "LblHead").Text);
+                Assert.Equal("New Receipt", Field<Label>(form, "LblHead").Text);
             }
 
             Assert.Equal(0m, Stored(older).DueAmount);
@@ -132,9 +102,9 @@ namespace Enterprise.Tests
             int other = Invoice(cust, 1, 300), inv = Invoice(cust, 5, 450);
             using (var form = Open(invoiceId: inv))
             {
-                Assert.Equal("450", F<TextEdit>(form, "txtReceiveAmt").Text);
-                Assert.False(F<SearchLookUpEdit>(form, "sledCustomerName").Enabled);
-                F<SearchLookUpEdit>(form, "sledReceiveByName").EditValue = 1;
+                Assert.Equal("450", Field<TextEdit>(form, "txtReceiveAmt").Text);
+                Assert.False(Field<SearchLookUpEdit>(form, "sledCustomerName").Enabled);
+                Field<SearchLookUpEdit>(form, "sledReceiveByName").EditValue = 1;
                 Assert.Empty(Save(form));
             }
 
@@ -151,13 +121,13 @@ namespace Enterprise.Tests
             using (var form = Open())
             {
                 Enter(form, cust, "1000");
-                Assert.Equal("Excess Amount : 600", F<SimpleButton>(form, "btnExcessAmount").Text);
+                Assert.Equal("Excess Amount : 600", Field<SimpleButton>(form, "btnExcessAmount").Text);
                 Assert.Empty(Save(form));
 
                 Invoice(cust, 4, 100);
-                F<SearchLookUpEdit>(form, "sledCustomerName").EditValue = cust;
+                Field<SearchLookUpEdit>(form, "sledCustomerName").EditValue = cust;
                 Call(form, "sledCustomerName_Leave");
-                Assert.StartsWith("Available Balance : 600", F<SimpleButton>(form, "btnAvailablebalance").Text);
+                Assert.StartsWith("Available Balance : 600", Field<SimpleButton>(form, "btnAvailablebalance").Text);
             }
 
             Assert.Equal("Received", Stored(inv).ReceiveStatus);
@@ -185,9 +155,9 @@ namespace Enterprise.Tests
 
             using (var form = Open(pkVal: id))
             {
-                Assert.Equal("Edit Receipt", F<Label>(form, "LblHead").Text);
-                Assert.Equal(2, F<GridView>(form, "xGridDetails").RowCount);
-                F<TextEdit>(form, "txtReceiveAmt").Text = "1200";
+                Assert.Equal("Edit Receipt", Field<Label>(form, "LblHead").Text);
+                Assert.Equal(2, Field<GridView>(form, "xGridDetails").RowCount);
+                Field<TextEdit>(form, "txtReceiveAmt").Text = "1200";
                 Call(form, "txtReceiveAmt_Leave");
                 Assert.Empty(Save(form));
             }
@@ -215,9 +185,9 @@ namespace Enterprise.Tests
 
             using (var form = Open(pkVal: r.ReceiptId))
             {
-                F<SimpleButton>(form, "BtnClear").PerformClick();
-                Assert.Equal("New Receipt", F<Label>(form, "LblHead").Text);
-                Assert.Equal((r.ReceiptNumber + 1).ToString(), F<TextEdit>(form, "txtReceiptNo").Text);
+                Field<SimpleButton>(form, "BtnClear").PerformClick();
+                Assert.Equal("New Receipt", Field<Label>(form, "LblHead").Text);
+                Assert.Equal((r.ReceiptNumber + 1).ToString(), Field<TextEdit>(form, "txtReceiptNo").Text);
                 Assert.Equal(0, form.PkVal);
             }
         }
@@ -231,10 +201,10 @@ namespace Enterprise.Tests
             using (var db = new FrxDbEntities()) receipts = db.tblReceiptMasters.Count();
             using (var form = Open())
             {
-                var customer = F<SearchLookUpEdit>(form, "sledCustomerName");
-                var account = F<SearchLookUpEdit>(form, "sledReceiveByName");
-                var amount = F<TextEdit>(form, "txtReceiveAmt");
-                var grid = F<GridView>(form, "xGridDetails");
+                var customer = Field<SearchLookUpEdit>(form, "sledCustomerName");
+                var account = Field<SearchLookUpEdit>(form, "sledReceiveByName");
+                var amount = Field<TextEdit>(form, "txtReceiveAmt");
+                var grid = Field<GridView>(form, "xGridDetails");
 
                 Assert.Equal(new[] { "Kindly Select Customer Name.!" }, Save(form));
                 customer.EditValue = cust;
@@ -260,17 +230,19 @@ namespace Enterprise.Tests
         {
             using (var form = Open())
             {
-                var account = F<SearchLookUpEdit>(form, "sledReceiveByName");
+                var account = Field<SearchLookUpEdit>(form, "sledReceiveByName");
                 int before = account.Items.Count;
                 var opened = Answering(() => Call(form, "sledReceiveByName_KeyDown", new KeyEventArgs(Keys.F12)), dlg =>
                 {
+                    Assert.IsType<CashBankAccounts>(dlg);
                     using (var db = new FrxDbEntities())
                     {
                         db.AccountMasters.AddObject(new AccountMaster { AccountName = "Petty Cash", EntryMode = "Cash" });
                         db.SaveChanges();
                     }
+                    dlg.Close();
                 });
-                Assert.Equal(new[] { "CashBankAccounts" }, opened);
+                Assert.Single(opened);
                 Assert.Equal(before + 1, account.Items.Count);
             }
         }
@@ -290,19 +262,19 @@ namespace Enterprise.Tests
             using (var list = new ReceiptDetails())
             {
                 list.Show();
-                var grid = F<GridView>(list, "xGridDetails");
+                var grid = Field<GridView>(list, "xGridDetails");
                 Assert.Equal(r.ReceiptId, grid.GetRowCellValue(0, "ReceiptId"));
                 Assert.Equal("Cash", grid.GetRowCellValue(0, "ReceivedBy"));
                 Assert.Equal(700m, grid.GetRowCellValue(0, "Amount"));
                 Assert.NotNull(grid.GetRowCellValue(0, "CustomerName"));
 
                 string head = null; int pk = -1;
-                Action<Form> look = dlg => { head = F<Label>(dlg, "LblHead").Text; pk = ((ReceiptEntry)dlg).PkVal; };
-                Assert.Equal(new[] { "ReceiptEntry" }, Answering(() => F<SimpleButton>(list, "BtnNew").PerformClick(), look));
+                Action<Form> look = dlg => { head = Field<Label>(dlg, "LblHead").Text; pk = Assert.IsType<ReceiptEntry>(dlg).PkVal; dlg.Close(); };
+                Assert.Single(Answering(() => Field<SimpleButton>(list, "BtnNew").PerformClick(), look));
                 Assert.Equal("New Receipt", head);
 
                 grid.FocusedRowHandle = 0;
-                Assert.Equal(new[] { "ReceiptEntry" }, Answering(() => Call(list, "EditButton_Click"), look));
+                Assert.Single(Answering(() => Call(list, "EditButton_Click"), look));
                 Assert.Equal("Edit Receipt", head);
                 Assert.Equal(r.ReceiptId, pk);
             }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -14,6 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using LanraVan;
 using Xunit;
+using static Enterprise.Tests.FormDriver;
 
 namespace Enterprise.Tests
 {
@@ -72,38 +72,12 @@ namespace Enterprise.Tests
             Thread.CurrentThread.CurrentCulture = oldCulture;
         }
 
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Call(object o, string handler)
-        {
-            try { o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty }); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
-        // Runs `run`; a timer answers the modal form T when it opens.
-        static void Answering<T>(Action<T> answer, Action run) where T : Form
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (f == null) return;
-                timer.Stop();
-                answer(f);
-            };
-            timer.Start();
-            try { run(); } finally { timer.Dispose(); }
-        }
-
         // Clicks a report of the list and answers its filter dialog.
         DataTable Run(string title, Action<ReportsParametersForm> answer)
         {
             var list = Field<GridView>(form, "xGridReportListDetails");
             list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(r => (string)list.GetRowCellValue(r, "ReportTitle") == title);
-            Answering(answer, () => Call(form, "xGridReportListDetails_Click"));
+            Answering(() => Call(form, "xGridReportListDetails_Click"), f => answer((ReportsParametersForm)f));
             return (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "xGridMain").DataSource;
         }
 
@@ -248,11 +222,6 @@ namespace Enterprise.Tests
         {
             File.Delete(report);
             File.Delete(dashboard);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         // Picks the file in the form's combo, types a new title and a new row in the designer, clicks Save.

@@ -1,13 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BriraVex;
 using DevExpress.XtraEditors;
 using LanraVan;
 using Xunit;
+using static Enterprise.Tests.FormDriver;
 
 namespace Enterprise.Tests
 {
@@ -20,16 +19,6 @@ namespace Enterprise.Tests
     {
         readonly CommanSettings settings = new CommanSettings();
 
-        static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Call(object form, string handler, params object[] args)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
         static T Open<T>(T form) where T : Form
         {
             form.Show();
@@ -37,37 +26,19 @@ namespace Enterprise.Tests
             return form;
         }
 
-        // Runs act; a timer answers each modal box that opens with the given result and records its text.
-        static List<string> Answering(DialogResult result, Action act)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-                if (f == null) return;
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                f.DialogResult = result;
-            };
-            timer.Start();
-            try { act(); } finally { timer.Dispose(); }
-            return texts;
-        }
-
         [Fact]
         public void BusinessEntry_EditsCompanyOneAndReloadsTheName()
         {
             var form = Open(new BusinessEntry { PkVal = 1 });
-            Assert.Equal("Demo Traders", F<TextEdit>(form, "txtCompanyName").Text);
-            F<TextEdit>(form, "txtCompanyName").Text = "Demo Traders Ltd";
-            F<MemoEdit>(form, "txtBankDetails").Text = "Other Bank, A/c 99";
-            F<SimpleButton>(form, "BtnSave").PerformClick();
+            Assert.Equal("Demo Traders", Field<TextEdit>(form, "txtCompanyName").Text);
+            Field<TextEdit>(form, "txtCompanyName").Text = "Demo Traders Ltd";
+            Field<MemoEdit>(form, "txtBankDetails").Text = "Other Bank, A/c 99";
+            Field<SimpleButton>(form, "BtnSave").PerformClick();
 
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal("Demo Traders Ltd", CommanSettings.gCompanyName);
             form = Open(new BusinessEntry { PkVal = 1 });
-            Assert.Equal("Other Bank, A/c 99", F<MemoEdit>(form, "txtBankDetails").Text);
+            Assert.Equal("Other Bank, A/c 99", Field<MemoEdit>(form, "txtBankDetails").Text);
             form.Close();
         }
 
@@ -75,8 +46,8 @@ namespace Enterprise.Tests
         public void BusinessEntry_RefusesAnEmptyName()
         {
             var form = Open(new BusinessEntry());
-            F<TextEdit>(form, "txtCompanyName").Text = "  ";
-            var texts = Answering(DialogResult.OK, () => F<SimpleButton>(form, "BtnSave").PerformClick());
+            Field<TextEdit>(form, "txtCompanyName").Text = "  ";
+            var texts = Answering(() => Field<SimpleButton>(form, "BtnSave").PerformClick());
 
             Assert.Equal(new[] { "Kindly Enter Company Name.!" }, texts);
             Assert.True(form.Visible);
@@ -89,21 +60,21 @@ namespace Enterprise.Tests
         public void SettingsDiscount_PairsStayExclusiveAndAreStoredOneZero()
         {
             var form = Open(new SettingsDiscount());
-            Assert.True(F<RadioButton>(form, "rdPerItem").Checked);
-            Assert.True(F<RadioButton>(form, "rdBeforeTax").Checked);
-            F<RadioButton>(form, "rdTotalAmount").Checked = true;
-            F<RadioButton>(form, "rdAfterTax").Checked = true;
-            Assert.False(F<RadioButton>(form, "rdPerItem").Checked);
-            Assert.False(F<RadioButton>(form, "rdBeforeTax").Checked);
-            F<SimpleButton>(form, "BtnSave").PerformClick();
+            Assert.True(Field<RadioButton>(form, "rdPerItem").Checked);
+            Assert.True(Field<RadioButton>(form, "rdBeforeTax").Checked);
+            Field<RadioButton>(form, "rdTotalAmount").Checked = true;
+            Field<RadioButton>(form, "rdAfterTax").Checked = true;
+            Assert.False(Field<RadioButton>(form, "rdPerItem").Checked);
+            Assert.False(Field<RadioButton>(form, "rdBeforeTax").Checked);
+            Field<SimpleButton>(form, "BtnSave").PerformClick();
 
             Assert.Equal("0", settings.GetTextBoxApplicationSettings("ApplyDiscountPerItem"));
             Assert.Equal("1", settings.GetTextBoxApplicationSettings("ApplyDiscountTotalAmount"));
             Assert.Equal("0", settings.GetTextBoxApplicationSettings("ApplyDiscountBeforeTax"));
             Assert.Equal("1", settings.GetTextBoxApplicationSettings("ApplyDiscountAfterTax"));
             form = Open(new SettingsDiscount());
-            Assert.True(F<RadioButton>(form, "rdTotalAmount").Checked);
-            Assert.True(F<RadioButton>(form, "rdAfterTax").Checked);
+            Assert.True(Field<RadioButton>(form, "rdTotalAmount").Checked);
+            Assert.True(Field<RadioButton>(form, "rdAfterTax").Checked);
             form.Close();
         }
 
@@ -111,21 +82,21 @@ namespace Enterprise.Tests
         public void SettingsQuotationPrinting_SavesBooksAndSettings()
         {
             var form = Open(new SettingsQuotationPrinting());
-            var grid = F<DataGridView>(form, "DgvBookDetail");
+            var grid = Field<DataGridView>(form, "DgvBookDetail");
             Assert.Equal(1, grid.RowCount);
-            Assert.Equal("Quotation", F<TextEdit>(form, "txtTitle").Text);
+            Assert.Equal("Quotation", Field<TextEdit>(form, "txtTitle").Text);
             grid.Rows[0].Cells["CustomTitle"].Value = "Estimate";
-            F<TextEdit>(form, "txtTitle").Text = "Price Quotation";
-            F<MemoEdit>(form, "txtNotesRemarks").Text = "Valid 30 days";
-            F<CheckEdit>(form, "ChkPrintAfterSave").Checked = true;
-            Assert.True(F<CheckEdit>(form, "ChkPrintPreViewDialog").Visible);
-            F<SimpleButton>(form, "BtnSave").PerformClick();
+            Field<TextEdit>(form, "txtTitle").Text = "Price Quotation";
+            Field<MemoEdit>(form, "txtNotesRemarks").Text = "Valid 30 days";
+            Field<CheckEdit>(form, "ChkPrintAfterSave").Checked = true;
+            Assert.True(Field<CheckEdit>(form, "ChkPrintPreViewDialog").Visible);
+            Field<SimpleButton>(form, "BtnSave").PerformClick();
 
             Assert.Equal("1", CommanSettings.gEnablePrintQuotatonAfterSave);
             Assert.Equal("Valid 30 days", settings.GetTextBoxApplicationSettings("QuotPrinting_NotesRemarks"));
             form = Open(new SettingsQuotationPrinting());
-            Assert.Equal("Price Quotation", F<TextEdit>(form, "txtTitle").Text);
-            Assert.Equal("Estimate", F<DataGridView>(form, "DgvBookDetail").Rows[0].Cells["CustomTitle"].Value);
+            Assert.Equal("Price Quotation", Field<TextEdit>(form, "txtTitle").Text);
+            Assert.Equal("Estimate", Field<DataGridView>(form, "DgvBookDetail").Rows[0].Cells["CustomTitle"].Value);
             form.Close();
         }
 
@@ -133,16 +104,16 @@ namespace Enterprise.Tests
         public void SettingsInvoicePrinting_MovesTheDefaultBookAndSavesSettings()
         {
             var form = Open(new SettingsInvoicePrinting());
-            var grid = F<DataGridView>(form, "DgvBookDetail");
+            var grid = Field<DataGridView>(form, "DgvBookDetail");
             Assert.Equal(2, grid.RowCount);
-            Call(form, "DgvCalculationDetail_CellClick", grid, new DataGridViewCellEventArgs(1, 1));
+            Call(form, "DgvCalculationDetail_CellClick", new DataGridViewCellEventArgs(1, 1));
             Assert.Equal(new object[] { false, true }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["chk"].Value));
-            F<CheckEdit>(form, "ChkPrintAfterSave").Checked = true;
-            F<CheckEdit>(form, "ChkPrintPreViewDialog").Checked = true;
-            F<CheckEdit>(form, "ChkPrintAfterSave").Checked = false;
-            Assert.False(F<CheckEdit>(form, "ChkPrintPreViewDialog").Checked);
-            F<CheckEdit>(form, "ChkRoundOff").Checked = true;
-            F<SimpleButton>(form, "BtnSave").PerformClick();
+            Field<CheckEdit>(form, "ChkPrintAfterSave").Checked = true;
+            Field<CheckEdit>(form, "ChkPrintPreViewDialog").Checked = true;
+            Field<CheckEdit>(form, "ChkPrintAfterSave").Checked = false;
+            Assert.False(Field<CheckEdit>(form, "ChkPrintPreViewDialog").Checked);
+            Field<CheckEdit>(form, "ChkRoundOff").Checked = true;
+            Field<SimpleButton>(form, "BtnSave").PerformClick();
 
             Assert.Equal("1", CommanSettings.gEnableRoundOff);
             Assert.Equal("0", CommanSettings.gEnablePrintPreViewInvoiceAfterSave);
@@ -154,19 +125,19 @@ namespace Enterprise.Tests
         public void SettingsEmailConfigration_GmailPresetFillsServerAndIsSaved()
         {
             var form = Open(new SettingsEmailConfigration());
-            F<ComboBoxEdit>(form, "cmbAccountType").SelectedItem = "Gmail";
-            Assert.Equal("smtp.gmail.com", F<TextEdit>(form, "txtSmtpAddress").Text);
-            Assert.Equal("587", F<TextEdit>(form, "txtSmtpPort").Text);
-            F<TextEdit>(form, "txtMailId").Text = "shop@example.com";
-            F<TextEdit>(form, "txtPassword").Text = "secret";
-            F<SimpleButton>(form, "BtnSave").PerformClick();
+            Field<ComboBoxEdit>(form, "cmbAccountType").SelectedItem = "Gmail";
+            Assert.Equal("smtp.gmail.com", Field<TextEdit>(form, "txtSmtpAddress").Text);
+            Assert.Equal("587", Field<TextEdit>(form, "txtSmtpPort").Text);
+            Field<TextEdit>(form, "txtMailId").Text = "shop@example.com";
+            Field<TextEdit>(form, "txtPassword").Text = "secret";
+            Field<SimpleButton>(form, "BtnSave").PerformClick();
 
             Assert.Equal("shop@example.com", CommanSettings.gEmailId);
             Assert.Equal("smtp.gmail.com", CommanSettings.gEmailSmtpHost);
             Assert.Equal("587", CommanSettings.gEmailSmtpPort);
             form = Open(new SettingsEmailConfigration());
-            Assert.Equal("Gmail", F<ComboBoxEdit>(form, "cmbAccountType").Text);
-            Assert.Equal("secret", F<TextEdit>(form, "txtPassword").Text);
+            Assert.Equal("Gmail", Field<ComboBoxEdit>(form, "cmbAccountType").Text);
+            Assert.Equal("secret", Field<TextEdit>(form, "txtPassword").Text);
             form.Close();
         }
 
@@ -176,15 +147,15 @@ namespace Enterprise.Tests
             string temp = Path.Combine(Application.StartupPath, "Reports", "Doc", "Temp");
             int exported = Directory.GetFiles(temp).Length;
             var form = Open(new BriraVex.Forms.DocViewer { mTransactionMode = "Invoice" });
-            F<RadioButton>(form, "rdSizeA5").Checked = true;
-            F<RadioButton>(form, "rdLandscape").Checked = true;
+            Field<RadioButton>(form, "rdSizeA5").Checked = true;
+            Field<RadioButton>(form, "rdLandscape").Checked = true;
             // No invoice is stored: the stored preview is shown (Mono's WebBrowser has no engine to
             // load it, so its Url stays unset) and no PDF is exported.
-            Assert.Equal("Invoice", F<Label>(form, "LblDocFileName").Text);
-            Assert.True(F<WebBrowser>(form, "WebViwer").Visible);
+            Assert.Equal("Invoice", Field<Label>(form, "LblDocFileName").Text);
+            Assert.True(Field<WebBrowser>(form, "WebViwer").Visible);
             Assert.True(File.Exists(Path.Combine(Application.StartupPath, "Reports", "Doc", "Invoice.frxf")));
             Assert.Equal(exported, Directory.GetFiles(temp).Length);
-            var texts = Answering(DialogResult.Yes, () => F<SimpleButton>(form, "BtnSet").PerformClick());
+            var texts = Answering(() => Field<SimpleButton>(form, "BtnSet").PerformClick(), Yes);
 
             Assert.Equal(new[] { "Are you sure want to set this template > Invoice > Page Size : A5 > Page Orientation : Landscape ? " }, texts);
             Assert.Equal("A5", CommanSettings.gDefaultInvoiceTemplatePageSize);
