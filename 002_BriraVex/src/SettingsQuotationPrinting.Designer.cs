@@ -216,6 +216,7 @@ namespace BriraVex
             // chk
             // 
             this.chk.HeaderText = "Default";
+            this.chk.ReadOnly = true;
             this.chk.Name = "chk";
             this.chk.Width = 50;
             // 
