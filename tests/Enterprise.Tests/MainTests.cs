@@ -13,67 +13,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using LanraVan;
 using Xunit;
+using static Enterprise.Tests.FormDriver;
 
 namespace Enterprise.Tests
 {
-    /// <summary>
-    /// Answers the modal forms and message boxes that open while an action runs, the way a user would.
-    /// </summary>
-    public static class Modals
-    {
-        public static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        // Calls a private method; with no arguments given, an event handler (sender owner, empty args).
-        public static void Call(object owner, string method, params object[] args)
-        {
-            MethodInfo m = owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
-            m.Invoke(owner, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { owner, EventArgs.Empty } : args);
-        }
-
-        /// <summary>
-        /// A message box's text, or a form's class name.
-        /// </summary>
-        public static string TextOf(Form f)
-        {
-            FieldInfo msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            return msg != null ? (string)msg.GetValue(f) : f.GetType().Name;
-        }
-
-        /// <summary>
-        /// Runs the action; each modal form opening meanwhile is recorded and handed to answer, which closes
-        /// it (the default) or fills it in. Returns what was shown, in order.
-        /// </summary>
-        public static List<string> Answering(Action run, Action<Form> answer = null)
-        {
-            var shown = new List<string>();
-            var done = new HashSet<Form>();
-            Exception error = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !done.Contains(f)).ToList())
-                {
-                    done.Add(f);
-                    shown.Add(TextOf(f));
-                    // Answered outside the Tick, so the timer goes on ticking for a box the answer opens.
-                    f.BeginInvoke(new Action(() =>
-                    {
-                        try { if (answer != null) answer(f); else f.Close(); }
-                        catch (Exception ex) { error = error ?? ex; f.Close(); }
-                    }));
-                }
-            };
-            timer.Start();
-            try { run(); }
-            finally { timer.Dispose(); }
-            if (error != null) throw error;
-            return shown;
-        }
-    }
-
     [Collection("Database")]
     public class MainTests : IClassFixture<DbCopy>, IDisposable
     {
@@ -104,18 +47,18 @@ namespace Enterprise.Tests
         // Picks the business card whose FILE is given, through the picker's own click handler.
         static void Pick(Form f, string file, bool doneTesting = false)
         {
-            var view = Modals.Field<DevExpress.XtraGrid.Views.Layout.LayoutView>(f, "layoutViewDetail");
-            var rows = ((DataTable)Modals.Field<DevExpress.XtraGrid.GridControl>(f, "xGridMain").DataSource).Rows;
+            var view = Field<DevExpress.XtraGrid.Views.Layout.LayoutView>(f, "layoutViewDetail");
+            var rows = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(f, "xGridMain").DataSource).Rows;
             view.FocusedRowHandle = rows.IndexOf(rows.Cast<DataRow>().First(r => (string)r["FILE"] == file));
-            Modals.Field<CheckEdit>(f, "ChkDemoCompeleted").Checked = doneTesting;
-            Modals.Call(f, "layoutViewDetail_Click");
+            Field<CheckEdit>(f, "ChkDemoCompeleted").Checked = doneTesting;
+            Call(f, "layoutViewDetail_Click");
         }
 
         static void LogIn(Form f, string password)
         {
-            Modals.Field<TextEdit>(f, "txtEmailId").Text = "admin@example.com";
-            Modals.Field<TextEdit>(f, "txtPassword").Text = password;
-            Modals.Field<SimpleButton>(f, "BtnLogin").PerformClick();
+            Field<TextEdit>(f, "txtEmailId").Text = "admin@example.com";
+            Field<TextEdit>(f, "txtPassword").Text = password;
+            Field<SimpleButton>(f, "BtnLogin").PerformClick();
         }
 
         // Shows a new main window, answering the picker with that business, the login with the seeded
@@ -124,7 +67,7 @@ namespace Enterprise.Tests
         {
             var mdi = new MDI();
             forms.Add(mdi);
-            shown = Modals.Answering(mdi.Show, f =>
+            shown = Answering(mdi.Show, f =>
             {
                 if (f is BusinessSelection) Pick(f, file);
                 else if (f is Login) LogIn(f, "admin");
@@ -140,8 +83,8 @@ namespace Enterprise.Tests
             Open("FrxDb", out first).Close();
             Open("FrxDb", out second);
 
-            Assert.Equal(new[] { "BusinessSelection", "BusinessEntry", "SettingsInvoicePrinting", "Login", "Your company detail not found.", "BusinessEntry" }, first);
-            Assert.Equal(new[] { "BusinessSelection", "Your company detail not found.", "BusinessEntry" }, second);
+            Assert.Equal(new[] { "BusinessSelection", "Company Details", "ItemEntry", "Login", "Your company detail not found.", "Company Details" }, first);
+            Assert.Equal(new[] { "BusinessSelection", "Your company detail not found.", "Company Details" }, second);
             using (var db = new FrxDbEntities())
                 Assert.All(db.SetupConfigrations.ToList(), s => Assert.Equal(1, s.IsConfig));
         }
@@ -151,7 +94,7 @@ namespace Enterprise.Tests
         {
             var mdi = new MDI();
             forms.Add(mdi);
-            Modals.Answering(() => Modals.Call(mdi, "BusinessSelection"), f => Pick(f, "FrxDb", true));
+            Answering(() => Call(mdi, "BusinessSelection"), f => Pick(f, "FrxDb", true));
 
             foreach (string name in new[] { "LanraVan.Properties.Settings.Database1ConnectionString", "MainCnn", "FrxDbEntities", "FrxDb" })
                 Assert.Contains("|DataDirectory|\\FrxDb.sdf", ConfigurationManager.ConnectionStrings[name].ConnectionString);
@@ -166,7 +109,7 @@ namespace Enterprise.Tests
             var login = new Login();
             forms.Add(login);
             bool stayedOpen = false;
-            var shown = Modals.Answering(() => login.ShowDialog(), f =>
+            var shown = Answering(() => login.ShowDialog(), f =>
             {
                 if (!(f is Login)) { f.Close(); return; }
                 LogIn(f, "wrong");
@@ -187,19 +130,19 @@ namespace Enterprise.Tests
             CommanSettings.gUserId = "1";
             var form = new ChangePassword();
             forms.Add(form);
-            var shown = Modals.Answering(() => form.ShowDialog(), f =>
+            var shown = Answering(() => form.ShowDialog(), f =>
             {
                 if (!(f is ChangePassword)) { f.Close(); return; }
                 foreach (var entry in new[] { new[] { "wrong", "new", "new" }, new[] { "admin", "", "" }, new[] { "admin", "new", "other" }, new[] { "admin", "new", "new" } })
                 {
-                    Modals.Field<TextEdit>(f, "txtOldPassword").Text = entry[0];
-                    Modals.Field<TextEdit>(f, "txtNewPassword").Text = entry[1];
-                    Modals.Field<TextEdit>(f, "txtConfirmPassword").Text = entry[2];
-                    Modals.Field<SimpleButton>(f, "BtnSave").PerformClick();
+                    Field<TextEdit>(f, "txtOldPassword").Text = entry[0];
+                    Field<TextEdit>(f, "txtNewPassword").Text = entry[1];
+                    Field<TextEdit>(f, "txtConfirmPassword").Text = entry[2];
+                    Field<SimpleButton>(f, "BtnSave").PerformClick();
                 }
             });
 
-            Assert.Equal(new[] { "ChangePassword", "Old password is not correct.", "Enter the new password.", "New password and its confirmation do not match." }, shown);
+            Assert.Equal(new[] { "Change Password", "Old password is not correct.", "Enter the new password.", "New password and its confirmation do not match." }, shown);
             Assert.Equal(DialogResult.OK, form.DialogResult);
             using (var db = new FrxDbEntities())
             {
@@ -217,12 +160,12 @@ namespace Enterprise.Tests
             MDI mdi = Open("DortalixDb", out shown);
             Assert.DoesNotContain("Login", shown);
 
-            var links = Modals.Field<NavBarControl>(mdi, "NavBar").Groups.SelectMany(g => g.ItemLinks).ToList();
-            var dialogs = Modals.Answering(() => { foreach (var link in links.Concat(links)) link.PerformClick(); });
+            var links = Field<NavBarControl>(mdi, "NavBar").Groups.SelectMany(g => g.ItemLinks).ToList();
+            var dialogs = Answering(() => { foreach (var link in links.Concat(links)) link.PerformClick(); }, f => f.Close());
 
-            var embedded = Modals.Field<SplitContainerControl>(mdi, "SplContainer").Panel2.Controls.OfType<Form>().Select(f => f.GetType().Name).OrderBy(n => n);
+            var embedded = Field<SplitContainerControl>(mdi, "SplContainer").Panel2.Controls.OfType<Form>().Select(f => f.GetType().Name).OrderBy(n => n);
             Assert.Equal(new[] { "CashBankAccountsDetails", "CustomerDetails", "ItemDetails", "ReceiptDetails", "SalesDetails", "SalesQuotationDetails", "TaxDetails" }, embedded);
-            var modal = new[] { "BusinessEntry", "SettingsDiscount", "SettingsQuotationPrinting", "SettingsInvoicePrinting", "SettingsEmailConfigration", "ChangePassword" };
+            var modal = new[] { "Company Details", "Discount Settings", "Quotation Printing Settings", "ItemEntry", "Email Settings", "Change Password" };
             Assert.Equal(modal.Concat(modal), dialogs);
         }
 
@@ -231,15 +174,15 @@ namespace Enterprise.Tests
         {
             List<string> shown;
             MDI mdi = Open("DortalixDb", out shown);
-            var toggle = Modals.Field<ToggleSwitch>(mdi, "DashBoardToggel");
-            var timer = Modals.Field<Timer>(mdi, "TimerDashboard");
+            var toggle = Field<ToggleSwitch>(mdi, "DashBoardToggel");
+            var timer = Field<Timer>(mdi, "TimerDashboard");
             var settings = new CommanSettings();
             Assert.True(timer.Enabled);
             Assert.Equal(15000, timer.Interval);
 
             toggle.Toggle();
             Assert.False(timer.Enabled);
-            Assert.False(Modals.Field<SplitContainerControl>(mdi, "SplitContainerDash").Visible);
+            Assert.False(Field<SplitContainerControl>(mdi, "SplitContainerDash").Visible);
             Assert.Equal("0", settings.GetTextBoxApplicationSettings("EnableDashboard"));
 
             toggle.Toggle();
@@ -256,8 +199,8 @@ namespace Enterprise.Tests
             {
                 var mdi = new MDI();
                 forms.Add(mdi);
-                Modals.Field<TextEdit>(mdi, "txtBackupRoot").Text = folder;
-                Assert.Empty(Modals.Answering(() => Modals.Call(mdi, "BtnBackUpTaken_Click")));
+                Field<TextEdit>(mdi, "txtBackupRoot").Text = folder;
+                Assert.Empty(Answering(() => Call(mdi, "BtnBackUpTaken_Click")));
 
                 string gz = Directory.GetFiles(folder).Single();
                 Assert.Matches(@"FrxDb_\d{14}\.FRX\.gz$", gz);
@@ -274,8 +217,8 @@ namespace Enterprise.Tests
         {
             var mdi = new MDI();
             forms.Add(mdi);
-            Modals.Field<TextEdit>(mdi, "txtBackupRoot").Text = "/no/such/folder";
-            Assert.Equal(new[] { "Backup path not a correct, Kindly check it." }, Modals.Answering(() => Modals.Call(mdi, "BtnBackUpTaken_Click")));
+            Field<TextEdit>(mdi, "txtBackupRoot").Text = "/no/such/folder";
+            Assert.Equal(new[] { "Backup path not a correct, Kindly check it." }, Answering(() => Call(mdi, "BtnBackUpTaken_Click")));
         }
     }
 }

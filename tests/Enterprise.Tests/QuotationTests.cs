@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BriraVex;
 using DevExpress.XtraEditors;
@@ -9,63 +8,15 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using LanraVan;
 using Xunit;
+using static Enterprise.Tests.FormDriver;
 
 namespace Enterprise.Tests
 {
-    /// <summary>
-    /// Answers the modal forms and message boxes a call opens: each new one is handed, in turn, to the
-    /// next answer, which must close it; Messages records their texts.
-    /// </summary>
-    public class ModalAnswers
-    {
-        public readonly List<string> Messages = new List<string>();
-
-        public static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        public static void Call(object form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        // A message box answered with the given button.
-        public static Action<Form> Reply(DialogResult result) { return f => f.DialogResult = result; }
-
-        public void Run(Action act, params Action<Form>[] answers)
-        {
-            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            var queue = new Queue<Action<Form>>(answers);
-            Exception error = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !seen.Contains(x));
-                if (f == null) return;
-                seen.Add(f);
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : Reply(DialogResult.Cancel);
-                // Answered from the form's own loop, so a message box the answer opens is answered too.
-                f.BeginInvoke((Action)(() =>
-                {
-                    try { answer(f); }
-                    catch (Exception ex) { error = error ?? ex; f.Close(); }
-                }));
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            if (error != null) throw error;
-        }
-    }
-
     [Collection("Database")]
     public class QuotationTests : IClassFixture<DbCopy>, IDisposable
     {
-        readonly ModalAnswers modal = new ModalAnswers();
         readonly SalesQuotationDetails list = new SalesQuotationDetails();
+        List<string> messages;
 
         public QuotationTests()
         {
@@ -75,29 +26,27 @@ namespace Enterprise.Tests
 
         public void Dispose() { list.Close(); }
 
-        static T F<T>(object form, string name) { return ModalAnswers.Field<T>(form, name); }
-
         // Fills a quotation for customer 1: 2 Office Chairs (2500, GST 18% = CGST 9 + SGST 9) and one
         // Printer Paper (300, VAT 5%) with 10% off before tax.
         static void FillAndSave(Form q)
         {
-            F<SearchLookUpEdit>(q, "sledCustomerName").EditValue = 1;
+            Field<SearchLookUpEdit>(q, "sledCustomerName").EditValue = 1;
             AddItem(q, 1, "2", "");
             AddItem(q, 2, "1", "10");
-            F<SimpleButton>(q, "BtnSave").PerformClick();
+            Field<SimpleButton>(q, "BtnSave").PerformClick();
         }
 
         static void AddItem(Form q, int item, string qty, string discountPer)
         {
-            F<SearchLookUpEdit>(q, "sledItemName").EditValue = item;
-            F<TextEdit>(q, "txtQty").Text = qty;
-            F<TextEdit>(q, "txtDiscountPer").Text = discountPer;
-            F<SimpleButton>(q, "BtnAdd").PerformClick();
+            Field<SearchLookUpEdit>(q, "sledItemName").EditValue = item;
+            Field<TextEdit>(q, "txtQty").Text = qty;
+            Field<TextEdit>(q, "txtDiscountPer").Text = discountPer;
+            Field<SimpleButton>(q, "BtnAdd").PerformClick();
         }
 
         int NewQuotation()
         {
-            modal.Run(() => ModalAnswers.Call(list, "BtnNew_Click", null, EventArgs.Empty), FillAndSave);
+            messages = Answering(() => Call(list, "BtnNew_Click"), FillAndSave);
             using (var db = new FrxDbEntities())
                 return db.tblQuotationMasters.Max(c => c.QuotationId);
         }
@@ -105,7 +54,7 @@ namespace Enterprise.Tests
         // Focuses the list's row of that quotation, as a click on it does.
         void Focus(int id)
         {
-            GridView view = F<GridView>(list, "xGridDetails");
+            GridView view = Field<GridView>(list, "xGridDetails");
             view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Convert.ToInt32(view.GetRowCellValue(i, "QuotationId")) == id);
         }
 
@@ -133,7 +82,7 @@ namespace Enterprise.Tests
                 Assert.Equal(new[] { "Amount", "VAT 5%", "CGST 9%", "SGST 9%", "Discount (before tax)", "Total" }, rows.Select(r => r.FieldName));
                 Assert.Equal(new decimal?[] { 5270, 13.5m, 450, 450, 0, 6183.5m }, rows.Select(r => r.FieldAmount));
             }
-            Assert.Empty(modal.Messages.Skip(1));
+            Assert.Empty(messages.Skip(1));
         }
 
         [Fact]
@@ -141,17 +90,17 @@ namespace Enterprise.Tests
         {
             int id = NewQuotation();
             Focus(id);
-            modal.Run(() => ModalAnswers.Call(list, "EditButton_Click", null, EventArgs.Empty), q =>
+            Answering(() => Call(list, "EditButton_Click"), q =>
             {
-                Assert.Equal("Edit Quotation", F<Label>(q, "LblHead").Text);
-                Assert.Equal("6183.5", F<Label>(q, "LblBillAmount").Text);
-                F<SimpleButton>(q, "BtnAddExtraLine").PerformClick();
-                DataGridView calc = F<DataGridView>(q, "DgvCalculationDetail");
+                Assert.Equal("Edit Quotation", Field<Label>(q, "LblHead").Text);
+                Assert.Equal("6183.5", Field<Label>(q, "LblBillAmount").Text);
+                Field<SimpleButton>(q, "BtnAddExtraLine").PerformClick();
+                DataGridView calc = Field<DataGridView>(q, "DgvCalculationDetail");
                 DataGridViewRow extra = calc.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["LblTaxCode"].Value == "-1");
                 extra.Cells["LblName"].Value = "Freight";
                 extra.Cells["LblAmount"].Value = 100;
-                ModalAnswers.Call(q, "DgvCalculationDetail_CellEndEdit", calc, null);
-                F<SimpleButton>(q, "BtnSave").PerformClick();
+                Call(q, "DgvCalculationDetail_CellEndEdit", new DataGridViewCellEventArgs(0, extra.Index));
+                Field<SimpleButton>(q, "BtnSave").PerformClick();
             });
             using (var db = new FrxDbEntities())
             {
@@ -168,8 +117,8 @@ namespace Enterprise.Tests
         {
             int id = NewQuotation();
             Focus(id);
-            modal.Run(() => ModalAnswers.Call(list, "BtnCopyQuotation_Click", null, EventArgs.Empty),
-                ModalAnswers.Reply(DialogResult.Yes), q => F<SimpleButton>(q, "BtnSave").PerformClick());
+            Answering(() => Call(list, "BtnCopyQuotation_Click"),
+                Yes, q => Field<SimpleButton>(q, "BtnSave").PerformClick());
             using (var db = new FrxDbEntities())
             {
                 tblQuotationMaster a = db.tblQuotationMasters.Single(c => c.QuotationId == id);
@@ -186,23 +135,23 @@ namespace Enterprise.Tests
         {
             int before;
             using (var db = new FrxDbEntities()) before = db.tblQuotationMasters.Count();
-            modal.Run(() => ModalAnswers.Call(list, "BtnNew_Click", null, EventArgs.Empty), q =>
+            messages = Answering(() => Call(list, "BtnNew_Click"), q =>
             {
                 AddItem(q, 1, "1", "");
-                F<SimpleButton>(q, "BtnSave").PerformClick();
+                Field<SimpleButton>(q, "BtnSave").PerformClick();
                 q.Close();
-            }, ModalAnswers.Reply(DialogResult.OK));
-            Assert.Equal("Kindly select a customer name!", modal.Messages[1]);
+            }, f => f.DialogResult = DialogResult.OK);
+            Assert.Equal("Kindly select a customer name!", messages[1]);
 
             int id = NewQuotation();
             SetStatus(id, "Invoiced");
             Focus(id);
-            modal.Run(() => ModalAnswers.Call(list, "EditButton_Click", null, EventArgs.Empty), q =>
+            messages = Answering(() => Call(list, "EditButton_Click"), q =>
             {
-                F<SimpleButton>(q, "BtnSave").PerformClick();
+                Field<SimpleButton>(q, "BtnSave").PerformClick();
                 q.Close();
-            }, ModalAnswers.Reply(DialogResult.OK));
-            Assert.Equal("Already made invoice of this quotation. So you can not edit it. !", modal.Messages.Last());
+            }, f => f.DialogResult = DialogResult.OK);
+            Assert.Equal("Already made invoice of this quotation. So you can not edit it. !", messages.Last());
             using (var db = new FrxDbEntities()) Assert.Equal(before + 1, db.tblQuotationMasters.Count());
         }
 
@@ -212,10 +161,10 @@ namespace Enterprise.Tests
             int open = NewQuotation(), invoiced = NewQuotation();
             SetStatus(invoiced, "Invoiced");
             Focus(invoiced);
-            modal.Run(() => ModalAnswers.Call(list, "BtnDelete_Click", null, EventArgs.Empty), ModalAnswers.Reply(DialogResult.OK));
+            messages = Answering(() => Call(list, "BtnDelete_Click"), f => f.DialogResult = DialogResult.OK);
             Focus(open);
-            modal.Run(() => ModalAnswers.Call(list, "BtnDelete_Click", null, EventArgs.Empty), ModalAnswers.Reply(DialogResult.Yes));
-            Assert.Equal("Already made invoice of this quotation. So you can not delete it. !", modal.Messages[2]);
+            Answering(() => Call(list, "BtnDelete_Click"), Yes);
+            Assert.Equal("Already made invoice of this quotation. So you can not delete it. !", messages[0]);
             using (var db = new FrxDbEntities())
             {
                 Assert.True(db.tblQuotationMasters.Any(c => c.QuotationId == invoiced));
@@ -230,12 +179,12 @@ namespace Enterprise.Tests
         {
             int id = NewQuotation();
             Focus(id);
-            modal.Run(() => ModalAnswers.Call(list, "BtnConvertToInvoice_Click", null, EventArgs.Empty), inv =>
+            Answering(() => Call(list, "BtnConvertToInvoice_Click"), inv =>
             {
-                F<ComboBoxEdit>(inv, "cmbInvoiceType").Text = "Credit";
-                F<SimpleButton>(inv, "BtnSave").PerformClick();
+                Field<ComboBoxEdit>(inv, "cmbInvoiceType").Text = "Credit";
+                Field<SimpleButton>(inv, "BtnSave").PerformClick();
                 inv.Close();
-            });
+            }, f => f.DialogResult = DialogResult.Cancel);
             using (var db = new FrxDbEntities())
             {
                 tblQuotationMaster q = db.tblQuotationMasters.Single(c => c.QuotationId == id);
@@ -245,8 +194,8 @@ namespace Enterprise.Tests
                 Assert.Equal(db.tblQuotationDetails.Where(c => c.QuotationMasterId == id).Select(c => c.ItemAmount).ToList(),
                     db.tblInvoiceDetails.Where(c => c.InvoiceMasterId == i.InvoiceId).Select(c => c.ItemAmount).ToList());
             }
-            modal.Run(() => ModalAnswers.Call(list, "BtnConvertToInvoice_Click", null, EventArgs.Empty), ModalAnswers.Reply(DialogResult.OK));
-            Assert.Equal("Already made invoice of this quotation.!", modal.Messages.Last());
+            messages = Answering(() => Call(list, "BtnConvertToInvoice_Click"), f => f.DialogResult = DialogResult.OK);
+            Assert.Equal("Already made invoice of this quotation.!", messages.Last());
         }
 
         [Fact]
@@ -256,14 +205,14 @@ namespace Enterprise.Tests
             Focus(id);
             XtraReport shown = null, mailed = null;
             string mode = null, to = null, subject = null;
-            modal.Run(() => ModalAnswers.Call(list, "PBtn_PrintDoc_Click", null, EventArgs.Empty), f =>
+            Answering(() => Call(list, "PBtn_PrintDoc_Click"), f =>
             {
                 var viewer = (BriraVex.Forms.ReportViewer)f;
                 shown = (XtraReport)viewer.ReportViewer_Dx.DocumentSource;
                 mode = viewer.mViewTransactionMdoe;
                 f.Close();
             });
-            modal.Run(() => ModalAnswers.Call(list, "PBtnEmail_Click", null, EventArgs.Empty), f =>
+            Answering(() => Call(list, "PBtnEmail_Click"), f =>
             {
                 var mail = (SendEmail)f;
                 mailed = mail.mDocXtraReport;
