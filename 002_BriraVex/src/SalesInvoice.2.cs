@@ -139,6 +139,7 @@ namespace BriraVex
                     tblInvoiceMaster.IsCustomerNote = txtCustomerNotes.Tag.ToString();
                     tblInvoiceMaster.IsTermsAndConditions = txtTermsAndConditions.Tag.ToString();
                     tblInvoiceMaster.BillAmount = Convert.ToDecimal(LblBillAmount.Text);
+                    tblInvoiceMaster.DueAmount = Convert.ToDecimal(LblBillAmount.Text);
                     tblInvoiceMaster.SeriesMode = pBtnNumberSettings.Tag.ToString();
                     tblInvoiceMaster.DueDays = Convert.ToInt16(txtDueDays.Text);
 

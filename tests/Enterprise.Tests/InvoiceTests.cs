@@ -2,7 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Mail;
+using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BriraVex;
 using DevExpress.XtraEditors;
@@ -18,11 +23,6 @@ namespace Enterprise.Tests
     {
         public InvoiceTests()
         {
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Reports"));
-            // Until the shipped templates are in, the plainest invoice template.
-            string template = Path.Combine(Application.StartupPath, "Reports", "Invoice.frxr");
-            if (!File.Exists(template))
-                File.WriteAllText(template, "<Report Title=\"Invoice\"><Parameter Name=\"InvNo\"/><Parameter Name=\"ToWord\"/></Report>");
             new CommanSettings().SetGlobalVariable();
         }
 
@@ -141,7 +141,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void EditingAnInvoice_ReplacesItsLines()
+        public void EditingAnInvoice_ReplacesItsLines_AndItsDueAmount()
         {
             int id = SaveCreditInvoice();
             SalesInvoice form = Open(id, "open");
@@ -151,7 +151,9 @@ namespace Enterprise.Tests
             using (var db = new FrxDbEntities())
             {
                 Assert.Equal(2, db.tblInvoiceDetails.Count(c => c.InvoiceMasterId == id));
-                Assert.Equal(2970m, db.tblInvoiceMasters.Single(c => c.InvoiceId == id).BillAmount);
+                tblInvoiceMaster saved = db.tblInvoiceMasters.Single(c => c.InvoiceId == id);
+                Assert.Equal(2970m, saved.BillAmount);
+                Assert.Equal(2970m, saved.DueAmount);
             }
         }
 
@@ -242,42 +244,78 @@ namespace Enterprise.Tests
             }
         }
 
+        // One mail session as an SMTP server on 127.0.0.1 holds it: STARTTLS with the test's own localhost
+        // certificate, AUTH LOGIN, and the DATA lines kept.
+        static string ReceiveOneMail(TcpListener listener)
+        {
+            var data = new StringBuilder();
+            using (TcpClient client = listener.AcceptTcpClient())
+            {
+                Stream s = client.GetStream();
+                Func<string> read = () => { var l = new StringBuilder(); int b; while ((b = s.ReadByte()) >= 0 && b != '\n') if (b != '\r') l.Append((char)b); return l.ToString(); };
+                Action<string> write = l => { byte[] d = Encoding.ASCII.GetBytes(l + "\r\n"); s.Write(d, 0, d.Length); s.Flush(); };
+                write("220 test");
+                for (string line = read(); !line.StartsWith("QUIT"); line = read())
+                {
+                    if (line.StartsWith("EHLO")) { write("250-test"); write(s is SslStream ? "250 AUTH LOGIN" : "250 STARTTLS"); }
+                    else if (line.StartsWith("STARTTLS"))
+                    {
+                        write("220 go");
+                        var ssl = new SslStream(s);
+                        ssl.AuthenticateAsServer(new X509Certificate2(Path.Combine(Application.StartupPath, "Data", "localhost.pfx"), ""));
+                        s = ssl;
+                    }
+                    else if (line.StartsWith("AUTH")) { write("334 VXNlcm5hbWU6"); read(); write("334 UGFzc3dvcmQ6"); read(); write("235 ok"); }
+                    else if (line == "DATA") { write("354 go"); for (string d = read(); d != "."; d = read()) data.AppendLine(d); write("250 ok"); }
+                    else write("250 ok");
+                }
+                write("221 bye");
+            }
+            return data.ToString();
+        }
+
         [Fact]
         public void Email_SendsThePdfToTheCustomer_AndRefusesAnEmptyTo()
         {
             int id = SaveCreditInvoice();
-            string pickup = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(pickup);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task<string> mail = Task.Run(() => ReceiveOneMail(listener));
+            ServicePointManager.ServerCertificateValidationCallback = (a, b, c, d) => true;
             CommanSettings.gEmailId = "shop@example.com";
-            CommanSettings.gEmailSmtpHost = "smtp.example.com";
-            CommanSettings.gEmailSmtpPort = "587";
+            CommanSettings.gEmailSmtpHost = "127.0.0.1";
+            CommanSettings.gEmailSmtpPort = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
             SalesDetails list = List(id);
             string number = Field<GridView>(list, "xGridDetails").GetFocusedRowCellValue("InvoiceNo").ToString();
             var seen = new List<string>();
-            List<string> shown = Answering(() => Call(list, "PBtnEmail_Click"), f =>
+            try
             {
-                if (f is SendEmail)
+                List<string> shown = Answering(() => Call(list, "PBtnEmail_Click"), f =>
                 {
-                    var smtp = Field<SmtpClient>(f, "mSmtpClient");
-                    smtp.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
-                    smtp.PickupDirectoryLocation = pickup;
-                    seen.Add(Field<TextEdit>(f, "txtTo").Text);
-                    string to = Field<TextEdit>(f, "txtTo").Text;
-                    Field<TextEdit>(f, "txtTo").Text = "";
-                    seen.AddRange(Answering(() => Field<SimpleButton>(f, "BtnSend").PerformClick()));
-                    Field<TextEdit>(f, "txtTo").Text = to;
-                    seen.AddRange(Answering(() => Field<SimpleButton>(f, "BtnSend").PerformClick()));
-                }
-                else f.DialogResult = DialogResult.OK;
-            });
-            list.Close();
+                    if (f is SendEmail)
+                    {
+                        seen.Add(Field<TextEdit>(f, "txtTo").Text);
+                        string to = Field<TextEdit>(f, "txtTo").Text;
+                        Field<TextEdit>(f, "txtTo").Text = "";
+                        seen.AddRange(Answering(() => Field<SimpleButton>(f, "BtnSend").PerformClick()));
+                        Field<TextEdit>(f, "txtTo").Text = to;
+                        seen.AddRange(Answering(() => Field<SimpleButton>(f, "BtnSend").PerformClick()));
+                    }
+                    else f.DialogResult = DialogResult.OK;
+                });
+            }
+            finally
+            {
+                ServicePointManager.ServerCertificateValidationCallback = null;
+                listener.Stop();
+                list.Close();
+            }
 
             Assert.Equal(new[] { "acme@example.com", "Kindly enter an e-mail id to send to.!", "Mail sent successfully." }, seen);
-            string mail = File.ReadAllText(Directory.GetFiles(pickup).Single());
-            Assert.Contains("To: acme@example.com", mail);
-            Assert.Contains("Genrated a new Invoice with #" + number, mail);
-            Assert.Contains("name=" + number + ".pdf", mail);
-            Directory.Delete(pickup, true);
+            string received = mail.Result;
+            Assert.Contains("To: acme@example.com", received);
+            Assert.Contains("Genrated a new Invoice with #" + number, received);
+            Assert.Contains("name=" + number + ".pdf", received);
         }
     }
 }
