@@ -287,7 +287,7 @@ namespace BriraVex
             lRow.Cells["iAmtIncludeTax"].Value = ChkAmountIncludeTax.Checked;
             if (isDiscountAfterTax == "1")
             {
-                decimal lNet = lAmt + Math.Round(lAmt * TaxPer(lTaxId) / 100, 2);
+                decimal lNet = lAmt + Math.Round(lAmt * TaxPer(db, lTaxId) / 100, 2);
                 SetLineAmounts(lRow, lAmt, 0, 0, lDiscPer, Math.Round(lNet * lDiscPer / 100, 2));
             }
             else
@@ -295,7 +295,7 @@ namespace BriraVex
             CalculateBillAmount();
         }
 
-        private void SetLineAmounts(DataGridViewRow lRow, decimal lAmt, decimal lBeforePer, decimal lBeforeAmt, decimal lAfterPer, decimal lAfterAmt)
+        internal static void SetLineAmounts(DataGridViewRow lRow, decimal lAmt, decimal lBeforePer, decimal lBeforeAmt, decimal lAfterPer, decimal lAfterAmt)
         {
             decimal lQty = Convert.ToDecimal(lRow.Cells["IQty"].Value);
             lRow.Cells["IDiscountBeforeTaxPer"].Value = lBeforePer;
@@ -312,7 +312,7 @@ namespace BriraVex
         /// <summary>
         /// The rate of a tax, or the sum of its group's rates.
         /// </summary>
-        private decimal TaxPer(int lTaxId)
+        internal static decimal TaxPer(FrxDbEntities db, int lTaxId)
         {
             List<int?> lIds = db.TaxesGroupDetails.Where(c => c.MainTaxId == lTaxId).Select(c => c.ReferenceTaxId).ToList();
             if (lIds.Count == 0) lIds.Add(lTaxId);

@@ -158,7 +158,7 @@ namespace BriraVex
                 foreach (DataGridViewRow lRow in DgvItemDetails.Rows)
                 {
                     decimal lAmt = Math.Round(Convert.ToDecimal(lRow.Cells["IQty"].Value) * Convert.ToDecimal(lRow.Cells["IRate"].Value), 2);
-                    SetLineAmounts(lRow, lAmt, DiscountPer(), Math.Round(lAmt * DiscountPer() / 100, 2), 0, 0);
+                    SalesInvoice.SetLineAmounts(lRow, lAmt, DiscountPer(), Math.Round(lAmt * DiscountPer() / 100, 2), 0, 0);
                 }
             }
         }
@@ -402,35 +402,11 @@ namespace BriraVex
             // A line discount before tax lowers the taxed amount; after tax it is taken on the
             // amount with its tax and comes off the total.
             if (isDiscountAfterTax == "1")
-                SetLineAmounts(DgvItemDetails.Rows[i], ldAmount, 0, 0, ldDiscountPer, Math.Round((ldAmount + Math.Round(ldAmount * TaxPer(lTaxId) / 100, 2)) * ldDiscountPer / 100, 2));
+                SalesInvoice.SetLineAmounts(DgvItemDetails.Rows[i], ldAmount, 0, 0, ldDiscountPer, Math.Round((ldAmount + Math.Round(ldAmount * SalesInvoice.TaxPer(db, lTaxId) / 100, 2)) * ldDiscountPer / 100, 2));
             else
-                SetLineAmounts(DgvItemDetails.Rows[i], ldAmount, ldDiscountPer, Math.Round(ldAmount * ldDiscountPer / 100, 2), 0, 0);
+                SalesInvoice.SetLineAmounts(DgvItemDetails.Rows[i], ldAmount, ldDiscountPer, Math.Round(ldAmount * ldDiscountPer / 100, 2), 0, 0);
             CalculateBillAmount();
             ClearItemDetailControls();
-        }
-
-        private void SetLineAmounts(DataGridViewRow lRow, decimal lAmt, decimal lBeforePer, decimal lBeforeAmt, decimal lAfterPer, decimal lAfterAmt)
-        {
-            decimal lQty = Convert.ToDecimal(lRow.Cells["IQty"].Value);
-            lRow.Cells["IDiscountBeforeTaxPer"].Value = lBeforePer;
-            lRow.Cells["IDiscountBeforeTaxAmt"].Value = lBeforeAmt;
-            lRow.Cells["IDiscountAfterTaxPer"].Value = lAfterPer;
-            lRow.Cells["IDiscountAfterTaxAmt"].Value = lAfterAmt;
-            lRow.Cells["IAmount"].Value = lAmt - lBeforeAmt;
-            lRow.Cells["INetAmount"].Value = lAmt - lBeforeAmt;
-            lRow.Cells["IDiscountBeforeTaxAmtPerQty"].Value = Math.Round(lBeforeAmt / lQty, 2);
-            lRow.Cells["IAmountPerQty"].Value = lRow.Cells["IRate"].Value;
-            lRow.Cells["INetAmountPerQty"].Value = Math.Round((lAmt - lBeforeAmt) / lQty, 2);
-        }
-
-        /// <summary>
-        /// The rate of a tax, or the sum of its group's rates.
-        /// </summary>
-        private decimal TaxPer(int lTaxId)
-        {
-            List<int?> lIds = db.TaxesGroupDetails.Where(c => c.MainTaxId == lTaxId).Select(c => c.ReferenceTaxId).ToList();
-            if (lIds.Count == 0) lIds.Add(lTaxId);
-            return db.TaxesMsts.Where(c => lIds.Contains(c.TaxId)).Sum(c => c.TaxPer) ?? 0;
         }
 
         private void ClearItemDetailControls()
