@@ -177,13 +177,15 @@ namespace BriraVex
         {
             DataSet dtset = new DataSet();
             dtset.ReadXml(Application.StartupPath + "\\List.xml");
-            // With a single row, no dialog is shown and gCurrentDatabase is used as it stands.
+            // With a single row, no dialog is shown and that row's FILE is the current database.
             if (dtset.Tables[0].Rows.Count > 1)
             {
                 Forms.BusinessSelection ObjSel = new Forms.BusinessSelection();
                 ObjSel.mdtset = dtset;
                 ObjSel.ShowDialog();
             }
+            else
+                CommanSettings.gCurrentDatabase = dtset.Tables[0].Rows[0]["FILE"].ToString();
             // DB
             Configuration config3 = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             config3.ConnectionStrings.ConnectionStrings["LanraVan.Properties.Settings.Database1ConnectionString"].ConnectionString = "Data Source=|DataDirectory|\\" + CommanSettings.gCurrentDatabase + ".sdf";
@@ -638,7 +640,7 @@ namespace BriraVex
         /// An empty path opens the folder chooser and returns. The user has to press backup again
         /// once a folder is set. The database file is copied first, and only that copy is
         /// compressed and then deleted, so the copy step is the only read of FrxDb.sdf. The output
-        /// name is "FrxDb_" + yyyyMMddhhmmss + ".FRX.gz" in the chosen folder.
+        /// name is "FrxDb_" + yyyyMMddHHmmss + ".FRX.gz" in the chosen folder.
         /// </summary>
         private void BtnBackUpTaken_Click(object sender, EventArgs e)
         {
@@ -654,8 +656,8 @@ namespace BriraVex
                     string sourcePath = Application.StartupPath;
                     string targetPath = this.txtBackupRoot.Text;
                     string sourceFile = "FrxDb.sdf";
-                    string targetFile = "FrxDb_" + System.DateTime.Now.ToString("yyyyMMddhhmmss") + ".FRX";
-                    string targetzip = "FrxDb_" + System.DateTime.Now.ToString("yyyyMMddhhmmss") + ".FRX.gz";
+                    string targetFile = "FrxDb_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".FRX";
+                    string targetzip = "FrxDb_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".FRX.gz";
                     string sourceFileName = System.IO.Path.Combine(sourcePath, sourceFile);
                     string targetFilewithpath = System.IO.Path.Combine(targetPath, targetFile);
                     string targetzipwithpath = System.IO.Path.Combine(targetPath, targetzip);

@@ -63,13 +63,13 @@ namespace Enterprise.Tests
 
         // Shows a new main window, answering the picker with that business, the login with the seeded
         // user, and closing every other dialog.
-        MDI Open(string file, out List<string> shown)
+        MDI Open(string file, out List<string> shown, bool doneTesting = false)
         {
             var mdi = new MDI();
             forms.Add(mdi);
             shown = Answering(mdi.Show, f =>
             {
-                if (f is BusinessSelection) Pick(f, file);
+                if (f is BusinessSelection) Pick(f, file, doneTesting);
                 else if (f is Login) LogIn(f, "admin");
                 else f.Close();
             });
@@ -77,14 +77,18 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void LoadingOnANewBusinessRunsItsSetupDialogsOnceAndMarksThemDone()
+        public void LoadingOnANewBusinessRunsItsSetupDialogsOnceAndMarksThemDoneAndTheBusinessLeftAfterTheDemoOpensNext()
         {
             List<string> first, second;
-            Open("FrxDb", out first).Close();
-            Open("FrxDb", out second);
+            Open("FrxDb", out first, true).Close();
+            CommanSettings.gCurrentDatabase = "DortalixDb"; // as a new start has it
+            MDI next = Open("FrxDb", out second);
 
             Assert.Equal(new[] { "BusinessSelection", "Company Details", "ItemEntry", "Login", "Your company detail not found.", "Company Details" }, first);
-            Assert.Equal(new[] { "BusinessSelection", "Your company detail not found.", "Company Details" }, second);
+            Assert.Equal(new[] { "Your company detail not found.", "Company Details" }, second);
+            foreach (string name in new[] { "LanraVan.Properties.Settings.Database1ConnectionString", "MainCnn", "FrxDbEntities", "FrxDb" })
+                Assert.Contains("|DataDirectory|\\FrxDb.sdf", ConfigurationManager.ConnectionStrings[name].ConnectionString);
+            Assert.Equal("VelbeTo : ", next.Text);
             using (var db = new FrxDbEntities())
                 Assert.All(db.SetupConfigrations.ToList(), s => Assert.Equal(1, s.IsConfig));
         }
@@ -200,10 +204,13 @@ namespace Enterprise.Tests
                 var mdi = new MDI();
                 forms.Add(mdi);
                 Field<TextEdit>(mdi, "txtBackupRoot").Text = folder;
+                DateTime before = DateTime.Now.AddSeconds(-1);
                 Assert.Empty(Answering(() => Call(mdi, "BtnBackUpTaken_Click")));
 
                 string gz = Directory.GetFiles(folder).Single();
                 Assert.Matches(@"FrxDb_\d{14}\.FRX\.gz$", gz);
+                // A 24-hour clock: the name's time is the time of the backup, afternoon hours included.
+                Assert.InRange(DateTime.ParseExact(Path.GetFileName(gz).Substring(6, 14), "yyyyMMddHHmmss", null), before, DateTime.Now);
                 var unzipped = new MemoryStream();
                 using (var zip = new GZipStream(File.OpenRead(gz), CompressionMode.Decompress))
                     zip.CopyTo(unzipped);
