@@ -170,7 +170,7 @@ namespace BriraVex
                               x.InvoiceDate,
                               InvoiceAmount = x.BillAmount,
                               ReceivedAmount =x.ReceivedAmount,
-                              DueAmount = (x.BalanceAmount == 0 ? x.BillAmount : x.BalanceAmount + x.ReceiveAmount)
+                              x.DueAmount
                           }).ToList();
                 //second entityobject
                 var a2 = EntityFunctionCode.EntityToDataTable(q2.ToList());

@@ -172,6 +172,34 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void EditReceipt_ShowsTheDueBeforeIt_ForAnInvoiceAnEarlierReceiptPartPaid_AndAnUnchangedSaveKeepsItPaid()
+        {
+            int cust = Customer();
+            int a = Invoice(cust, 10, 945), b = Invoice(cust, 20, 1259);
+            foreach (string amount in new[] { "700", "1504" })
+                using (var form = Open())
+                {
+                    Enter(form, cust, amount);
+                    Save(form);
+                }
+            int id = LastReceipt(cust).ReceiptId;
+
+            using (var form = Open(pkVal: id))
+            {
+                var grid = Field<GridView>(form, "xGridDetails");
+                int row = Enumerable.Range(0, grid.RowCount).Single(r => Convert.ToInt32(grid.GetRowCellValue(r, "InvoiceId")) == a);
+                Assert.Equal(245m, Convert.ToDecimal(grid.GetRowCellValue(row, "DueAmount")));
+                Assert.Empty(Save(form));
+            }
+
+            foreach (int inv in new[] { a, b })
+            {
+                Assert.Equal("Received", Stored(inv).ReceiveStatus);
+                Assert.Equal(0m, Stored(inv).DueAmount);
+            }
+        }
+
+        [Fact]
         public void ClearAll_TurnsAnEditBackIntoANewReceipt()
         {
             int cust = Customer();
