@@ -482,9 +482,13 @@ namespace CryptoLib
                         break;
                 }
 
-                cs.FlushFinalBlock();
-                cs.Close();
-                cs.Clear();
+                //a cancelled decryption has no final block to flush; closing the stream would flush it
+                if (!e.Cancel)
+                {
+                    cs.FlushFinalBlock();
+                    cs.Close();
+                    cs.Clear();
+                }
                 fsOutFile.Close();
                 fsInFile.Close();
                 provider.Clear();

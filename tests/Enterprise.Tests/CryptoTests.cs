@@ -97,6 +97,13 @@ namespace Enterprise.Tests
             Assert.Null(crypto.HashFileToBase64String(plain, null, 1));
             Assert.Equal(new long[] { 1024 }, done);
             Assert.Equal(1024, completed);
+
+            bool cancelled = false;
+            crypto.CryptoCompleted += (s, e) => cancelled = e.Cancel;
+            crypto.DecryptFile(coded, decoded, "pwd", 1);
+            Assert.True(cancelled);
+            File.OpenRead(coded).Dispose();
+            File.OpenWrite(decoded).Dispose();
         }
     }
 }
