@@ -84,15 +84,18 @@ namespace CryptoLib
 		public string HashStringToBase64String(string value, HashAlgorithm provider)
 		{
 			byte[] bytes = null;
+			HashAlgorithm callersProvider = provider;
 
 			if (value == null || value + "" == "")
 				throw new System.ArgumentNullException("value", "'value' should not be Nothing (null in C#) or String.Empty.");
 			if (provider == null)
 				provider = new SHA512Managed();
 
-			bytes = Encoding.ASCII.GetBytes(value);
+			bytes = Encoding.UTF8.GetBytes(value);
 			bytes = provider.ComputeHash(bytes);
-			provider.Clear();
+			//a provider the caller handed in stays the caller's to clear
+			if (provider != callersProvider)
+				provider.Clear();
 			return Convert.ToBase64String(bytes);
 		}
 
@@ -104,15 +107,18 @@ namespace CryptoLib
 		public byte[] HashStringToByteArray(string value, HashAlgorithm provider)
 		{
 			byte[] bytes = null;
+			HashAlgorithm callersProvider = provider;
 
 			if (value == null || value + "" == "")
 				throw new System.ArgumentNullException("value", "'value' should not be Nothing (null in C#) or String.Empty.");
 			if (provider == null)
 				provider = new SHA512Managed();
 
-			bytes = Encoding.ASCII.GetBytes(value);
+			bytes = Encoding.UTF8.GetBytes(value);
 			bytes = provider.ComputeHash(bytes);
-			provider.Clear();
+			//a provider the caller handed in stays the caller's to clear
+			if (provider != callersProvider)
+				provider.Clear();
 			return bytes;
 		}
 
@@ -162,12 +168,14 @@ namespace CryptoLib
 				hashPrefix += "03";
 			else if (provider is RijndaelManaged)
 				hashPrefix += "04";
+			else
+				throw new System.ArgumentException("The provider specified is not supported.", "provider");
 
 			//generate the encrypted string
 			ms = new MemoryStream();
 			ms.SetLength(0L);
 			cs = new CryptoStream(ms, provider.CreateEncryptor(), CryptoStreamMode.Write);
-			cs.Write(Encoding.ASCII.GetBytes(value), 0, Encoding.ASCII.GetBytes(value).Length);
+			cs.Write(Encoding.UTF8.GetBytes(value), 0, Encoding.UTF8.GetBytes(value).Length);
 			cs.FlushFinalBlock();
 
 			//return the hash prefix + encrypted string
@@ -235,7 +243,7 @@ namespace CryptoLib
 				cs = new CryptoStream(ms, provider.CreateDecryptor(), CryptoStreamMode.Write);
 				cs.Write(Convert.FromBase64String(value.Substring(256)), 0, Convert.FromBase64String(value.Substring(256)).Length);
 				cs.FlushFinalBlock();
-				returnValue = Encoding.ASCII.GetString(ms.ToArray());
+				returnValue = Encoding.UTF8.GetString(ms.ToArray());
 				ms.Close();
 				cs.Clear();
 				provider.Clear();
@@ -296,64 +304,72 @@ namespace CryptoLib
                 throw ex;
             }
 
-            if (provider == null)
-                provider = new RijndaelManaged();
-            key = new byte[((provider.LegalKeySizes[0].MaxSize / 8 - 1) + 1)];
-            buffer = new byte[(bufferSize * 1024 - 1) + 1];
-
-            e = new CryptoEventArgs();
-            e.StartTimeInternal = DateAndTime.Now;
-
-            provider.BlockSize = provider.LegalBlockSizes[0].MaxSize;
-            hashedPassword = HashStringToByteArray(password);
-            Array.Copy(hashedPassword, key, key.Length);
-            provider.Key = key;
-            provider.GenerateIV();
-
-            //generate the hash prefix
-            hashPrefix = HashStringToBase64String(Convert.ToBase64String(hashedPassword) + Convert.ToBase64String(provider.IV)).PadRight(127) + Convert.ToBase64String(provider.IV).PadRight(127);
-            //the above pads the hash and the IV to 127 characters each
-
-            //add the provider type as the last 2 characters of the hash prefix
-            if (provider is DESCryptoServiceProvider)
-                hashPrefix += "01";
-            else if (provider is RC2CryptoServiceProvider)
-                hashPrefix += "02";
-            else if (provider is TripleDESCryptoServiceProvider)
-                hashPrefix += "03";
-            else if (provider is RijndaelManaged)
-                hashPrefix += "04";
-
-            bytesTotal = fsInFile.Length;
-            e.BytesTotalInternal = bytesTotal;
-
-            fsOutFile.Write(Encoding.ASCII.GetBytes(hashPrefix), 0, hashPrefix.Length);
-
-            cs = new CryptoStream(fsOutFile, provider.CreateEncryptor(), CryptoStreamMode.Write);
-
-            while (!(bytesDone >= bytesTotal))
+            try
             {
-                bytesReturned = fsInFile.Read(buffer, 0, buffer.Length);
-                bytesDone += bytesReturned;
-                e.BytesDoneInternal = bytesDone;
+                if (provider == null)
+                    provider = new RijndaelManaged();
+                key = new byte[((provider.LegalKeySizes[0].MaxSize / 8 - 1) + 1)];
+                buffer = new byte[(bufferSize * 1024 - 1) + 1];
 
-                cs.Write(buffer, 0, bytesReturned);
+                e = new CryptoEventArgs();
+                e.StartTimeInternal = DateAndTime.Now;
 
-                e.EndTimeInternal = DateAndTime.Now;
-                cpa = this.CryptoProgressEvent;
-                if (cpa != null)
-                    cpa(this, e);
+                provider.BlockSize = provider.LegalBlockSizes[0].MaxSize;
+                hashedPassword = HashStringToByteArray(password);
+                Array.Copy(hashedPassword, key, key.Length);
+                provider.Key = key;
+                provider.GenerateIV();
 
-                if (e.Cancel)
-                    break;
+                //generate the hash prefix
+                hashPrefix = HashStringToBase64String(Convert.ToBase64String(hashedPassword) + Convert.ToBase64String(provider.IV)).PadRight(127) + Convert.ToBase64String(provider.IV).PadRight(127);
+                //the above pads the hash and the IV to 127 characters each
 
+                //add the provider type as the last 2 characters of the hash prefix
+                if (provider is DESCryptoServiceProvider)
+                    hashPrefix += "01";
+                else if (provider is RC2CryptoServiceProvider)
+                    hashPrefix += "02";
+                else if (provider is TripleDESCryptoServiceProvider)
+                    hashPrefix += "03";
+                else if (provider is RijndaelManaged)
+                    hashPrefix += "04";
+                else
+                    throw new System.ArgumentException("The provider specified is not supported.", "provider");
+
+                bytesTotal = fsInFile.Length;
+                e.BytesTotalInternal = bytesTotal;
+
+                fsOutFile.Write(Encoding.ASCII.GetBytes(hashPrefix), 0, hashPrefix.Length);
+
+                cs = new CryptoStream(fsOutFile, provider.CreateEncryptor(), CryptoStreamMode.Write);
+
+                while (!(bytesDone >= bytesTotal))
+                {
+                    bytesReturned = fsInFile.Read(buffer, 0, buffer.Length);
+                    bytesDone += bytesReturned;
+                    e.BytesDoneInternal = bytesDone;
+
+                    cs.Write(buffer, 0, bytesReturned);
+
+                    e.EndTimeInternal = DateAndTime.Now;
+                    cpa = this.CryptoProgressEvent;
+                    if (cpa != null)
+                        cpa(this, e);
+
+                    if (e.Cancel)
+                        break;
+
+                }
+
+                cs.FlushFinalBlock();
+                cs.Close();
+                cs.Clear();
             }
-
-            cs.FlushFinalBlock();
-            cs.Close();
-            cs.Clear();
-            fsOutFile.Close();
-            fsInFile.Close();
+            finally
+            {
+                fsOutFile.Close();
+                fsInFile.Close();
+            }
             provider.Clear();
 
             e.EndTimeInternal = DateAndTime.Now;
@@ -463,34 +479,40 @@ namespace CryptoLib
             }
             else
             {
-                cs = new CryptoStream(fsOutFile, provider.CreateDecryptor(), CryptoStreamMode.Write);
-
-                while (!(bytesDone >= bytesTotal))
+                try
                 {
-                    bytesReturned = fsInFile.Read(buffer, 0, buffer.Length);
-                    bytesDone += bytesReturned;
-                    e.BytesDoneInternal = bytesDone;
+                    cs = new CryptoStream(fsOutFile, provider.CreateDecryptor(), CryptoStreamMode.Write);
 
-                    cs.Write(buffer, 0, bytesReturned);
+                    while (!(bytesDone >= bytesTotal))
+                    {
+                        bytesReturned = fsInFile.Read(buffer, 0, buffer.Length);
+                        bytesDone += bytesReturned;
+                        e.BytesDoneInternal = bytesDone;
 
-                    e.EndTimeInternal = DateAndTime.Now;
-                    cpa = this.CryptoProgressEvent;
-                    if (cpa != null)
-                        cpa(this, e);
+                        cs.Write(buffer, 0, bytesReturned);
 
-                    if (e.Cancel)
-                        break;
+                        e.EndTimeInternal = DateAndTime.Now;
+                        cpa = this.CryptoProgressEvent;
+                        if (cpa != null)
+                            cpa(this, e);
+
+                        if (e.Cancel)
+                            break;
+                    }
+
+                    //a cancelled decryption has no final block to flush; closing the stream would flush it
+                    if (!e.Cancel)
+                    {
+                        cs.FlushFinalBlock();
+                        cs.Close();
+                        cs.Clear();
+                    }
                 }
-
-                //a cancelled decryption has no final block to flush; closing the stream would flush it
-                if (!e.Cancel)
+                finally
                 {
-                    cs.FlushFinalBlock();
-                    cs.Close();
-                    cs.Clear();
+                    fsOutFile.Close();
+                    fsInFile.Close();
                 }
-                fsOutFile.Close();
-                fsInFile.Close();
                 provider.Clear();
 
                 e.EndTimeInternal = DateAndTime.Now;
@@ -539,42 +561,48 @@ namespace CryptoLib
 
             fsFile = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None, bufferSize * 1024 - 1);
 
-            if (provider == null)
-                provider = new SHA512Managed();
-
-            hashBuffer = new byte[(bufferSize * 1024 - 1) + 1];
-            buffer = new byte[(bufferSize * 1024 - 1) + 1];
-
-            e = new CryptoEventArgs();
-            e.StartTimeInternal = DateAndTime.Now;
-
-            bytesTotal = fsFile.Length;
-            e.BytesTotalInternal = bytesTotal;
-
-            while (!(bytesDone >= bytesTotal))
+            try
             {
-                bytesReturned = fsFile.Read(hashBuffer, 0, hashBuffer.Length);
-                bytesDone += bytesReturned;
-                e.BytesDoneInternal = bytesDone;
+                if (provider == null)
+                    provider = new SHA512Managed();
 
-                if (bytesDone != bytesTotal)
+                hashBuffer = new byte[(bufferSize * 1024 - 1) + 1];
+                buffer = new byte[(bufferSize * 1024 - 1) + 1];
+
+                e = new CryptoEventArgs();
+                e.StartTimeInternal = DateAndTime.Now;
+
+                bytesTotal = fsFile.Length;
+                e.BytesTotalInternal = bytesTotal;
+
+                while (!(bytesDone >= bytesTotal))
                 {
-                    provider.TransformBlock(hashBuffer, 0, bytesReturned, buffer, 0);
-                }
-                else
-                {
-                    provider.TransformFinalBlock(hashBuffer, 0, bytesReturned);
-                }
+                    bytesReturned = fsFile.Read(hashBuffer, 0, hashBuffer.Length);
+                    bytesDone += bytesReturned;
+                    e.BytesDoneInternal = bytesDone;
 
-                e.EndTimeInternal = DateAndTime.Now;
-                cpa = this.CryptoProgressEvent;
-                if (cpa != null)
-                    cpa(this, e);
+                    if (bytesDone != bytesTotal)
+                    {
+                        provider.TransformBlock(hashBuffer, 0, bytesReturned, buffer, 0);
+                    }
+                    else
+                    {
+                        provider.TransformFinalBlock(hashBuffer, 0, bytesReturned);
+                    }
 
-                if (e.Cancel)
-                    break;
+                    e.EndTimeInternal = DateAndTime.Now;
+                    cpa = this.CryptoProgressEvent;
+                    if (cpa != null)
+                        cpa(this, e);
+
+                    if (e.Cancel)
+                        break;
+                }
             }
-            fsFile.Close();
+            finally
+            {
+                fsFile.Close();
+            }
 
             if (!e.Cancel)
             {

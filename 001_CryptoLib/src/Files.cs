@@ -68,10 +68,9 @@ namespace CryptoLib
         #region Win32 APIs
 
         /// <summary>
-        /// No CharSet is given, so the path is marshalled as an ANSI string and the call binds to
-        /// CreateFileA.
+        /// CharSet.Unicode marshals the path as a UTF-16 string and binds the call to CreateFileW.
         /// </summary>
-        [DllImport("Kernel32.dll")]
+        [DllImport("Kernel32.dll", CharSet = CharSet.Unicode)]
         private static extern IntPtr CreateFile(
             string lpFileName, 
             FileAccess dwDesiredAccess, 
@@ -169,7 +168,8 @@ namespace CryptoLib
             // A failure, such as a missing path or denied access, returns null instead of
             // throwing, so callers must check the result.
             if (_openHandle.ToInt32() == INVALID_HANDLE_VALUE) return null;
-            return new FileStream(_openHandle, System.IO.FileAccess.ReadWrite);
+            // The stream does not own the handle: Dispose or the next call closes it, once.
+            return new FileStream(new Microsoft.Win32.SafeHandles.SafeFileHandle(_openHandle, false), System.IO.FileAccess.ReadWrite);
         }
         #endregion
     }

@@ -41,6 +41,7 @@ namespace Enterprise.Tests
             string enc = crypto.EncryptStringToBase64String("some text", "pwd");
             Assert.Equal("04", enc.Substring(254, 2));
             Assert.Equal("some text", crypto.DecryptStringFromBase64String(enc, "pwd"));
+            Assert.Equal("café 10 €", crypto.DecryptStringFromBase64String(crypto.EncryptStringToBase64String("café 10 €", "pwd"), "pwd"));
         }
 
         [Fact]
@@ -49,9 +50,19 @@ namespace Enterprise.Tests
             string enc = crypto.EncryptStringToBase64String("some text", "pwd");
             Assert.Equal("The password specified is invalid.",
                 Assert.Throws<ArgumentException>(() => crypto.DecryptStringFromBase64String(enc, "other")).Message);
+            Assert.Throws<ArgumentException>(() => crypto.DecryptStringFromBase64String(crypto.EncryptStringToBase64String("some text", "pässe"), "pâsse"));
             crypto.EncryptFile(plain, coded, "pwd");
             Assert.Throws<ArgumentException>(() => crypto.DecryptFile(coded, decoded, "other"));
             Assert.Equal(0, new FileInfo(decoded).Length);
+        }
+
+        [Fact]
+        public void ProviderWithNoTypeCode_IsRefused_AndTheFilesAreLeftFree()
+        {
+            Assert.Throws<ArgumentException>(() => crypto.EncryptStringToBase64String("some text", "pwd", new AesCryptoServiceProvider()));
+            Assert.Throws<ArgumentException>(() => crypto.EncryptFile(plain, coded, "pwd", new AesCryptoServiceProvider()));
+            File.OpenWrite(plain).Dispose();
+            File.OpenWrite(coded).Dispose();
         }
 
         [Fact]
