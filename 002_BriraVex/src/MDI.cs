@@ -297,9 +297,11 @@ namespace BriraVex
             }
             catch (Exception ex)
             {
-                // Any failure during load is only logged. The window stays open with whatever
-                // steps had finished.
+                // Any failure during load is logged and shown, and the window closes once the load
+                // has ended, so it is never left open without a login or the loaded settings.
                 CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                XtraMessageBox.Show("Application not started. " + ex.Message);
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
         }
 

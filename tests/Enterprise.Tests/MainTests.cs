@@ -94,6 +94,18 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AStartThatFailsBeforeTheLoginShowsWhyAndClosesTheWindow()
+        {
+            File.Delete(listFile);
+            List<string> shown;
+            MDI mdi = Open("DortalixDb", out shown);
+            Application.DoEvents();
+
+            Assert.StartsWith("Application not started. ", shown.Single());
+            Assert.True(mdi.IsDisposed);
+        }
+
+        [Fact]
         public void PickingABusinessRewritesTheFourConnectionStringsAndDoneTestingDropsTheDemo()
         {
             var mdi = new MDI();
