@@ -525,6 +525,8 @@ namespace BriraVex
             this.TimerDashboard.Stop();
             BriraVex.Forms.Login aobj = new Forms.Login();
             aobj.ShowDialog();
+            // Utilities is for a super admin only, so it follows the user who has just logged in.
+            utilitiesToolStripMenuItem.Visible = CommanSettings.gSuperAdmin == "yes";
             if (CommanSettings.gDashboardEnable == "1") TimerDashboard.Start();
             this.SplContainer.Visible = true;
         }

@@ -141,6 +141,39 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void LoggingOutAndInShowsUtilitiesOnlyToTheSuperAdminWhoLoggedIn()
+        {
+            List<string> shown;
+            MDI mdi = Open("DortalixDb", out shown);
+            using (var db = new FrxDbEntities())
+            {
+                db.UserMsts.AddObject(new UserMst { UserId = 2, EmailId = "clerk@example.com", Password = "clerk", IsActive = 1 });
+                db.SaveChanges();
+            }
+            var utilities = Field<ToolStripMenuItem>(mdi, "utilitiesToolStripMenuItem");
+            try
+            {
+                Answering(() => Call(mdi, "MenuLogOut_Click"), f => LogIn(f, "admin"));
+                Assert.True(utilities.Visible);
+                Answering(() => Call(mdi, "MenuLogOut_Click"), f =>
+                {
+                    Field<TextEdit>(f, "txtEmailId").Text = "clerk@example.com";
+                    Field<TextEdit>(f, "txtPassword").Text = "clerk";
+                    Field<SimpleButton>(f, "BtnLogin").PerformClick();
+                });
+                Assert.False(utilities.Visible);
+            }
+            finally
+            {
+                using (var db = new FrxDbEntities())
+                {
+                    db.UserMsts.DeleteObject(db.UserMsts.Single(u => u.UserId == 2));
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        [Fact]
         public void ChangePasswordRefusesAWrongOldOrAnEmptyOrUnconfirmedNewOne()
         {
             CommanSettings.gUserId = "1";
