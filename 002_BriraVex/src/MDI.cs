@@ -559,9 +559,11 @@ namespace BriraVex
                     Application.DoEvents();
                     rptobj.LoadFromXml(FilePath);
                     Application.DoEvents();
+                    DevExpress.DashboardCommon.Dashboard lOldDashboard = MainDashboardViewer.Dashboard;
                     MainDashboardViewer.Dashboard = rptobj;
                     mactivedashboard = "quicksummary";
-                    rptobj.Dispose();
+                    // The viewer keeps using the dashboard it shows; only the one it replaced is disposed.
+                    if (lOldDashboard != null) lOldDashboard.Dispose();
                 }
             }
             catch (Exception ex)
@@ -581,9 +583,11 @@ namespace BriraVex
                     this.MainDashboardViewer.Visible = true;
                     DevExpress.DashboardCommon.Dashboard rptobj = new DevExpress.DashboardCommon.Dashboard();
                     rptobj.LoadFromXml(FilePath);
+                    DevExpress.DashboardCommon.Dashboard lOldDashboard = MainDashboardViewer.Dashboard;
                     MainDashboardViewer.Dashboard = rptobj;
                     mactivedashboard = "charts";
-                    rptobj.Dispose();
+                    // The viewer keeps using the dashboard it shows; only the one it replaced is disposed.
+                    if (lOldDashboard != null) lOldDashboard.Dispose();
                 }
             }
             catch (Exception ex)
