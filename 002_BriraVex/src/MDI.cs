@@ -647,7 +647,8 @@ namespace BriraVex
         /// <summary>
         /// An empty path opens the folder chooser and returns. The user has to press backup again
         /// once a folder is set. The database file is copied first, and only that copy is
-        /// compressed and then deleted, so the copy step is the only read of FrxDb.sdf. The output
+        /// compressed and then deleted, so the copy step is the only read of the current business's
+        /// database file (CommanSettings.gCurrentDatabase + ".sdf"). The output
         /// name is "FrxDb_" + yyyyMMddHHmmss + ".FRX.gz" in the chosen folder.
         /// </summary>
         private void BtnBackUpTaken_Click(object sender, EventArgs e)
@@ -663,7 +664,7 @@ namespace BriraVex
                 {
                     string sourcePath = Application.StartupPath;
                     string targetPath = this.txtBackupRoot.Text;
-                    string sourceFile = "FrxDb.sdf";
+                    string sourceFile = CommanSettings.gCurrentDatabase + ".sdf";
                     string targetFile = "FrxDb_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".FRX";
                     string targetzip = "FrxDb_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".FRX.gz";
                     string sourceFileName = System.IO.Path.Combine(sourcePath, sourceFile);

@@ -240,7 +240,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void BackupWritesAGzipOfTheDatabaseIntoTheChosenFolder()
+        public void BackupWritesAGzipOfTheCurrentBusinessDatabaseIntoTheChosenFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -259,7 +259,8 @@ namespace Enterprise.Tests
                 var unzipped = new MemoryStream();
                 using (var zip = new GZipStream(File.OpenRead(gz), CompressionMode.Decompress))
                     zip.CopyTo(unzipped);
-                Assert.Equal(File.ReadAllBytes(Path.Combine(Application.StartupPath, "FrxDb.sdf")), unzipped.ToArray());
+                // The business in use is the demo (DortalixDb), not the new business's FrxDb.sdf.
+                Assert.Equal(File.ReadAllBytes(Path.Combine(Application.StartupPath, "DortalixDb.sdf")), unzipped.ToArray());
             }
             finally { Directory.Delete(folder, true); }
         }
