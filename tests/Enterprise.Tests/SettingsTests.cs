@@ -169,5 +169,67 @@ namespace Enterprise.Tests
             }
             form.Close();
         }
+
+        [Fact]
+        public void DocViewer_SwitchingSizeWithNoTemplateListed_ShowsNoPreview()
+        {
+            SetActive("Quotation", 0);
+            try
+            {
+                var form = Open(new BriraVex.Forms.DocViewer { mTransactionMode = "Quotation" });
+                Field<RadioButton>(form, "rdSizeA5").Checked = true;
+
+                Assert.Equal("", Field<Label>(form, "LblDocFileName").Text);
+                Assert.False(Field<SimpleButton>(form, "BtnSet").Enabled);
+                form.Close();
+            }
+            finally { SetActive("Quotation", 1); }
+        }
+
+        static void SetActive(string mode, int active)
+        {
+            using (var db = new FrxDbEntities())
+            {
+                db.DocLists.Single(d => d.TransactionMode == mode).IsActive = active;
+                db.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void DocViewer_PreviewExportsTheRecord_WhereEarlierPreviewsLeftTheirFiles()
+        {
+            string temp = Path.Combine(Application.StartupPath, "Reports", "Doc", "Temp");
+            Directory.CreateDirectory(temp);
+            // Earlier previews left a file under every number the preview may draw.
+            string[] stale = Enumerable.Range(0, 1245).Select(i => Path.Combine(temp, "Receipt_" + i + ".pdf")).Where(f => !File.Exists(f)).ToArray();
+            foreach (string f in stale) File.WriteAllText(f, "an earlier preview");
+            string[] before = Directory.GetFiles(temp);
+            var receipt = new tblReceiptMaster { ReceiptNumber = 7, CustomerId = 1, ReceiveDate = new DateTime(2024, 1, 12), Amount = 250 };
+            using (var db = new FrxDbEntities())
+            {
+                db.tblReceiptMasters.AddObject(receipt);
+                db.SaveChanges();
+            }
+            string[] made = new string[0];
+            try
+            {
+                var form = Open(new BriraVex.Forms.DocViewer { mTransactionMode = "Receipt", mPkVal = receipt.ReceiptId });
+                Call(form, "xGridReportListDetails_Click");
+                made = Directory.GetFiles(temp).Except(before).ToArray();
+                form.Close();
+
+                Assert.NotEmpty(made);
+                Assert.All(made, f => Assert.Contains("(RecNo: " + receipt.ReceiptId + ")", File.ReadAllText(f)));
+            }
+            finally
+            {
+                foreach (string f in stale.Concat(made)) File.Delete(f);
+                using (var db = new FrxDbEntities())
+                {
+                    db.tblReceiptMasters.DeleteObject(db.tblReceiptMasters.Single(r => r.ReceiptId == receipt.ReceiptId));
+                    db.SaveChanges();
+                }
+            }
+        }
     }
 }

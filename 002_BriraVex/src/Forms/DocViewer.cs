@@ -109,6 +109,8 @@ namespace BriraVex.Forms
         /// </summary>
         private void xGridReportListDetails_Click(object sender, EventArgs e)
         {
+            // With no template focused, e.g. an empty list, there is no layout to load.
+            if (xGridReportListDetails.FocusedRowHandle < 0) return;
             bool IfHaveData = false;
             string PdfFileName = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "DocPDFFileName"));
             // The id is read as a 16-bit value. An id above 32767 would overflow here.
@@ -305,15 +307,16 @@ namespace BriraVex.Forms
                 try
                 {
                     // Next(1245) gives 0 to 1244. The number is appended to the temp file name so
-                    // a new size or orientation usually gets a new file rather than reusing the
-                    // open one. If that name already exists, the export is skipped and the
-                    // existing file is shown.
+                    // a new size or orientation gets a new file rather than reusing the open one.
+                    // A number whose file an earlier preview left is passed over, so the preview
+                    // is always this export.
                     Random r = new Random();
                     int MyTempNumber = r.Next(1245);
-                    if (!File.Exists(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf"))
+                    while (File.Exists(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf"))
                     {
-                        rp.ExportToPdf(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf");
+                        MyTempNumber++;
                     }
+                    rp.ExportToPdf(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf");
                     LblDocFileName.Text = ReportFileName;
                     WebViwer.Visible = true;
                     WebViwer.Navigate(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf");
