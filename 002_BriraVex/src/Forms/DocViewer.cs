@@ -338,11 +338,15 @@ namespace BriraVex.Forms
                         WebViwer.Navigate(mPathPdf + "Temp\\" + PdfFileName + "_temp.png");
                         BtnSet.Enabled = true;
                     }
-                    catch (Exception)
+                    catch (Exception exImage)
                     {
-                        // The PDF failure is logged, not the image failure. If both fail, the
-                        // preview is left unchanged.
+                        // Both failures are logged. The earlier preview and its file name are
+                        // cleared, so Set cannot store that template under this one's title.
                         CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                        CommonFunction.LogError(exImage, CommanSettings.gCompanyName);
+                        WebViwer.Visible = false;
+                        LblDocFileName.Text = "";
+                        BtnSet.Enabled = false;
                     }
                 }
             }
@@ -356,6 +360,8 @@ namespace BriraVex.Forms
             // The confirmation in BtnSet quotes this text, so it must be set after lPageSize and
             // lPageOrientation.
             LblHeadTitle.Text = HeadTitle + " > Page Size : " + lPageSize + " > Page Orientation : " + lPageOrientation;
+            rp.Dispose();
+            frx.Dispose();
         }
 
         /// <summary>
