@@ -110,6 +110,16 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void FilterDates_AreReadDayFirstAsTheEditorShowsThem_OnAMonthFirstMachine()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            DataTable t = Run("Sales Register", Filter(new DateTime(2024, 1, 2), new DateTime(2024, 1, 11)));
+
+            Assert.Equal(new[] { "INV-1" }, Column(t, "InvoiceNo"));
+            Assert.Equal("FromDate : 02/01/2024 ToDate : 11/01/2024 ", Field<Label>(form, "LblFilter").Text);
+        }
+
+        [Fact]
         public void TaxSummary_GivesOneColumnPerTaxOfTheInvoicesInRange()
         {
             DataTable t = Run("Tax Summary", Filter(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31)));

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -54,6 +55,8 @@ namespace BriraVex.Forms
         //Save the Report Filter Parameters values.
         private void BtnSave_Click(object sender, EventArgs e)
         {
+            // Kept so that a click failing partway leaves the query as it came for the next click.
+            string s_Query = mQuerystring;
             try
             {
                 //This is variable for LocalString
@@ -107,8 +110,9 @@ namespace BriraVex.Forms
                         {
                             if (cnt.Text.Length > 0)
                             {
-                                mQuerystring = mQuerystring + " " + cnt.Tag + "'" + Convert.ToDateTime(cnt.Text).ToString("yyyy-MM-dd") + "'";
-                                s_localCondition = s_localCondition + cnt.Tag + "'" + Convert.ToDateTime(cnt.Text).ToString("yyyy-MM-dd") + "'";
+                                // The text is read in the editor's mask, dd/MM/yyyy, whatever the machine's date order.
+                                mQuerystring = mQuerystring + " " + cnt.Tag + "'" + DateTime.ParseExact(cnt.Text, "dd/MM/yyyy", CultureInfo.CurrentCulture).ToString("yyyy-MM-dd") + "'";
+                                s_localCondition = s_localCondition + cnt.Tag + "'" + DateTime.ParseExact(cnt.Text, "dd/MM/yyyy", CultureInfo.CurrentCulture).ToString("yyyy-MM-dd") + "'";
                                 int Tbindx = cnt.TabIndex - 1;
                                 Control cntr = controls.Where(c => c.TabIndex == Tbindx).FirstOrDefault();
                                 s_Filterstring += cntr.Text + " : " + cnt.Text + " ";
@@ -128,6 +132,7 @@ namespace BriraVex.Forms
             }
             catch (Exception ex)
             {
+                mQuerystring = s_Query;
                 CommonFunction.LogError(ex, CommanSettings.gCompanyName);
             }
         }
@@ -177,6 +182,8 @@ namespace BriraVex.Forms
             SqlCeCommand cmd = new SqlCeCommand(mPivotScript + " " + s_localCondition, CommonFunction.CommanSqlCeConnection);
             SqlCeDataAdapter da = new SqlCeDataAdapter(cmd);
             da.Fill(dt);
+            da.Dispose();
+            cmd.Dispose();
 
             string ls_str = string.Empty;
 
