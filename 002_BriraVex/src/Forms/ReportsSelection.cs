@@ -102,13 +102,20 @@ namespace BriraVex.Forms
 
                 
                 xGridMain.BeginUpdate();
-                xGridDetails.Columns.Clear();
-                xGridMain.DataSource = null;
-                // ShowReports is looked up by name and invoked with no arguments; it reads the
-                // static fields set above and its result is cast to a DataTable below, so any
-                // other return type leaves lDtdata null and the loop throws into the catch.
-                xGridMain.DataSource = typeof(CommonReports).GetMethod("ShowReports").Invoke(lReports, null);
-                xGridMain.EndUpdate();
+                try
+                {
+                    xGridDetails.Columns.Clear();
+                    xGridMain.DataSource = null;
+                    // ShowReports is looked up by name and invoked with no arguments; it reads the
+                    // static fields set above and its result is cast to a DataTable below, so any
+                    // other return type leaves lDtdata null and the loop throws into the catch.
+                    xGridMain.DataSource = typeof(CommonReports).GetMethod("ShowReports").Invoke(lReports, null);
+                }
+                finally
+                {
+                    // Ended even when the run throws, so the grid is not left locked for later runs.
+                    xGridMain.EndUpdate();
+                }
 
                
                 // Group summaries from the previous report are cleared here, while footer
@@ -163,6 +170,7 @@ namespace BriraVex.Forms
             catch (Exception aexp)
             {
                 CommonFunction.LogError(aexp, CommanSettings.gCompanyName);
+                XtraMessageBox.Show("Report not shown. " + aexp.Message);
             }            
         }
 
@@ -189,6 +197,8 @@ namespace BriraVex.Forms
             link.CreateReportHeaderArea += new CreateAreaEventHandler(PrintableComponentLink_CreateReportHeaderArea);
             link.CreateDocument();
             link.ExportToXls(path, new XlsExportOptions(TextExportMode.Text));
+            link.Dispose();
+            ps.Dispose();
                         
             // Process.Start opens the file with whatever program the system associates with its
             // extension.
@@ -230,6 +240,8 @@ namespace BriraVex.Forms
             link.CreateReportHeaderArea += new CreateAreaEventHandler(PrintableComponentLink_CreateReportHeaderArea);
             link.CreateDocument();
             link.ExportToPdf(path);
+            link.Dispose();
+            ps.Dispose();
                         
             Process.Start(path);
         }
@@ -247,6 +259,8 @@ namespace BriraVex.Forms
             link.CreateReportHeaderArea += new CreateAreaEventHandler(PrintableComponentLink_CreateReportHeaderArea);
             link.CreateDocument();
             link.ShowPreviewDialog();
+            link.Dispose();
+            ps.Dispose();
         }
 
         private string lPathOfReportLayout = System.Windows.Forms.Application.StartupPath + "\\Reports\\XmlLayout\\";
