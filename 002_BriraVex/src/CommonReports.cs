@@ -32,9 +32,11 @@ namespace BriraVex
             string lStrParameters = "@Date_FromDate,@Date_ToDate,@Lkp_CustomerName,@Lkp_BookName";
             var ReportsByParameter = new  Forms.ReportsParametersForm{mParameterslist = lStrParameters};
             ReportsByParameter.ShowDialog();
+            ReportsByParameter.Dispose();
             FrxDbEntities dbeEntity = new FrxDbEntities();
             ObjectSet<tblInvoiceMaster> dtInvoiceMaster = dbeEntity.tblInvoiceMasters;
             List<tblInvoiceMaster> lLstInvoiceMaster = dtInvoiceMaster.Select(e => e).ToList<tblInvoiceMaster>();
+            dbeEntity.Dispose();
            
             dt = EntityFunctionCode.EntityToDataTable(lLstInvoiceMaster);
             return dt;
@@ -45,6 +47,7 @@ namespace BriraVex
             string lStrParameters = "@Date_FromDate,@Date_ToDate,@Lkp_CustomerName";
             var ReportsByParameter = new Forms.ReportsParametersForm { mParameterslist = lStrParameters };
                 ReportsByParameter.ShowDialog();
+                ReportsByParameter.Dispose();
            
         }
         /// <summary>
@@ -62,6 +65,7 @@ namespace BriraVex
                 {
                      var ReportsByParameter = new Forms.ReportsParametersForm { mParameterslist = lStrParameters, mQuerystring = lStrQuery, mConditionsString = lStrConditions,mPivotScript = lStrPivotScript,mIsPivot = lStrIsPivot };
                     ReportsByParameter.ShowDialog();
+                    ReportsByParameter.Dispose();
                     Console.Write(lStrFilterString);
                 }
 
@@ -84,6 +88,7 @@ namespace BriraVex
         {
             var ReportsByParameter = new Forms.ReportsParametersForm { mParameterslist = lStrParameters, mQuerystring = lStrQuery, mConditionsString = lStrConditions };
             ReportsByParameter.ShowDialog();
+            ReportsByParameter.Dispose();
             DataTable dt = new DataTable();
             SqlCeCommand Command = new SqlCeCommand(lStrQuery, CommonFunction.CommanSqlCeConnection);
             SqlCeDataAdapter DataAdp = new SqlCeDataAdapter(Command);
