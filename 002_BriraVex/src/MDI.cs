@@ -297,9 +297,11 @@ namespace BriraVex
             }
             catch (Exception ex)
             {
-                // Any failure during load is only logged. The window stays open with whatever
-                // steps had finished.
+                // Any failure during load is logged and shown, and the window closes once the load
+                // has ended, so it is never left open without a login or the loaded settings.
                 CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                XtraMessageBox.Show("Application not started. " + ex.Message);
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
         }
 
@@ -523,6 +525,8 @@ namespace BriraVex
             this.TimerDashboard.Stop();
             BriraVex.Forms.Login aobj = new Forms.Login();
             aobj.ShowDialog();
+            // Utilities is for a super admin only, so it follows the user who has just logged in.
+            utilitiesToolStripMenuItem.Visible = CommanSettings.gSuperAdmin == "yes";
             if (CommanSettings.gDashboardEnable == "1") TimerDashboard.Start();
             this.SplContainer.Visible = true;
         }
@@ -555,9 +559,11 @@ namespace BriraVex
                     Application.DoEvents();
                     rptobj.LoadFromXml(FilePath);
                     Application.DoEvents();
+                    DevExpress.DashboardCommon.Dashboard lOldDashboard = MainDashboardViewer.Dashboard;
                     MainDashboardViewer.Dashboard = rptobj;
                     mactivedashboard = "quicksummary";
-                    rptobj.Dispose();
+                    // The viewer keeps using the dashboard it shows; only the one it replaced is disposed.
+                    if (lOldDashboard != null) lOldDashboard.Dispose();
                 }
             }
             catch (Exception ex)
@@ -577,9 +583,11 @@ namespace BriraVex
                     this.MainDashboardViewer.Visible = true;
                     DevExpress.DashboardCommon.Dashboard rptobj = new DevExpress.DashboardCommon.Dashboard();
                     rptobj.LoadFromXml(FilePath);
+                    DevExpress.DashboardCommon.Dashboard lOldDashboard = MainDashboardViewer.Dashboard;
                     MainDashboardViewer.Dashboard = rptobj;
                     mactivedashboard = "charts";
-                    rptobj.Dispose();
+                    // The viewer keeps using the dashboard it shows; only the one it replaced is disposed.
+                    if (lOldDashboard != null) lOldDashboard.Dispose();
                 }
             }
             catch (Exception ex)
@@ -639,7 +647,8 @@ namespace BriraVex
         /// <summary>
         /// An empty path opens the folder chooser and returns. The user has to press backup again
         /// once a folder is set. The database file is copied first, and only that copy is
-        /// compressed and then deleted, so the copy step is the only read of FrxDb.sdf. The output
+        /// compressed and then deleted, so the copy step is the only read of the current business's
+        /// database file (CommanSettings.gCurrentDatabase + ".sdf"). The output
         /// name is "FrxDb_" + yyyyMMddHHmmss + ".FRX.gz" in the chosen folder.
         /// </summary>
         private void BtnBackUpTaken_Click(object sender, EventArgs e)
@@ -655,7 +664,7 @@ namespace BriraVex
                 {
                     string sourcePath = Application.StartupPath;
                     string targetPath = this.txtBackupRoot.Text;
-                    string sourceFile = "FrxDb.sdf";
+                    string sourceFile = CommanSettings.gCurrentDatabase + ".sdf";
                     string targetFile = "FrxDb_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".FRX";
                     string targetzip = "FrxDb_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".FRX.gz";
                     string sourceFileName = System.IO.Path.Combine(sourcePath, sourceFile);

@@ -94,6 +94,18 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AStartThatFailsBeforeTheLoginShowsWhyAndClosesTheWindow()
+        {
+            File.Delete(listFile);
+            List<string> shown;
+            MDI mdi = Open("DortalixDb", out shown);
+            Application.DoEvents();
+
+            Assert.StartsWith("Application not started. ", shown.Single());
+            Assert.True(mdi.IsDisposed);
+        }
+
+        [Fact]
         public void PickingABusinessRewritesTheFourConnectionStringsAndDoneTestingDropsTheDemo()
         {
             var mdi = new MDI();
@@ -126,6 +138,39 @@ namespace Enterprise.Tests
             Assert.Equal(DialogResult.OK, login.DialogResult);
             Assert.Equal("1", CommanSettings.gUserId);
             Assert.Equal("yes", CommanSettings.gSuperAdmin);
+        }
+
+        [Fact]
+        public void LoggingOutAndInShowsUtilitiesOnlyToTheSuperAdminWhoLoggedIn()
+        {
+            List<string> shown;
+            MDI mdi = Open("DortalixDb", out shown);
+            using (var db = new FrxDbEntities())
+            {
+                db.UserMsts.AddObject(new UserMst { UserId = 2, EmailId = "clerk@example.com", Password = "clerk", IsActive = 1 });
+                db.SaveChanges();
+            }
+            var utilities = Field<ToolStripMenuItem>(mdi, "utilitiesToolStripMenuItem");
+            try
+            {
+                Answering(() => Call(mdi, "MenuLogOut_Click"), f => LogIn(f, "admin"));
+                Assert.True(utilities.Visible);
+                Answering(() => Call(mdi, "MenuLogOut_Click"), f =>
+                {
+                    Field<TextEdit>(f, "txtEmailId").Text = "clerk@example.com";
+                    Field<TextEdit>(f, "txtPassword").Text = "clerk";
+                    Field<SimpleButton>(f, "BtnLogin").PerformClick();
+                });
+                Assert.False(utilities.Visible);
+            }
+            finally
+            {
+                using (var db = new FrxDbEntities())
+                {
+                    db.UserMsts.DeleteObject(db.UserMsts.Single(u => u.UserId == 2));
+                    db.SaveChanges();
+                }
+            }
         }
 
         [Fact]
@@ -195,7 +240,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void BackupWritesAGzipOfTheDatabaseIntoTheChosenFolder()
+        public void BackupWritesAGzipOfTheCurrentBusinessDatabaseIntoTheChosenFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -214,7 +259,8 @@ namespace Enterprise.Tests
                 var unzipped = new MemoryStream();
                 using (var zip = new GZipStream(File.OpenRead(gz), CompressionMode.Decompress))
                     zip.CopyTo(unzipped);
-                Assert.Equal(File.ReadAllBytes(Path.Combine(Application.StartupPath, "FrxDb.sdf")), unzipped.ToArray());
+                // The business in use is the demo (DortalixDb), not the new business's FrxDb.sdf.
+                Assert.Equal(File.ReadAllBytes(Path.Combine(Application.StartupPath, "DortalixDb.sdf")), unzipped.ToArray());
             }
             finally { Directory.Delete(folder, true); }
         }

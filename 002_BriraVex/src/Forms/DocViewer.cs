@@ -109,6 +109,8 @@ namespace BriraVex.Forms
         /// </summary>
         private void xGridReportListDetails_Click(object sender, EventArgs e)
         {
+            // With no template focused, e.g. an empty list, there is no layout to load.
+            if (xGridReportListDetails.FocusedRowHandle < 0) return;
             bool IfHaveData = false;
             string PdfFileName = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "DocPDFFileName"));
             // The id is read as a 16-bit value. An id above 32767 would overflow here.
@@ -305,15 +307,16 @@ namespace BriraVex.Forms
                 try
                 {
                     // Next(1245) gives 0 to 1244. The number is appended to the temp file name so
-                    // a new size or orientation usually gets a new file rather than reusing the
-                    // open one. If that name already exists, the export is skipped and the
-                    // existing file is shown.
+                    // a new size or orientation gets a new file rather than reusing the open one.
+                    // A number whose file an earlier preview left is passed over, so the preview
+                    // is always this export.
                     Random r = new Random();
                     int MyTempNumber = r.Next(1245);
-                    if (!File.Exists(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf"))
+                    while (File.Exists(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf"))
                     {
-                        rp.ExportToPdf(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf");
+                        MyTempNumber++;
                     }
+                    rp.ExportToPdf(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf");
                     LblDocFileName.Text = ReportFileName;
                     WebViwer.Visible = true;
                     WebViwer.Navigate(mPathPdf + "Temp\\" + PdfFileName + "_" + MyTempNumber + ".pdf");
@@ -335,11 +338,15 @@ namespace BriraVex.Forms
                         WebViwer.Navigate(mPathPdf + "Temp\\" + PdfFileName + "_temp.png");
                         BtnSet.Enabled = true;
                     }
-                    catch (Exception)
+                    catch (Exception exImage)
                     {
-                        // The PDF failure is logged, not the image failure. If both fail, the
-                        // preview is left unchanged.
+                        // Both failures are logged. The earlier preview and its file name are
+                        // cleared, so Set cannot store that template under this one's title.
                         CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                        CommonFunction.LogError(exImage, CommanSettings.gCompanyName);
+                        WebViwer.Visible = false;
+                        LblDocFileName.Text = "";
+                        BtnSet.Enabled = false;
                     }
                 }
             }
@@ -353,6 +360,8 @@ namespace BriraVex.Forms
             // The confirmation in BtnSet quotes this text, so it must be set after lPageSize and
             // lPageOrientation.
             LblHeadTitle.Text = HeadTitle + " > Page Size : " + lPageSize + " > Page Orientation : " + lPageOrientation;
+            rp.Dispose();
+            frx.Dispose();
         }
 
         /// <summary>
