@@ -342,8 +342,8 @@ namespace BriraVex
         }
         /// <summary>
         /// Edit first reverses every existing detail line against its invoice, then writes the grid
-        /// rows as new details. All of this runs in one transaction, so a failure rolls the
-        /// invoices and details back together.
+        /// rows as new details and the receipt's excess entry anew. All of this runs in one
+        /// transaction, so a failure rolls the invoices and details back together.
         /// </summary>
         private void ReceiptUpdate()
         {
@@ -364,8 +364,8 @@ namespace BriraVex
                         objm.ReceiveDate = Convert.ToDateTime(dtpDate.EditValue);
                         objm.Amount = Convert.ToDecimal(txtReceiveAmt.Text);
                         objm.ReferenceNo = txtReferenceNo.Text;
-                        // The edit path writes no excess-amount detail rows. Only the insert path
-                        // creates those records.
+                        // The excess-amount detail rows are written again below, after the
+                        // receipt details.
                         objm.Remarks = txtRemarks.Text;
                         objm.Notes = txtNotes.Text;
                         objm.EntryDate = DateTime.Now;
@@ -462,6 +462,30 @@ namespace BriraVex
 
                                 }
                             }
+                        }
+
+                        //Receipt Excess Amount Details - DELETING, then the excess of the edited
+                        //receipt is recorded as the insert records it
+                        var excessdetails = dc.tblReceiptExcessAmtDetails.Where(c => c.ReceiptMasterId == PkVal).ToList();
+                        foreach (var item in excessdetails)
+                        {
+                            dc.tblReceiptExcessAmtDetails.DeleteObject(item);
+                            dc.SaveChanges();
+                        }
+
+                        if (Convert.ToDecimal(LblExcessAmount.Text) > 0)
+                        {
+                            tblReceiptExcessAmtDetail objrmm = new tblReceiptExcessAmtDetail();
+                            objrmm.ReceiptMasterId = objm.ReceiptId;
+                            objrmm.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
+                            objrmm.ReceiveAmount = Convert.ToDecimal(txtReceiveAmt.Text);
+                            objrmm.ReceivedAmount = Convert.ToDecimal(LblReceiveNowAmount.Text);
+                            objrmm.ExcessAmount = Convert.ToDecimal(LblExcessAmount.Text);
+                            objrmm.DrAmount = Convert.ToDecimal(LblExcessAmount.Text);
+                            objrmm.CrAmount = 0;
+                            objrmm.Mode = "Add";
+                            dc.tblReceiptExcessAmtDetails.AddObject(objrmm);
+                            dc.SaveChanges();
                         }
 
                         // AcceptAllChanges runs only after a successful commit. On failure the

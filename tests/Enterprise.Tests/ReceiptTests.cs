@@ -200,6 +200,34 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void EditReceipt_RewritesItsExcessEntry_ToTheEditedExcess()
+        {
+            int cust = Customer();
+            Invoice(cust, 3, 400);
+            using (var form = Open())
+            {
+                Enter(form, cust, "1000");
+                Save(form);
+            }
+            int id = LastReceipt(cust).ReceiptId;
+
+            using (var form = Open(pkVal: id))
+            {
+                Field<TextEdit>(form, "txtReceiveAmt").Text = "700";
+                Call(form, "txtReceiveAmt_Leave");
+                Assert.Empty(Save(form));
+            }
+
+            Assert.Equal(300m, LastReceipt(cust).ExcessAmount);
+            using (var db = new FrxDbEntities())
+            {
+                var excess = db.tblReceiptExcessAmtDetails.Single(x => x.ReceiptMasterId == id);
+                Assert.Equal("Add", excess.Mode);
+                Assert.Equal(300m, excess.DrAmount);
+            }
+        }
+
+        [Fact]
         public void ClearAll_TurnsAnEditBackIntoANewReceipt()
         {
             int cust = Customer();
