@@ -178,7 +178,7 @@ namespace BriraVex
                 
                 //concate both data table
 
-                var a3 = a.AsEnumerable().Concat(a2.AsEnumerable()).Distinct(System.Data.DataRowComparer.Default).CopyToDataTable();
+                var a3 = a.Rows.Count + a2.Rows.Count == 0 ? a.Clone() : a.AsEnumerable().Concat(a2.AsEnumerable()).Distinct(System.Data.DataRowComparer.Default).CopyToDataTable();
             
                 var result = new System.Data.DataTable();
                 result = a3.Clone();

@@ -228,6 +228,26 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void EditReceipt_OfAnAdvanceFromACustomerWithNoInvoices_SavesUnchanged()
+        {
+            int cust = Customer();
+            using (var form = Open())
+            {
+                Enter(form, cust, "1000");
+                Assert.Empty(Save(form));
+            }
+            int id = LastReceipt(cust).ReceiptId;
+
+            using (var form = Open(pkVal: id))
+            {
+                Assert.Equal("Excess Amount : 1000", Field<SimpleButton>(form, "btnExcessAmount").Text);
+                Assert.Empty(Save(form));
+            }
+
+            Assert.Equal(1000m, LastReceipt(cust).ExcessAmount);
+        }
+
+        [Fact]
         public void ClearAll_TurnsAnEditBackIntoANewReceipt()
         {
             int cust = Customer();
