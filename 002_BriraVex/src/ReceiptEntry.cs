@@ -498,6 +498,7 @@ namespace BriraVex
                     {
                         transaction.Rollback();
                         CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                        XtraMessageBox.Show("Receipt not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     ClearContorls();
@@ -635,6 +636,7 @@ namespace BriraVex
                     {
                         transaction.Rollback();
                         CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                        XtraMessageBox.Show("Receipt not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     ClearContorls();
@@ -666,6 +668,7 @@ namespace BriraVex
             catch (Exception ex)
             {
                 CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                XtraMessageBox.Show("Receipt not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private bool ValidateEntry()

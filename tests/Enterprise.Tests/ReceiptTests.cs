@@ -248,6 +248,37 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void Save_ThatTheDatabaseRefuses_SaysTheReceiptIsNotSaved()
+        {
+            int cust = Customer();
+            int inv = Invoice(cust, 9, 300);
+            int receipts;
+            using (var db = new FrxDbEntities()) receipts = db.tblReceiptMasters.Count();
+            // Another user's open read holds the database, so the receipt cannot be committed (the
+            // store gives up after its 30 s wait).
+            string file = System.IO.Path.Combine((string)AppDomain.CurrentDomain.GetData("DataDirectory"), "DortalixDb.sdf");
+            using (var reader = new System.Data.SQLite.SQLiteConnection("Data Source=" + file))
+            {
+                reader.Open();
+                using (var read = reader.BeginTransaction(System.Data.IsolationLevel.ReadCommitted))
+                using (var count = new System.Data.SQLite.SQLiteCommand("SELECT COUNT(*) FROM tblReceiptMaster", reader, read))
+                {
+                    count.ExecuteScalar();
+                    using (var form = Open())
+                    {
+                        Enter(form, cust, "300");
+                        List<string> shown = Save(form);
+                        Assert.Single(shown);
+                        Assert.StartsWith("Receipt not saved.", shown[0]);
+                        Assert.Equal("300", Field<TextEdit>(form, "txtReceiveAmt").Text);
+                    }
+                }
+            }
+            using (var db = new FrxDbEntities()) Assert.Equal(receipts, db.tblReceiptMasters.Count());
+            Assert.Equal("Open", Stored(inv).ReceiveStatus);
+        }
+
+        [Fact]
         public void ClearAll_TurnsAnEditBackIntoANewReceipt()
         {
             int cust = Customer();
