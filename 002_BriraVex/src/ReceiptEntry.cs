@@ -66,6 +66,7 @@ namespace BriraVex
         {
             // Replaces the form's context with a new one, so later queries on db, such as the
             // pending invoices, also run on this new context.
+            db.Dispose();
             db = new DortalixDbEntities();
 
             var list = (from c in db.AccountMasters
@@ -253,7 +254,7 @@ namespace BriraVex
                 {
                     // Only the row for this invoice is given the amount. Every other row stays at
                     // 0 and ends up unticked.
-                    if (Convert.ToInt16(xGridDetails.GetRowCellValue(i, "InvoiceId")) == m_InvoiceId)
+                    if (Convert.ToInt32(xGridDetails.GetRowCellValue(i, "InvoiceId")) == m_InvoiceId)
                     {
                         xGridDetails.SetRowCellValue(i, "ReceiveAmount", Convert.ToDecimal(txtReceiveAmt.Text));
                     }
@@ -418,7 +419,7 @@ namespace BriraVex
                             {
                                 if (xGridDetails.GetRowCellValue(k, "Select").ToString() == "true")
                                 {
-                                    var linvid = Convert.ToInt16(xGridDetails.GetRowCellValue(k, "InvoiceId"));
+                                    var linvid = Convert.ToInt32(xGridDetails.GetRowCellValue(k, "InvoiceId"));
                                     decimal lreceiveamt = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceiveAmount"));
 
                                     tblReceiptDetail objq = new tblReceiptDetail();
@@ -548,7 +549,7 @@ namespace BriraVex
                             {
                                 if (xGridDetails.GetRowCellValue(k, "Select").ToString() == "true")
                                 {
-                                    var linvid = Convert.ToInt16(xGridDetails.GetRowCellValue(k, "InvoiceId"));
+                                    var linvid = Convert.ToInt32(xGridDetails.GetRowCellValue(k, "InvoiceId"));
                                     decimal lreceiveamt = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceiveAmount"));
 
                                     tblReceiptDetail objq = new tblReceiptDetail();
@@ -1070,6 +1071,7 @@ namespace BriraVex
             {
                 components.Dispose();
             }
+            if (disposing) db.Dispose();
             base.Dispose(disposing);
         }
 
