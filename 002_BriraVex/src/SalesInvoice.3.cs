@@ -289,10 +289,10 @@ namespace BriraVex
                                         }
                                         else
                                         {
-                                            // Later rows also subtract the preceding row's
-                                            // ReceiveAmount. Continuing the example, row 1 gets
-                                            // 1000 - (600 + 400) = 0.
-                                            DgvReceiptAdvanceDetail.Rows[i].Cells["BillBalanceAmount"].Value = Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["BillAmount"].Value) - (Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i - 1].Cells["ReceiveAmount"].Value) + Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiveAmount"].Value));
+                                            // Later rows start from what the earlier rows left of
+                                            // the bill. Continuing the example, row 1 gets
+                                            // 400 - 400 = 0.
+                                            DgvReceiptAdvanceDetail.Rows[i].Cells["BillBalanceAmount"].Value = lreceiveamt - Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiveAmount"].Value);
                                         }
                                         
                                         // The advance receipt's remaining balance shrinks by the
@@ -306,13 +306,14 @@ namespace BriraVex
                                 }
 
                                 
-                                // This loop writes a receipt detail for every grid row. It is not
-                                // limited to the rows the first loop filled.
+                                // This loop writes a receipt detail for each grid row the first
+                                // loop filled with this invoice; the rows it left are skipped.
                                 for (int i = 0; i < DgvReceiptAdvanceDetail.RowCount; i++)
                                 {
+                                        if (Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value) != objqmst.InvoiceId) continue;
                                         
                                             ////////// update Receipt Detail/////////
-                                            int lsrno = 0;                                      
+                                            int lsrno = i + 1;                                      
                                             
                                             // The detail is attached to the existing advance
                                             // receipt named in the grid, not to a new receipt.

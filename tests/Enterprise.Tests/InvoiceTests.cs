@@ -317,5 +317,72 @@ namespace Enterprise.Tests
             Assert.Contains("Genrated a new Invoice with #" + number, received);
             Assert.Contains("name=" + number + ".pdf", received);
         }
+    
+
+        // Advance adjustment: a customer's receipts with unused excess are offered when a credit invoice is saved.
+
+        static int CustomerWithAdvances(params decimal[] advances)
+        {
+            using (var db = new FrxDbEntities())
+            {
+                var c = new CustomerMst { CustomerName = "Advance " + Guid.NewGuid().ToString("N").Substring(0, 6) };
+                db.CustomerMsts.AddObject(c);
+                db.SaveChanges();
+                foreach (decimal a in advances)
+                {
+                    long number = (db.tblReceiptMasters.Max(r => r.ReceiptNumber) ?? 0) + 1;
+                    db.tblReceiptMasters.AddObject(new tblReceiptMaster { ReceiptNumber = number, CustomerId = c.CustomerId, ReceiveDate = DateTime.Today, Amount = a, ExcessAmount = a });
+                    db.SaveChanges();
+                }
+                return c.CustomerId;
+            }
+        }
+
+        // A credit invoice of 2655 for the customer, saved with Yes to the auto adjust question.
+        static int SaveAdjustedInvoice(int customerId)
+        {
+            SalesInvoice form = Open();
+            Field<ComboBoxEdit>(form, "cmbInvoiceType").Text = "Credit";
+            Field<SearchLookUpEdit>(form, "sledCustomerName").EditValue = customerId;
+            Call(form, "sledCustomerName_Leave");
+            AddItem(form, 1, "1", "10");
+            Assert.Contains("Do you want auto adjust", Answering(() => Call(form, "BtnSave_Click"), Yes).Single());
+            form.Close();
+            return LastInvoiceId();
+        }
+
+        static List<tblReceiptMaster> Advances(int customerId)
+        {
+            using (var db = new FrxDbEntities())
+                return db.tblReceiptMasters.Where(c => c.CustomerId == customerId).OrderBy(c => c.ReceiptId).ToList();
+        }
+
+        [Fact]
+        public void AdvancesOverTheBill_OnlyThoseApplied_PayTheInvoice()
+        {
+            int cust = CustomerWithAdvances(2000, 1000, 500);
+            int id = SaveAdjustedInvoice(cust);
+            List<tblReceiptMaster> advances = Advances(cust);
+            using (var db = new FrxDbEntities())
+            {
+                tblInvoiceMaster m = db.tblInvoiceMasters.Single(c => c.InvoiceId == id);
+                Assert.Equal(2655m, m.ReceivedAmount);
+                Assert.Equal(0m, m.DueAmount);
+                Assert.Equal("Received", m.ReceiveStatus);
+                int last = advances[2].ReceiptId;
+                Assert.False(db.tblReceiptDetails.Any(c => c.ReceiptMasterId == last));
+            }
+            Assert.Equal(new decimal?[] { 0m, 345m, 500m }, advances.Select(a => a.ExcessAmount).ToArray());
+        }
+
+        [Fact]
+        public void ThreeAdvancesOnOneBill_EachDetailKeepsTheBillBalanceAfterIt()
+        {
+            int cust = CustomerWithAdvances(1000, 1000, 1000);
+            int id = SaveAdjustedInvoice(cust);
+            using (var db = new FrxDbEntities())
+                Assert.Equal(new decimal?[] { 1655m, 655m, 0m },
+                    db.tblReceiptDetails.Where(c => c.InvoiceId == id).OrderBy(c => c.ReceiptMasterId).Select(c => c.BalanceAmount).ToArray());
+        }
     }
 }
