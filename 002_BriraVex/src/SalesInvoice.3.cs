@@ -167,7 +167,7 @@ namespace BriraVex
                          if (cmbInvoiceType.Text.ToLower()=="cash")
                          {
                              //////receipt///////
-                             int pReceiptNumber = 0;
+                             long pReceiptNumber = 0;
                              // The next receipt number is the highest existing one plus one, or 1
                              // when there are no receipts.
                              var pReceipts = entities.tblReceiptMasters.OrderByDescending(n => n.ReceiptNumber).FirstOrDefault();
@@ -177,9 +177,7 @@ namespace BriraVex
                              }
                              else
                              {
-                                 // Convert.ToInt16 throws once the number passes 32767. That
-                                 // exception rolls back the whole invoice.
-                                 pReceiptNumber = Convert.ToInt16(pReceipts.ReceiptNumber + 1);
+                                 pReceiptNumber = Convert.ToInt64(pReceipts.ReceiptNumber + 1);
                              }
 
                              // The cash receipt covers the whole bill for customer 0. Its
@@ -319,10 +317,10 @@ namespace BriraVex
                                             // receipt named in the grid, not to a new receipt.
                                             var objrecptdtl = new tblReceiptDetail()
                                             {
-                                                ReceiptMasterId = Convert.ToInt16(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value),
+                                                ReceiptMasterId = Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value),
                                                 SrNo = lsrno++,
                                                 InvoiceNo = DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceNo"].Value.ToString(),
-                                                InvoiceId=  Convert.ToInt16(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value),
+                                                InvoiceId=  Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value),
                                                 InvoiceDate=Convert.ToDateTime(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceDate"].Value),
                                                 BillAmount = Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["BillAmount"].Value),
                                                 ReceiveAmount = Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiveAmount"].Value), 
@@ -340,7 +338,7 @@ namespace BriraVex
 
                                         /////update Receipt Master Excess Amount///////
 
-                                        var ReceiptId = Convert.ToInt16(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value);
+                                        var ReceiptId = Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value);
 
                                         IQueryable<tblReceiptMaster> pRec = entities.tblReceiptMasters.Where(itm => itm.ReceiptId == ReceiptId);
                                         if (pRec != null)

@@ -384,5 +384,48 @@ namespace Enterprise.Tests
                 Assert.Equal(new decimal?[] { 1655m, 655m, 0m },
                     db.tblReceiptDetails.Where(c => c.InvoiceId == id).OrderBy(c => c.ReceiptMasterId).Select(c => c.BalanceAmount).ToArray());
         }
+
+        [Fact]
+        public void AdvanceAdjustment_OnAnInvoiceIdPast32767_SavesTheInvoice()
+        {
+            int cust = CustomerWithAdvances(500);
+            using (var db = new FrxDbEntities()) db.ExecuteStoreCommand("INSERT INTO tblInvoiceMaster (InvoiceId) VALUES ({0})", 32767);
+            try
+            {
+                int id = SaveAdjustedInvoice(cust);
+                Assert.Equal(32768, id);
+                using (var db = new FrxDbEntities())
+                {
+                    Assert.Equal(2155m, db.tblInvoiceMasters.Single(c => c.InvoiceId == id).DueAmount);
+                    Assert.Equal(500m, db.tblReceiptDetails.Single(c => c.InvoiceId == id).ReceiveAmount);
+                }
+            }
+            finally
+            {
+                using (var db = new FrxDbEntities()) db.ExecuteStoreCommand("DELETE FROM tblInvoiceMaster WHERE InvoiceId >= {0}", 32767);
+            }
+        }
+
+        [Fact]
+        public void CashInvoice_WithReceiptNumbersPast32767_SavesWithTheNextReceiptNumber()
+        {
+            using (var db = new FrxDbEntities())
+            {
+                db.tblReceiptMasters.AddObject(new tblReceiptMaster { ReceiptNumber = 32767 });
+                db.SaveChanges();
+            }
+            SalesInvoice form = Open();
+            string number = Field<TextEdit>(form, "txtQuotationNo").Text;
+            Field<TextEdit>(form, "txtCustomerName").Text = "Walk in";
+            AddItem(form, 2, "1");
+            Call(form, "BtnSave_Click");
+            form.Close();
+            using (var db = new FrxDbEntities())
+            {
+                tblInvoiceMaster m = db.tblInvoiceMasters.Single(c => c.InvoiceNo == number);
+                Assert.Equal("Received", m.ReceiveStatus);
+                Assert.Equal(32768, db.tblReceiptMasters.Single(c => c.ReceiptId == m.ReceiptId).ReceiptNumber);
+            }
+        }
     }
 }
