@@ -11,7 +11,7 @@ namespace BriraVex
              /// <summary>
              /// Saves the invoice and all dependent records in one transaction. Returns the new
              /// InvoiceId as a string, or an empty string when any step throws; the error is logged
-             /// in that case.
+             /// and shown in that case.
              /// </summary>
              private string InvoiceInsert()
              {
@@ -390,6 +390,7 @@ namespace BriraVex
                          // written into DgvReceiptAdvanceDetail cells stay changed on screen.
                          transaction.Rollback();
                          CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                         DevExpress.XtraEditors.XtraMessageBox.Show("Invoice not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                          // An empty string signals failure to the caller.
                          return "";
                      }

@@ -427,5 +427,21 @@ namespace Enterprise.Tests
                 Assert.Equal(32768, db.tblReceiptMasters.Single(c => c.ReceiptId == m.ReceiptId).ReceiptNumber);
             }
         }
+
+        [Fact]
+        public void Invoice_ThatCannotBeSaved_SaysTheInvoiceIsNotSaved()
+        {
+            int before;
+            using (var db = new FrxDbEntities()) before = db.tblInvoiceMasters.Count();
+            SalesInvoice form = Open();
+            Field<TextEdit>(form, "txtCustomerName").Text = "Walk in";
+            AddItem(form, 2, "1");
+            Field<TextEdit>(form, "txtDueDays").Text = "";
+            List<string> shown = Answering(() => Call(form, "BtnSave_Click"));
+            form.Close();
+            Assert.Single(shown);
+            Assert.StartsWith("Invoice not saved.", shown[0]);
+            using (var db = new FrxDbEntities()) Assert.Equal(before, db.tblInvoiceMasters.Count());
+        }
     }
 }
