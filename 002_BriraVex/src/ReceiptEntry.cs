@@ -66,6 +66,7 @@ namespace BriraVex
         {
             // Replaces the form's context with a new one, so later queries on db, such as the
             // pending invoices, also run on this new context.
+            db.Dispose();
             db = new DortalixDbEntities();
 
             var list = (from c in db.AccountMasters
@@ -178,7 +179,7 @@ namespace BriraVex
                 
                 //concate both data table
 
-                var a3 = a.AsEnumerable().Concat(a2.AsEnumerable()).Distinct(System.Data.DataRowComparer.Default).CopyToDataTable();
+                var a3 = a.Rows.Count + a2.Rows.Count == 0 ? a.Clone() : a.AsEnumerable().Concat(a2.AsEnumerable()).Distinct(System.Data.DataRowComparer.Default).CopyToDataTable();
             
                 var result = new System.Data.DataTable();
                 result = a3.Clone();
@@ -253,7 +254,7 @@ namespace BriraVex
                 {
                     // Only the row for this invoice is given the amount. Every other row stays at
                     // 0 and ends up unticked.
-                    if (Convert.ToInt16(xGridDetails.GetRowCellValue(i, "InvoiceId")) == m_InvoiceId)
+                    if (Convert.ToInt32(xGridDetails.GetRowCellValue(i, "InvoiceId")) == m_InvoiceId)
                     {
                         xGridDetails.SetRowCellValue(i, "ReceiveAmount", Convert.ToDecimal(txtReceiveAmt.Text));
                     }
@@ -342,8 +343,8 @@ namespace BriraVex
         }
         /// <summary>
         /// Edit first reverses every existing detail line against its invoice, then writes the grid
-        /// rows as new details. All of this runs in one transaction, so a failure rolls the
-        /// invoices and details back together.
+        /// rows as new details and the receipt's excess entry anew. All of this runs in one
+        /// transaction, so a failure rolls the invoices and details back together.
         /// </summary>
         private void ReceiptUpdate()
         {
@@ -364,8 +365,8 @@ namespace BriraVex
                         objm.ReceiveDate = Convert.ToDateTime(dtpDate.EditValue);
                         objm.Amount = Convert.ToDecimal(txtReceiveAmt.Text);
                         objm.ReferenceNo = txtReferenceNo.Text;
-                        // The edit path writes no excess-amount detail rows. Only the insert path
-                        // creates those records.
+                        // The excess-amount detail rows are written again below, after the
+                        // receipt details.
                         objm.Remarks = txtRemarks.Text;
                         objm.Notes = txtNotes.Text;
                         objm.EntryDate = DateTime.Now;
@@ -418,7 +419,7 @@ namespace BriraVex
                             {
                                 if (xGridDetails.GetRowCellValue(k, "Select").ToString() == "true")
                                 {
-                                    var linvid = Convert.ToInt16(xGridDetails.GetRowCellValue(k, "InvoiceId"));
+                                    var linvid = Convert.ToInt32(xGridDetails.GetRowCellValue(k, "InvoiceId"));
                                     decimal lreceiveamt = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceiveAmount"));
 
                                     tblReceiptDetail objq = new tblReceiptDetail();
@@ -464,6 +465,30 @@ namespace BriraVex
                             }
                         }
 
+                        //Receipt Excess Amount Details - DELETING, then the excess of the edited
+                        //receipt is recorded as the insert records it
+                        var excessdetails = dc.tblReceiptExcessAmtDetails.Where(c => c.ReceiptMasterId == PkVal).ToList();
+                        foreach (var item in excessdetails)
+                        {
+                            dc.tblReceiptExcessAmtDetails.DeleteObject(item);
+                            dc.SaveChanges();
+                        }
+
+                        if (Convert.ToDecimal(LblExcessAmount.Text) > 0)
+                        {
+                            tblReceiptExcessAmtDetail objrmm = new tblReceiptExcessAmtDetail();
+                            objrmm.ReceiptMasterId = objm.ReceiptId;
+                            objrmm.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
+                            objrmm.ReceiveAmount = Convert.ToDecimal(txtReceiveAmt.Text);
+                            objrmm.ReceivedAmount = Convert.ToDecimal(LblReceiveNowAmount.Text);
+                            objrmm.ExcessAmount = Convert.ToDecimal(LblExcessAmount.Text);
+                            objrmm.DrAmount = Convert.ToDecimal(LblExcessAmount.Text);
+                            objrmm.CrAmount = 0;
+                            objrmm.Mode = "Add";
+                            dc.tblReceiptExcessAmtDetails.AddObject(objrmm);
+                            dc.SaveChanges();
+                        }
+
                         // AcceptAllChanges runs only after a successful commit. On failure the
                         // catch rolls back and returns, so the form keeps its values.
                         transaction.Commit();
@@ -474,6 +499,7 @@ namespace BriraVex
                     {
                         transaction.Rollback();
                         CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                        XtraMessageBox.Show("Receipt not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     ClearContorls();
@@ -523,7 +549,7 @@ namespace BriraVex
                             {
                                 if (xGridDetails.GetRowCellValue(k, "Select").ToString() == "true")
                                 {
-                                    var linvid = Convert.ToInt16(xGridDetails.GetRowCellValue(k, "InvoiceId"));
+                                    var linvid = Convert.ToInt32(xGridDetails.GetRowCellValue(k, "InvoiceId"));
                                     decimal lreceiveamt = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceiveAmount"));
 
                                     tblReceiptDetail objq = new tblReceiptDetail();
@@ -611,6 +637,7 @@ namespace BriraVex
                     {
                         transaction.Rollback();
                         CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                        XtraMessageBox.Show("Receipt not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     ClearContorls();
@@ -642,6 +669,7 @@ namespace BriraVex
             catch (Exception ex)
             {
                 CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                XtraMessageBox.Show("Receipt not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private bool ValidateEntry()
@@ -1043,6 +1071,7 @@ namespace BriraVex
             {
                 components.Dispose();
             }
+            if (disposing) db.Dispose();
             base.Dispose(disposing);
         }
 

@@ -11,7 +11,7 @@ namespace BriraVex
              /// <summary>
              /// Saves the invoice and all dependent records in one transaction. Returns the new
              /// InvoiceId as a string, or an empty string when any step throws; the error is logged
-             /// in that case.
+             /// and shown in that case.
              /// </summary>
              private string InvoiceInsert()
              {
@@ -167,7 +167,7 @@ namespace BriraVex
                          if (cmbInvoiceType.Text.ToLower()=="cash")
                          {
                              //////receipt///////
-                             int pReceiptNumber = 0;
+                             long pReceiptNumber = 0;
                              // The next receipt number is the highest existing one plus one, or 1
                              // when there are no receipts.
                              var pReceipts = entities.tblReceiptMasters.OrderByDescending(n => n.ReceiptNumber).FirstOrDefault();
@@ -177,9 +177,7 @@ namespace BriraVex
                              }
                              else
                              {
-                                 // Convert.ToInt16 throws once the number passes 32767. That
-                                 // exception rolls back the whole invoice.
-                                 pReceiptNumber = Convert.ToInt16(pReceipts.ReceiptNumber + 1);
+                                 pReceiptNumber = Convert.ToInt64(pReceipts.ReceiptNumber + 1);
                              }
 
                              // The cash receipt covers the whole bill for customer 0. Its
@@ -289,10 +287,10 @@ namespace BriraVex
                                         }
                                         else
                                         {
-                                            // Later rows also subtract the preceding row's
-                                            // ReceiveAmount. Continuing the example, row 1 gets
-                                            // 1000 - (600 + 400) = 0.
-                                            DgvReceiptAdvanceDetail.Rows[i].Cells["BillBalanceAmount"].Value = Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["BillAmount"].Value) - (Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i - 1].Cells["ReceiveAmount"].Value) + Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiveAmount"].Value));
+                                            // Later rows start from what the earlier rows left of
+                                            // the bill. Continuing the example, row 1 gets
+                                            // 400 - 400 = 0.
+                                            DgvReceiptAdvanceDetail.Rows[i].Cells["BillBalanceAmount"].Value = lreceiveamt - Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiveAmount"].Value);
                                         }
                                         
                                         // The advance receipt's remaining balance shrinks by the
@@ -306,22 +304,23 @@ namespace BriraVex
                                 }
 
                                 
-                                // This loop writes a receipt detail for every grid row. It is not
-                                // limited to the rows the first loop filled.
+                                // This loop writes a receipt detail for each grid row the first
+                                // loop filled with this invoice; the rows it left are skipped.
                                 for (int i = 0; i < DgvReceiptAdvanceDetail.RowCount; i++)
                                 {
+                                        if (Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value) != objqmst.InvoiceId) continue;
                                         
                                             ////////// update Receipt Detail/////////
-                                            int lsrno = 0;                                      
+                                            int lsrno = i + 1;                                      
                                             
                                             // The detail is attached to the existing advance
                                             // receipt named in the grid, not to a new receipt.
                                             var objrecptdtl = new tblReceiptDetail()
                                             {
-                                                ReceiptMasterId = Convert.ToInt16(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value),
+                                                ReceiptMasterId = Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value),
                                                 SrNo = lsrno++,
                                                 InvoiceNo = DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceNo"].Value.ToString(),
-                                                InvoiceId=  Convert.ToInt16(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value),
+                                                InvoiceId=  Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value),
                                                 InvoiceDate=Convert.ToDateTime(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceDate"].Value),
                                                 BillAmount = Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["BillAmount"].Value),
                                                 ReceiveAmount = Convert.ToDecimal(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiveAmount"].Value), 
@@ -339,7 +338,7 @@ namespace BriraVex
 
                                         /////update Receipt Master Excess Amount///////
 
-                                        var ReceiptId = Convert.ToInt16(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value);
+                                        var ReceiptId = Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value);
 
                                         IQueryable<tblReceiptMaster> pRec = entities.tblReceiptMasters.Where(itm => itm.ReceiptId == ReceiptId);
                                         if (pRec != null)
@@ -391,6 +390,7 @@ namespace BriraVex
                          // written into DgvReceiptAdvanceDetail cells stay changed on screen.
                          transaction.Rollback();
                          CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                         DevExpress.XtraEditors.XtraMessageBox.Show("Invoice not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                          // An empty string signals failure to the caller.
                          return "";
                      }
