@@ -254,25 +254,23 @@ namespace Enterprise.Tests
             int inv = Invoice(cust, 9, 300);
             int receipts;
             using (var db = new FrxDbEntities()) receipts = db.tblReceiptMasters.Count();
-            // Another user's open read holds the database, so the receipt cannot be committed (the
-            // store gives up after its 30 s wait).
-            string file = System.IO.Path.Combine((string)AppDomain.CurrentDomain.GetData("DataDirectory"), "DortalixDb.sdf");
-            using (var reader = new System.Data.SQLite.SQLiteConnection("Data Source=" + file))
+            // The database refuses the receipt's detail row, after its master row is written.
+            using (var db = new FrxDbEntities())
+                db.ExecuteStoreCommand("CREATE TRIGGER RefuseDetail BEFORE INSERT ON tblReceiptDetail BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            try
             {
-                reader.Open();
-                using (var read = reader.BeginTransaction(System.Data.IsolationLevel.ReadCommitted))
-                using (var count = new System.Data.SQLite.SQLiteCommand("SELECT COUNT(*) FROM tblReceiptMaster", reader, read))
+                using (var form = Open())
                 {
-                    count.ExecuteScalar();
-                    using (var form = Open())
-                    {
-                        Enter(form, cust, "300");
-                        List<string> shown = Save(form);
-                        Assert.Single(shown);
-                        Assert.StartsWith("Receipt not saved.", shown[0]);
-                        Assert.Equal("300", Field<TextEdit>(form, "txtReceiveAmt").Text);
-                    }
+                    Enter(form, cust, "300");
+                    List<string> shown = Save(form);
+                    Assert.Single(shown);
+                    Assert.StartsWith("Receipt not saved.", shown[0]);
+                    Assert.Equal("300", Field<TextEdit>(form, "txtReceiveAmt").Text);
                 }
+            }
+            finally
+            {
+                using (var db = new FrxDbEntities()) db.ExecuteStoreCommand("DROP TRIGGER RefuseDetail");
             }
             using (var db = new FrxDbEntities()) Assert.Equal(receipts, db.tblReceiptMasters.Count());
             Assert.Equal("Open", Stored(inv).ReceiveStatus);
