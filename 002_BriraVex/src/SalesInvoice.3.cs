@@ -22,6 +22,10 @@ namespace BriraVex
                      // everything back.
                      var pSerialDetail = entities.SerialMsts.Where(c => c.TransactionName == CmbBook.Text).FirstOrDefault();
 
+                     // Asked before the transaction begins, so no lock is held while the dialog
+                     // waits for the user.
+                     var lAdjustResult = Convert.ToDecimal(btnAvailablebalance.Tag) > 0 ? DevExpress.XtraEditors.XtraMessageBox.Show(" Available Balance : " + btnAvailablebalance.Tag + " of " + sledCustomerName.Text + " , Do you want auto adjust ? ", "Alert", MessageBoxButtons.YesNo) : DialogResult.No;
+
                      // The connection is opened and the transaction begun here so that every
                      // SaveChanges below runs inside it. The invoice, its lines, tax rows,
                      // quotation update and receipts are then committed or rolled back together.
@@ -242,9 +246,8 @@ namespace BriraVex
                         //////Avaialable balance Adjustment/////////
                         if (Convert.ToDecimal(btnAvailablebalance.Tag)>0)
                         {
-                            // The transaction and connection stay open while this dialog waits for
-                            // the user.
-                            var result = DevExpress.XtraEditors.XtraMessageBox.Show(" Available Balance : " + btnAvailablebalance.Tag + " of " + sledCustomerName.Text + " , Do you want auto adjust ? ", "Alert", MessageBoxButtons.YesNo);
+                            // The answer was asked before the transaction began.
+                            var result = lAdjustResult;
                             if (result==System.Windows.Forms.DialogResult.Yes)
                             {
                                 // Starts at the full bill and is reduced by each row's applied

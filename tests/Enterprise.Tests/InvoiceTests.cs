@@ -338,15 +338,15 @@ namespace Enterprise.Tests
             }
         }
 
-        // A credit invoice of 2655 for the customer, saved with Yes to the auto adjust question.
-        static int SaveAdjustedInvoice(int customerId)
+        // A credit invoice of 2655 for the customer, saved with Yes (or the answer given) to the auto adjust question.
+        static int SaveAdjustedInvoice(int customerId, Action<Form> answer = null)
         {
             SalesInvoice form = Open();
             Field<ComboBoxEdit>(form, "cmbInvoiceType").Text = "Credit";
             Field<SearchLookUpEdit>(form, "sledCustomerName").EditValue = customerId;
             Call(form, "sledCustomerName_Leave");
             AddItem(form, 1, "1", "10");
-            Assert.Contains("Do you want auto adjust", Answering(() => Call(form, "BtnSave_Click"), Yes).Single());
+            Assert.Contains("Do you want auto adjust", Answering(() => Call(form, "BtnSave_Click"), answer ?? Yes).Single());
             form.Close();
             return LastInvoiceId();
         }
@@ -373,6 +373,30 @@ namespace Enterprise.Tests
                 Assert.False(db.tblReceiptDetails.Any(c => c.ReceiptMasterId == last));
             }
             Assert.Equal(new decimal?[] { 0m, 345m, 500m }, advances.Select(a => a.ExcessAmount).ToArray());
+        }
+
+        [Fact]
+        public void AutoAdjustQuestion_WaitsWithTheDatabaseFreeForOtherWriters()
+        {
+            int cust = CustomerWithAdvances(500);
+            string file = System.IO.Path.Combine((string)AppDomain.CurrentDomain.GetData("DataDirectory"), "DortalixDb.sdf");
+            int id = SaveAdjustedInvoice(cust, f =>
+            {
+                // Another user renames the customer while the question waits; the store gives up after 1 s.
+                using (var other = new System.Data.SQLite.SQLiteConnection("Data Source=" + file + ";Default Timeout=1"))
+                {
+                    other.Open();
+                    var rename = new System.Data.SQLite.SQLiteCommand("UPDATE CustomerMst SET CustomerName = 'Renamed' WHERE CustomerId = @id", other);
+                    rename.Parameters.AddWithValue("@id", cust);
+                    rename.ExecuteNonQuery();
+                }
+                Yes(f);
+            });
+            using (var db = new FrxDbEntities())
+            {
+                Assert.Equal("Renamed", db.CustomerMsts.Single(c => c.CustomerId == cust).CustomerName);
+                Assert.Equal(2155m, db.tblInvoiceMasters.Single(c => c.InvoiceId == id).DueAmount);
+            }
         }
 
         [Fact]
