@@ -55,9 +55,7 @@ namespace BriraVex
             if (xGridDetails.RowCount > 0)
             {
                 SalesInvoice PartyDialog = new SalesInvoice();
-                // Convert.ToInt16 limits the id passed to the editor to 32767; a larger InvoiceId
-                // throws an OverflowException here.
-                PartyDialog.PkVal = Convert.ToInt16(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
+                PartyDialog.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
                 // The status is lower-cased before it is passed, matching the lower-case "copy"
                 // mode set by the copy button.
                 PartyDialog.mStatus = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Status").ToString().ToLower();
@@ -239,7 +237,7 @@ namespace BriraVex
                 return;
 
             SalesInvoice PartyDialog = new SalesInvoice();
-            PartyDialog.PkVal = Convert.ToInt16(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
+            PartyDialog.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
             PartyDialog.mStatus = "copy";
             PartyDialog.ShowDialog();
             FillxGridDetails();

@@ -177,6 +177,25 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AnInvoiceIdPast32767_OpensForEditAndCopy()
+        {
+            int id = SaveCreditInvoice();
+            using (var db = new FrxDbEntities())
+            {
+                db.ExecuteStoreCommand("UPDATE tblInvoiceMaster SET InvoiceId = 40000 WHERE InvoiceId = {0}", id);
+                db.ExecuteStoreCommand("UPDATE tblInvoiceDetail SET InvoiceMasterId = 40000 WHERE InvoiceMasterId = {0}", id);
+                db.ExecuteStoreCommand("UPDATE tblInvoiceTaxesSummary SET InvoiceMasterId = 40000 WHERE InvoiceMasterId = {0}", id);
+            }
+            SalesDetails list = List(40000);
+            var shown = new List<string>();
+            Action<Form> look = f => { shown.Add(Field<Label>(f, "LblHead").Text + " " + Field<Label>(f, "LblBillAmount").Text); f.Close(); };
+            Answering(() => Call(list, "EditButton_Click"), look);
+            Answering(() => Call(list, "BtnCopyQuotation_Click"), Yes, look);
+            list.Close();
+            Assert.Equal(new[] { "Edit Invoice 2655.0", "New Invoice 2655.0" }, shown);
+        }
+
+        [Fact]
         public void ValidateEntry_RefusesEachMissingPart()
         {
             int id = SaveCreditInvoice();
