@@ -632,8 +632,9 @@ namespace BriraVex
             if (ChkAmountIncludeTax.Checked)
             {
                 Int16 lTaxmstId = Convert.ToInt16(ledTaxName.EditValue);
-                Decimal lAmt = Convert.ToDecimal(TxtItemAmount.Text);
-                // A zero amount or no selected tax leaves Tag unchanged.
+                Decimal lAmt;
+                Decimal.TryParse(TxtItemAmount.Text, out lAmt);
+                // A zero, empty or non-numeric amount, or no selected tax, leaves Tag unchanged.
                 if (lAmt != 0 && lTaxmstId > 0)
                 {
                     var lTaxMst = db.TaxesMsts.Where(c => c.TaxId == lTaxmstId);

@@ -141,6 +141,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void TaxInclusiveAmount_CheckedAgainAfterTheAmountWasCleared_TakesNoAmount()
+        {
+            SalesInvoice form = Open();
+            CheckEdit inclusive = Field<CheckEdit>(form, "ChkAmountIncludeTax");
+            inclusive.Checked = true;
+            Field<TextEdit>(form, "TxtItemAmount").Text = "";
+            inclusive.Checked = false;
+            inclusive.Checked = true;
+            Assert.Equal("", Field<TextEdit>(form, "TxtItemAmount").Tag);
+            form.Close();
+        }
+
+        [Fact]
         public void EditingAnInvoice_ReplacesItsLines_AndItsDueAmount()
         {
             int id = SaveCreditInvoice();
