@@ -54,7 +54,7 @@ namespace BriraVex
             if (xGridDetails.RowCount > 0)
             {
                 SalesQuotation formnw = new SalesQuotation();
-                formnw.PkVal = Convert.ToInt16(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
+                formnw.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
                 // The row's status is passed in lowercase, so SalesQuotation receives it in a
                 // single letter case.
                 formnw.mStatus = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Status").ToString().ToLower();
@@ -236,7 +236,7 @@ namespace BriraVex
             if (res == DialogResult.No)
                 return;
             SalesQuotation formnw = new SalesQuotation();
-            formnw.PkVal = Convert.ToInt16(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
+            formnw.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
             // The literal "copy" is passed in place of the row's status, with the focused
             // quotation's id as the key.
             formnw.mStatus = "copy";
@@ -261,7 +261,7 @@ namespace BriraVex
                     return;
                 // The focused row's hidden QuotationId column supplies the key. The header,
                 // details and tax summaries are matched on this one id.
-                int lpkid = Convert.ToInt16(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
+                int lpkid = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
                 var dbsales = new DortalixDbEntities();
                 using (dbsales)
                 {
@@ -319,7 +319,7 @@ namespace BriraVex
         {
             try
             {
-                int QuotationId = Convert.ToInt16(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
+                int QuotationId = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
                 string mQuotNo = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotatinNo").ToString();
                 double AmtIndoc = Convert.ToDouble(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Amount").ToString());
 

@@ -175,6 +175,33 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AQuotationIdPast32767_OpensForEditCopyAndPrint_AndIsDeleted()
+        {
+            int id = NewQuotation();
+            using (var db = new FrxDbEntities())
+            {
+                db.ExecuteStoreCommand("UPDATE tblQuotationMaster SET QuotationId = 40000 WHERE QuotationId = {0}", id);
+                db.ExecuteStoreCommand("UPDATE tblQuotationDetail SET QuotationMasterId = 40000 WHERE QuotationMasterId = {0}", id);
+                db.ExecuteStoreCommand("UPDATE tblQuotationTaxesSummary SET QuotationMasterId = 40000 WHERE QuotationMasterId = {0}", id);
+            }
+            list.FillxGridDetails();
+            Focus(40000);
+            var shown = new List<string>();
+            Action<Form> look = f => { shown.Add(f is SalesQuotation ? Field<Label>(f, "LblHead").Text + " " + Field<Label>(f, "LblBillAmount").Text : f.Text); f.Close(); };
+            Answering(() => Call(list, "EditButton_Click"), look);
+            Answering(() => Call(list, "BtnCopyQuotation_Click"), Yes, look);
+            Answering(() => Call(list, "PBtn_PrintDoc_Click"), look);
+            Focus(40000);
+            Answering(() => Call(list, "BtnDelete_Click"), Yes);
+            Assert.Equal(new[] { "Edit Quotation 6183.5", "New Quotation 6183.5", "Quotation Preview" }, shown);
+            using (var db = new FrxDbEntities())
+            {
+                Assert.False(db.tblQuotationMasters.Any(c => c.QuotationId == 40000));
+                Assert.False(db.tblQuotationDetails.Any(c => c.QuotationMasterId == 40000));
+            }
+        }
+
+        [Fact]
         public void ConvertToInvoiceCarriesTheQuotationAndMarksItInvoiced()
         {
             int id = NewQuotation();
