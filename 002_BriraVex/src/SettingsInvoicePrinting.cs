@@ -72,7 +72,7 @@ namespace BriraVex
             {
                 // The tooltip shows the stored bank details so the user can see what the checkbox
                 // would print. An empty value gets a hint instead.
-                if (ComDtl.BankDetails.ToString().Length <= 0)
+                if (string.IsNullOrEmpty(ComDtl.BankDetails))
                     this.ChkShowBankDetails.ToolTip = "Yet, you are not set bank detail in bussiness detail";
                 else
                     this.ChkShowBankDetails.ToolTip = ComDtl.BankDetails;
@@ -98,7 +98,7 @@ namespace BriraVex
                     BookDtl.IsActive = DgvBookDetail.Rows[i].Cells["Activate"].Value.ToString() == "True" ? 1 : 0;
                     BookDtl.IsDefault = DgvBookDetail.Rows[i].Cells["chk"].Value.ToString() == "True" ? 1 : 0;
                     BookDtl.TransactionName = DgvBookDetail.Rows[i].Cells["BookName"].Value.ToString();
-                    BookDtl.CustomBookTitle = DgvBookDetail.Rows[i].Cells["CustomTitle"].Value.ToString();
+                    BookDtl.CustomBookTitle = Convert.ToString(DgvBookDetail.Rows[i].Cells["CustomTitle"].Value);
                     // Saves once per row, so rows written before a failure stay saved even if a
                     // later row throws.
                     db.SaveChanges();

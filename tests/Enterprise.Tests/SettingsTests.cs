@@ -122,6 +122,40 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void SettingsInvoicePrinting_WithoutBankDetails_ShowsTheHint()
+        {
+            string bank;
+            using (var db = new FrxDbEntities())
+            {
+                bank = db.CompanyMsts.First().BankDetails;
+                db.ExecuteStoreCommand("UPDATE CompanyMst SET BankDetails = NULL");
+            }
+            try
+            {
+                var form = Open(new SettingsInvoicePrinting());
+                Assert.Equal("Yet, you are not set bank detail in bussiness detail", Field<CheckEdit>(form, "ChkShowBankDetails").ToolTip);
+                form.Close();
+            }
+            finally
+            {
+                using (var db = new FrxDbEntities()) db.ExecuteStoreCommand("UPDATE CompanyMst SET BankDetails = {0}", bank);
+            }
+        }
+
+        [Fact]
+        public void SettingsInvoicePrinting_SavesBooksWithoutACustomTitle()
+        {
+            using (var db = new FrxDbEntities())
+                db.ExecuteStoreCommand("UPDATE SerialMst SET CustomBookTitle = NULL WHERE TransactionMode = 'Invoice'");
+            var form = Open(new SettingsInvoicePrinting());
+            Field<MemoEdit>(form, "txtNotesRemarks").Text = "Thank you";
+            var texts = Answering(() => Field<SimpleButton>(form, "BtnSave").PerformClick());
+
+            Assert.Empty(texts);
+            Assert.Equal("Thank you", settings.GetTextBoxApplicationSettings("InvoicePrinting_NotesRemarks"));
+        }
+
+        [Fact]
         public void SettingsEmailConfigration_GmailPresetFillsServerAndIsSaved()
         {
             var form = Open(new SettingsEmailConfigration());
