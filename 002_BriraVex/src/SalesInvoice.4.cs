@@ -95,82 +95,84 @@ namespace BriraVex
         {
             try
             {
-                DortalixDbEntities dbs = new DortalixDbEntities();
-                string lbookname = string.Empty;
-                // Only an invoice being edited that kept its original book gets its stored number
-                // back; anything else, including a switch to another book, proposes a fresh
-                // number.
-                if ((PkVal > 0 && mOnEditOldBookName.Length > 0 && mOnEditOldInvNo.Length > 0 && mOnEditOldInvNumb > 0))
+                using (DortalixDbEntities dbs = new DortalixDbEntities())
                 {
-                    if (CmbBook.Text == mOnEditOldBookName)
+                    string lbookname = string.Empty;
+                    // Only an invoice being edited that kept its original book gets its stored number
+                    // back; anything else, including a switch to another book, proposes a fresh
+                    // number.
+                    if ((PkVal > 0 && mOnEditOldBookName.Length > 0 && mOnEditOldInvNo.Length > 0 && mOnEditOldInvNumb > 0))
                     {
-                        txtQuotationNo.Text = mOnEditOldInvNo;
-                        txtQuotationNo.Tag = mOnEditOldInvNumb;
-                        txtTitle.Text = mOnEditOldBookTitle;
-                        return;
+                        if (CmbBook.Text == mOnEditOldBookName)
+                        {
+                            txtQuotationNo.Text = mOnEditOldInvNo;
+                            txtQuotationNo.Tag = mOnEditOldInvNumb;
+                            txtTitle.Text = mOnEditOldBookTitle;
+                            return;
+                        }
+                        else
+                        {
+                            lbookname = CmbBook.Text;
+                        }
                     }
                     else
                     {
                         lbookname = CmbBook.Text;
                     }
-                }
-                else
-                {
-                    lbookname = CmbBook.Text;
-                }
 
-                // If more than one series row matches the book, the last one read sets the number,
-                // mode and title.
-                var serialWise = dbs.SerialMsts.Where(c => c.TransactionName == lbookname);
-                foreach (SerialMst l in serialWise)
-                {
-                    if (l.NumberMode.ToString().Trim().ToLower() == "A".ToLower())
+                    // If more than one series row matches the book, the last one read sets the number,
+                    // mode and title.
+                    var serialWise = dbs.SerialMsts.Where(c => c.TransactionName == lbookname);
+                    foreach (SerialMst l in serialWise)
                     {
-                        pBtnNumberSettings.Tag = "A";
-                        int NumbLngth = l.Number.Length;
-                        // Throws when the series number is not numeric; the catch below shows and
-                        // logs it. Leading zeros are lost, so "0001" becomes 1.
-                        long NumbVal = Convert.ToInt64(l.Number);
+                        if (l.NumberMode.ToString().Trim().ToLower() == "A".ToLower())
+                        {
+                            pBtnNumberSettings.Tag = "A";
+                            int NumbLngth = l.Number.Length;
+                            // Throws when the series number is not numeric; the catch below shows and
+                            // logs it. Leading zeros are lost, so "0001" becomes 1.
+                            long NumbVal = Convert.ToInt64(l.Number);
 
-                        // The next number continues from the newest auto-numbered invoice in this
-                        // book, taken by highest InvoiceId.
-                        var BlSeries = dbs.tblInvoiceMasters.Where(n => n.SeriesMode == "A" && n.BookName == CmbBook.Text).OrderByDescending(n => n.InvoiceId).FirstOrDefault();
-                        if (BlSeries == null)
-                        {
-                            if (l.Prefix.Length > 0) txtQuotationNo.Text = l.Prefix + "-" + NumbVal; else txtQuotationNo.Text = NumbVal.ToString();
-                            txtQuotationNo.Tag = NumbVal;
-                        }
-                        else
-                        {
-                            // The larger of the series start and the last number plus one wins.
-                            // With start 1 and last invoice 57, the result is 58, shown as
-                            // "INV-58" when the prefix is "INV".
-                            if (NumbVal > BlSeries.InvoiceNumber)
+                            // The next number continues from the newest auto-numbered invoice in this
+                            // book, taken by highest InvoiceId.
+                            var BlSeries = dbs.tblInvoiceMasters.Where(n => n.SeriesMode == "A" && n.BookName == CmbBook.Text).OrderByDescending(n => n.InvoiceId).FirstOrDefault();
+                            if (BlSeries == null)
                             {
                                 if (l.Prefix.Length > 0) txtQuotationNo.Text = l.Prefix + "-" + NumbVal; else txtQuotationNo.Text = NumbVal.ToString();
                                 txtQuotationNo.Tag = NumbVal;
                             }
                             else
                             {
-                                if (l.Prefix.Length > 0)
-                                    txtQuotationNo.Text = l.Prefix + "-" + (BlSeries.InvoiceNumber + 1);
+                                // The larger of the series start and the last number plus one wins.
+                                // With start 1 and last invoice 57, the result is 58, shown as
+                                // "INV-58" when the prefix is "INV".
+                                if (NumbVal > BlSeries.InvoiceNumber)
+                                {
+                                    if (l.Prefix.Length > 0) txtQuotationNo.Text = l.Prefix + "-" + NumbVal; else txtQuotationNo.Text = NumbVal.ToString();
+                                    txtQuotationNo.Tag = NumbVal;
+                                }
                                 else
-                                    txtQuotationNo.Text = (BlSeries.InvoiceNumber + 1).ToString();
-                                txtQuotationNo.Tag = (BlSeries.InvoiceNumber + 1);
+                                {
+                                    if (l.Prefix.Length > 0)
+                                        txtQuotationNo.Text = l.Prefix + "-" + (BlSeries.InvoiceNumber + 1);
+                                    else
+                                        txtQuotationNo.Text = (BlSeries.InvoiceNumber + 1).ToString();
+                                    txtQuotationNo.Tag = (BlSeries.InvoiceNumber + 1);
+                                }
+
                             }
 
                         }
-
+                        else
+                        {
+                            // In manual mode no number is proposed and Tag is 0, so the user has to
+                            // type the number.
+                            txtQuotationNo.Text = "";
+                            txtQuotationNo.Tag = 0;
+                            pBtnNumberSettings.Tag = "M";
+                        }
+                        txtTitle.Text = l.CustomBookTitle;
                     }
-                    else
-                    {
-                        // In manual mode no number is proposed and Tag is 0, so the user has to
-                        // type the number.
-                        txtQuotationNo.Text = "";
-                        txtQuotationNo.Tag = 0;
-                        pBtnNumberSettings.Tag = "M";
-                    }
-                    txtTitle.Text = l.CustomBookTitle;
                 }
             }
             catch (Exception ex)
@@ -290,8 +292,8 @@ namespace BriraVex
         {
             if (e.KeyCode == Keys.F12)
             {
-                TaxEntry tx = new TaxEntry();
-                tx.ShowDialog();
+                using (TaxEntry tx = new TaxEntry())
+                    tx.ShowDialog();
                 // The lookup is refilled after the dialog closes so that a newly added tax shows
                 // up.
                 CmFun.FunFillLookUpEditFromTaxMstEntityObject(ledTaxName);

@@ -512,6 +512,7 @@ namespace BriraVex
                     if (dialogResult == DialogResult.No)
                         return;
                     DgvCalculationDetail.Rows.RemoveAt(lCurrentRow);
+                    lOtherFieldCount--;
                 }
                 SeNewLocationOfAddExtraButton();
                 CalculateFinalBillTotalAmount();
@@ -572,6 +573,7 @@ namespace BriraVex
             Int16 lcustomerid = Convert.ToInt16(sledCustomerName.EditValue);
             CustomerMst Cust = db.CustomerMsts.Where(c => c.CustomerId == lcustomerid).FirstOrDefault();
             txtCustomerAddress.Text = Cust.Address;
+            db.Dispose();
             db = new FrxDbEntities();
             // Only receipts with unused excess are listed. The other columns are fixed
             // placeholders that give the advance grid its expected shape.
@@ -728,6 +730,7 @@ namespace BriraVex
         {            
             try
             {
+                db.Dispose();
                 db = new FrxDbEntities();
                
                 tblInvoiceMaster obj = db.tblInvoiceMasters.Where(c => c.InvoiceId == s_Invid).FirstOrDefault();
@@ -753,6 +756,8 @@ namespace BriraVex
                 ObjRw.ReportViewer_Dx.DocumentSource = mReport;               
                 ObjRw.mViewTransactionMdoe = "Invoice";
                 ObjRw.ShowDialog();
+                ObjRw.Dispose();
+                mReport.Dispose();
             }
             catch (Exception ex)
             {
