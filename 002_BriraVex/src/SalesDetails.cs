@@ -95,13 +95,19 @@ namespace BriraVex
 
 
                 xGridMain.BeginUpdate();
-                // Columns are cleared before rebinding because this method runs on every
-                // activation; without it the four button columns added below would pile up on each
-                // refresh.
-                xGridDetails.Columns.Clear();
-                xGridMain.DataSource = null;
-                xGridMain.DataSource = pList;
-                xGridMain.EndUpdate();
+                try
+                {
+                    // Columns are cleared before rebinding because this method runs on every
+                    // activation; without it the four button columns added below would pile up on each
+                    // refresh.
+                    xGridDetails.Columns.Clear();
+                    xGridMain.DataSource = null;
+                    xGridMain.DataSource = pList;
+                }
+                finally
+                {
+                    xGridMain.EndUpdate();
+                }
 
                 xGridDetails.BestFitColumns();
                 xGridDetails.Columns["InvoiceId"].Visible = false;
@@ -314,10 +320,11 @@ namespace BriraVex
                 }
                 catch (Exception ex)
                 {
-                    // Failures are logged only; the user sees no message, and the grid is still
-                    // refreshed afterwards, so a failed delete simply leaves the row in place.
+                    // Failures are logged and shown; the grid is still refreshed afterwards, so a
+                    // failed delete leaves the row in place.
                     objTrans.Rollback();
                     CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Record not deleted. " + ex.Message);
                 }
                 finally
                 {
@@ -371,6 +378,8 @@ namespace BriraVex
 
                 dlg.mViewTransactionMdoe = "Invoice";
                 dlg.ShowDialog();
+                dlg.Dispose();
+                xq.Dispose();
 
             }
             catch (Exception ex)
@@ -422,6 +431,7 @@ namespace BriraVex
                 SendEmailTransactionDlg.mMailBody = lBody;
                 SendEmailTransactionDlg.mDocXtraReport = xq;
                 SendEmailTransactionDlg.ShowDialog();
+                xq.Dispose();
             }
             catch (Exception ex)
             {
