@@ -119,12 +119,18 @@ namespace BriraVex
                 // Columns are cleared and the data source is reset to null before rebinding. This
                 // makes the grid rebuild its bound columns from the query's fields on every
                 // refresh, so the button columns added below are not duplicated. BeginUpdate and
-                // EndUpdate batch the redraw.
+                // EndUpdate batch the redraw; EndUpdate runs even when the query fails.
                 xGridMain.BeginUpdate();
-                xGridDetails.Columns.Clear();
-                xGridMain.DataSource = null;
-                xGridMain.DataSource = query;
-                xGridMain.EndUpdate();
+                try
+                {
+                    xGridDetails.Columns.Clear();
+                    xGridMain.DataSource = null;
+                    xGridMain.DataSource = query;
+                }
+                finally
+                {
+                    xGridMain.EndUpdate();
+                }
 
                 xGridDetails.BestFitColumns();
 
@@ -299,11 +305,11 @@ namespace BriraVex
                         }
                         catch (Exception ex)
                         {
-                            // On failure the transaction is rolled back and the error is only
-                            // logged; no message is shown, and the grid below is refreshed either
-                            // way.
+                            // On failure the transaction is rolled back, the error is logged and
+                            // shown, and the grid below is refreshed either way.
                             dbtran.Rollback();
                             CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                            XtraMessageBox.Show("Record not deleted. " + ex.Message);
                         }
                     }
                 }
@@ -348,6 +354,8 @@ namespace BriraVex
                 fr.ReportViewer_Dx.DocumentSource = xr;
                 fr.mViewTransactionMdoe = "Quotation";
                 fr.ShowDialog();
+                fr.Dispose();
+                xr.Dispose();
             }
             catch (Exception ex)
             {
@@ -369,10 +377,10 @@ namespace BriraVex
                 // QuotatinNo is the field name exactly as it appears in the grid query, and these
                 // lookups must match it.
                 string mlQuotatinNo = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotatinNo").ToString();
-                // A row without a customer has a null email cell. Calling ToString on it throws,
-                // which ends in the catch below and is only logged.
-                string mTomailid = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "CustomerEmailId").ToString();
-                string mCustomerName = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "CustomerName").ToString();
+                // A row without a customer, or a customer without an e-mail, has a null cell; it is
+                // taken as empty, and the mail dialog opens with no recipient.
+                string mTomailid = Convert.ToString(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "CustomerEmailId"));
+                string mCustomerName = Convert.ToString(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "CustomerName"));
                 double AmtIndoc = Convert.ToDouble(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Amount").ToString());
 
                 string mCmpName = string.Empty;
