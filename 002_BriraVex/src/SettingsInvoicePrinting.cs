@@ -116,12 +116,13 @@ namespace BriraVex
                 // values.
                 objcmn.SetGlobalVariable();
                 // Reached only when every write succeeded. On an exception the error is logged and
-                // the form stays open with its edits.
+                // shown, and the form stays open with its edits.
                 this.Close();
             }
             catch (Exception x)
             {
                 CommonFunction.LogError(x, CommanSettings.gCompanyName);
+                DevExpress.XtraEditors.XtraMessageBox.Show("Settings not saved. " + x.Message);
             }
         }
 
