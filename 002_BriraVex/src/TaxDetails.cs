@@ -74,6 +74,7 @@ namespace BriraVex
                 var db = new LanraVan.DortalixDbEntities();
                 var query = (from c in db.TaxesMsts
                              select c).ToList();
+                db.Dispose();
 
                 xGridMain.BeginUpdate();
                 // The columns are cleared before rebinding so that each reload recreates the data
@@ -131,6 +132,7 @@ namespace BriraVex
             catch (Exception ex)
             {
                 CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                XtraMessageBox.Show("Taxes not loaded. " + ex.Message);
             }
         }
 
@@ -203,6 +205,7 @@ namespace BriraVex
                 }
                 FillxGridDetails();
             }
+            db.Dispose();
 
         }
 
