@@ -55,9 +55,7 @@ namespace BriraVex
             if (xGridDetails.RowCount > 0)
             {
                 SalesInvoice PartyDialog = new SalesInvoice();
-                // Convert.ToInt16 limits the id passed to the editor to 32767; a larger InvoiceId
-                // throws an OverflowException here.
-                PartyDialog.PkVal = Convert.ToInt16(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
+                PartyDialog.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
                 // The status is lower-cased before it is passed, matching the lower-case "copy"
                 // mode set by the copy button.
                 PartyDialog.mStatus = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Status").ToString().ToLower();
@@ -97,13 +95,19 @@ namespace BriraVex
 
 
                 xGridMain.BeginUpdate();
-                // Columns are cleared before rebinding because this method runs on every
-                // activation; without it the four button columns added below would pile up on each
-                // refresh.
-                xGridDetails.Columns.Clear();
-                xGridMain.DataSource = null;
-                xGridMain.DataSource = pList;
-                xGridMain.EndUpdate();
+                try
+                {
+                    // Columns are cleared before rebinding because this method runs on every
+                    // activation; without it the four button columns added below would pile up on each
+                    // refresh.
+                    xGridDetails.Columns.Clear();
+                    xGridMain.DataSource = null;
+                    xGridMain.DataSource = pList;
+                }
+                finally
+                {
+                    xGridMain.EndUpdate();
+                }
 
                 xGridDetails.BestFitColumns();
                 xGridDetails.Columns["InvoiceId"].Visible = false;
@@ -239,7 +243,7 @@ namespace BriraVex
                 return;
 
             SalesInvoice PartyDialog = new SalesInvoice();
-            PartyDialog.PkVal = Convert.ToInt16(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
+            PartyDialog.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
             PartyDialog.mStatus = "copy";
             PartyDialog.ShowDialog();
             FillxGridDetails();
@@ -316,10 +320,11 @@ namespace BriraVex
                 }
                 catch (Exception ex)
                 {
-                    // Failures are logged only; the user sees no message, and the grid is still
-                    // refreshed afterwards, so a failed delete simply leaves the row in place.
+                    // Failures are logged and shown; the grid is still refreshed afterwards, so a
+                    // failed delete leaves the row in place.
                     objTrans.Rollback();
                     CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Record not deleted. " + ex.Message);
                 }
                 finally
                 {
@@ -373,6 +378,8 @@ namespace BriraVex
 
                 dlg.mViewTransactionMdoe = "Invoice";
                 dlg.ShowDialog();
+                dlg.Dispose();
+                xq.Dispose();
 
             }
             catch (Exception ex)
@@ -424,6 +431,7 @@ namespace BriraVex
                 SendEmailTransactionDlg.mMailBody = lBody;
                 SendEmailTransactionDlg.mDocXtraReport = xq;
                 SendEmailTransactionDlg.ShowDialog();
+                xq.Dispose();
             }
             catch (Exception ex)
             {

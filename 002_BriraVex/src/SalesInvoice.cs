@@ -512,6 +512,7 @@ namespace BriraVex
                     if (dialogResult == DialogResult.No)
                         return;
                     DgvCalculationDetail.Rows.RemoveAt(lCurrentRow);
+                    lOtherFieldCount--;
                 }
                 SeNewLocationOfAddExtraButton();
                 CalculateFinalBillTotalAmount();
@@ -572,6 +573,7 @@ namespace BriraVex
             Int16 lcustomerid = Convert.ToInt16(sledCustomerName.EditValue);
             CustomerMst Cust = db.CustomerMsts.Where(c => c.CustomerId == lcustomerid).FirstOrDefault();
             txtCustomerAddress.Text = Cust.Address;
+            db.Dispose();
             db = new FrxDbEntities();
             // Only receipts with unused excess are listed. The other columns are fixed
             // placeholders that give the advance grid its expected shape.
@@ -632,8 +634,9 @@ namespace BriraVex
             if (ChkAmountIncludeTax.Checked)
             {
                 Int16 lTaxmstId = Convert.ToInt16(ledTaxName.EditValue);
-                Decimal lAmt = Convert.ToDecimal(TxtItemAmount.Text);
-                // A zero amount or no selected tax leaves Tag unchanged.
+                Decimal lAmt;
+                Decimal.TryParse(TxtItemAmount.Text, out lAmt);
+                // A zero, empty or non-numeric amount, or no selected tax, leaves Tag unchanged.
                 if (lAmt != 0 && lTaxmstId > 0)
                 {
                     var lTaxMst = db.TaxesMsts.Where(c => c.TaxId == lTaxmstId);
@@ -727,6 +730,7 @@ namespace BriraVex
         {            
             try
             {
+                db.Dispose();
                 db = new FrxDbEntities();
                
                 tblInvoiceMaster obj = db.tblInvoiceMasters.Where(c => c.InvoiceId == s_Invid).FirstOrDefault();
@@ -752,6 +756,8 @@ namespace BriraVex
                 ObjRw.ReportViewer_Dx.DocumentSource = mReport;               
                 ObjRw.mViewTransactionMdoe = "Invoice";
                 ObjRw.ShowDialog();
+                ObjRw.Dispose();
+                mReport.Dispose();
             }
             catch (Exception ex)
             {
