@@ -302,10 +302,10 @@ namespace BriraVex
                 }
                 catch (Exception ex)
                 {
-                    // The error is logged, not shown. The empty return is the only signal the
-                    // caller gets.
+                    // The error is logged and shown, and the caller gets an empty return.
                     dbTran.Rollback();
                     CommonFunction.LogError(ex, CommanSettings.gCompanyName);
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Invoice not saved. " + ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return "";
                 }
                 finally

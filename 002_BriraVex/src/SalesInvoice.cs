@@ -688,6 +688,8 @@ namespace BriraVex
                     // save invoice entry
                     lInvoiceId = InvoiceInsert();
                 }
+                // An empty id means the save failed and was shown; the entry stays on screen.
+                if (lInvoiceId.Length == 0) return;
 
                     // showing Print Preview;
                     if (ChkPrintAfterSave.Checked == true && lInvoiceId.Length > 0)

@@ -485,8 +485,9 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void Invoice_ThatCannotBeSaved_SaysTheInvoiceIsNotSaved()
+        public void Invoice_ThatCannotBeSaved_SaysSo_AndKeepsTheEntryOnScreen()
         {
+            int id = SaveCreditInvoice();
             int before;
             using (var db = new FrxDbEntities()) before = db.tblInvoiceMasters.Count();
             SalesInvoice form = Open();
@@ -494,10 +495,18 @@ namespace Enterprise.Tests
             AddItem(form, 2, "1");
             Field<TextEdit>(form, "txtDueDays").Text = "";
             List<string> shown = Answering(() => Call(form, "BtnSave_Click"));
+            Assert.Equal("Walk in", Field<TextEdit>(form, "txtCustomerName").Text);
             form.Close();
             Assert.Single(shown);
             Assert.StartsWith("Invoice not saved.", shown[0]);
             using (var db = new FrxDbEntities()) Assert.Equal(before, db.tblInvoiceMasters.Count());
+
+            form = Open(id, "open");
+            Field<TextEdit>(form, "txtDueDays").Text = "";
+            shown = Answering(() => Call(form, "BtnSave_Click"));
+            Assert.Equal(id, form.PkVal);
+            form.Close();
+            Assert.StartsWith("Invoice not saved.", shown.Single());
         }
     }
 }
