@@ -56,7 +56,7 @@ namespace BriraVex
             var ComDtl = db.CompanyMsts.Select(c => c).FirstOrDefault();
             if (ComDtl != null)
             {
-                if (ComDtl.BankDetails.ToString().Length <= 0)
+                if (string.IsNullOrEmpty(ComDtl.BankDetails))
                     this.ChkShowBankDetails.ToolTip = "Yet, you are not set bank detail in bussiness detail";
                 else
                     this.ChkShowBankDetails.ToolTip = ComDtl.BankDetails;
@@ -79,7 +79,7 @@ namespace BriraVex
                     BookDtl.IsActive = DgvBookDetail.Rows[i].Cells["Activate"].Value.ToString() == "True" ? 1 : 0;
                     BookDtl.IsDefault = DgvBookDetail.Rows[i].Cells["chk"].Value.ToString() == "True" ? 1 : 0;
                     BookDtl.TransactionName = DgvBookDetail.Rows[i].Cells["BookName"].Value.ToString();
-                    BookDtl.CustomBookTitle = DgvBookDetail.Rows[i].Cells["CustomTitle"].Value.ToString();
+                    BookDtl.CustomBookTitle = Convert.ToString(DgvBookDetail.Rows[i].Cells["CustomTitle"].Value);
                     db.SaveChanges();
                 }
 
@@ -98,6 +98,7 @@ namespace BriraVex
             catch (Exception x)
             {
                 CommonFunction.LogError(x, CommanSettings.gCompanyName);
+                DevExpress.XtraEditors.XtraMessageBox.Show("Settings not saved. " + x.Message);
             }
         }
 

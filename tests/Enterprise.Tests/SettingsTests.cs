@@ -122,7 +122,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void SettingsInvoicePrinting_WithoutBankDetails_ShowsTheHint()
+        public void PrintingSettings_WithoutBankDetails_ShowTheHint()
         {
             string bank;
             using (var db = new FrxDbEntities())
@@ -132,9 +132,11 @@ namespace Enterprise.Tests
             }
             try
             {
-                var form = Open(new SettingsInvoicePrinting());
-                Assert.Equal("Yet, you are not set bank detail in bussiness detail", Field<CheckEdit>(form, "ChkShowBankDetails").ToolTip);
-                form.Close();
+                foreach (Form form in new Form[] { Open(new SettingsInvoicePrinting()), Open(new SettingsQuotationPrinting()) })
+                {
+                    Assert.Equal("Yet, you are not set bank detail in bussiness detail", Field<CheckEdit>(form, "ChkShowBankDetails").ToolTip);
+                    form.Close();
+                }
             }
             finally
             {
@@ -143,16 +145,20 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void SettingsInvoicePrinting_SavesBooksWithoutACustomTitle()
+        public void PrintingSettings_SaveBooksWithoutACustomTitle()
         {
             using (var db = new FrxDbEntities())
-                db.ExecuteStoreCommand("UPDATE SerialMst SET CustomBookTitle = NULL WHERE TransactionMode = 'Invoice'");
+                db.ExecuteStoreCommand("UPDATE SerialMst SET CustomBookTitle = NULL");
             var form = Open(new SettingsInvoicePrinting());
             Field<MemoEdit>(form, "txtNotesRemarks").Text = "Thank you";
             var texts = Answering(() => Field<SimpleButton>(form, "BtnSave").PerformClick());
+            var quotation = Open(new SettingsQuotationPrinting());
+            Field<MemoEdit>(quotation, "txtNotesRemarks").Text = "Thank you";
+            texts.AddRange(Answering(() => Field<SimpleButton>(quotation, "BtnSave").PerformClick()));
 
             Assert.Empty(texts);
             Assert.Equal("Thank you", settings.GetTextBoxApplicationSettings("InvoicePrinting_NotesRemarks"));
+            Assert.Equal("Thank you", settings.GetTextBoxApplicationSettings("QuotPrinting_NotesRemarks"));
         }
 
         [Fact]
