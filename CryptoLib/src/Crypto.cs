@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Microsoft.VisualBasic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
@@ -86,7 +85,7 @@ namespace CryptoLib
 			byte[] bytes = null;
 			HashAlgorithm callersProvider = provider;
 
-			if (value == null || value + "" == "")
+			if (string.IsNullOrEmpty(value))
 				throw new System.ArgumentNullException("value", "'value' should not be Nothing (null in C#) or String.Empty.");
 			if (provider == null)
 				provider = new SHA512Managed();
@@ -109,7 +108,7 @@ namespace CryptoLib
 			byte[] bytes = null;
 			HashAlgorithm callersProvider = provider;
 
-			if (value == null || value + "" == "")
+			if (string.IsNullOrEmpty(value))
 				throw new System.ArgumentNullException("value", "'value' should not be Nothing (null in C#) or String.Empty.");
 			if (provider == null)
 				provider = new SHA512Managed();
@@ -136,19 +135,19 @@ namespace CryptoLib
 			CryptoStream cs = null;
 			string returnValue = System.String.Empty;
 			byte[] key = null;
-			MemoryStream ms = default(MemoryStream);
+			MemoryStream ms = null;
 			string hashPrefix = System.String.Empty;
 			byte[] hashedPassword = null;
 
-			if (value == null || value + "" == "")
+			if (string.IsNullOrEmpty(value))
 				throw new System.ArgumentNullException("value", "'value' should not be Nothing (null in C#) or String.Empty.");
-			if (password == null || password + "" == "")
+			if (string.IsNullOrEmpty(password))
 				throw new System.ArgumentNullException("password", "'password' should not be Nothing (null in C#) or String.Empty.");
 			if (provider == null)
 				provider = new RijndaelManaged();
 
 			//generate the actual encryption key
-			key = new byte[((provider.LegalKeySizes[0].MaxSize / 8 - 1) + 1)];
+			key = new byte[provider.LegalKeySizes[0].MaxSize / 8];
 			provider.BlockSize = provider.LegalBlockSizes[0].MaxSize;
 			hashedPassword = HashStringToByteArray(password);
 			Array.Copy(hashedPassword, key, key.Length);
@@ -190,38 +189,38 @@ namespace CryptoLib
 		{
 			CryptoStream cs = null;
 			byte[] key = null;
-			MemoryStream ms = default(MemoryStream);
+			MemoryStream ms = null;
 			string returnValue = System.String.Empty;
 			byte[] hashedPassword = null;
 			SymmetricAlgorithm provider = null;
 			string hash = null;
 
-			if (value == null || value + "" == "")
+			if (string.IsNullOrEmpty(value))
 				throw new System.ArgumentNullException("value", "'value' should not be Nothing (null in C#) or String.Empty.");
-			if (password == null || password + "" == "")
+			if (string.IsNullOrEmpty(password))
 				throw new System.ArgumentNullException("password", "'password' should not be Nothing (null in C#) or String.Empty.");
 
 			//pull the 2 characters after the hash prefix to determine the crypto provider used
 			hash = value.Substring(254, 2);
-			if (Strings.StrComp(hash, "01", CompareMethod.Binary) == 0)
+			if (hash == "01")
 			{
 				provider = new DESCryptoServiceProvider();
 			}
-			else if (Strings.StrComp(hash, "02", CompareMethod.Binary) == 0)
+			else if (hash == "02")
 			{
 				provider = new RC2CryptoServiceProvider();
 			}
-			else if (Strings.StrComp(hash, "03", CompareMethod.Binary) == 0)
+			else if (hash == "03")
 			{
 				provider = new TripleDESCryptoServiceProvider();
 			}
-			else if (Strings.StrComp(hash, "04", CompareMethod.Binary) == 0)
+			else if (hash == "04")
 			{
 				provider = new RijndaelManaged();
 			}
 
 			//generate the actual encryption key
-			key = new byte[((provider.LegalKeySizes[0].MaxSize / 8 - 1) + 1)];
+			key = new byte[provider.LegalKeySizes[0].MaxSize / 8];
 			provider.BlockSize = provider.LegalBlockSizes[0].MaxSize;
 			hashedPassword = HashStringToByteArray(password);
 			Array.Copy(hashedPassword, key, key.Length);
@@ -230,7 +229,7 @@ namespace CryptoLib
 			//next line pulls the provider's initialization vector
 			provider.IV = Convert.FromBase64String(value.Substring(127, 127).Trim());
 
-			if (Strings.StrComp(value.Substring(0, 127).Trim(), HashStringToBase64String(Convert.ToBase64String(hashedPassword) + Convert.ToBase64String(provider.IV)), CompareMethod.Binary) != 0)
+			if (value.Substring(0, 127).Trim() != HashStringToBase64String(Convert.ToBase64String(hashedPassword) + Convert.ToBase64String(provider.IV)))
 			{
 				//hash check failed, user is using a different password
                 provider.Clear();
@@ -269,7 +268,7 @@ namespace CryptoLib
             long bytesTotal = 0L;
             long bytesDone = 0L;
             int bytesReturned = 0;
-            CryptoEventArgs e = default(CryptoEventArgs);
+            CryptoEventArgs e = null;
             CryptoStream cs = null;
             string hashPrefix = null;
             FileStream fsInFile = null;
@@ -279,16 +278,15 @@ namespace CryptoLib
             byte[] hashedPassword = null;
             CryptoProgressEventHandler cpa = null;
             CryptoCompletedEventHandler cca = null;
-            Exception ex = null;
 
             if (bufferSize == 0)
                 bufferSize = 256;
 
-            if (inFile == null || inFile + "" == "")
+            if (string.IsNullOrEmpty(inFile))
                 throw new System.ArgumentNullException("inFile", "'inFile' should not be Nothing (null in C#) or String.Empty.");
-            if (outFile == null || outFile + "" == "")
+            if (string.IsNullOrEmpty(outFile))
                 throw new System.ArgumentNullException("outFile", "'outFile' should not be Nothing (null in C#) or String.Empty.");
-            if (password == null || password + "" == "")
+            if (string.IsNullOrEmpty(password))
                 throw new System.ArgumentNullException("password", "'password' should not be Nothing (null in C#) or String.Empty.");
 
             fsInFile = new FileStream(inFile, FileMode.Open, FileAccess.Read, FileShare.None, bufferSize * 1024 - 1);
@@ -296,23 +294,21 @@ namespace CryptoLib
             {
                 fsOutFile = new FileStream(outFile, FileMode.Create, FileAccess.Write, FileShare.None, bufferSize * 1024 - 1);
             }
-            catch (Exception ex1)
+            catch
             {
-                ex = ex1;
-
                 fsInFile.Close();
-                throw ex;
+                throw;
             }
 
             try
             {
                 if (provider == null)
                     provider = new RijndaelManaged();
-                key = new byte[((provider.LegalKeySizes[0].MaxSize / 8 - 1) + 1)];
-                buffer = new byte[(bufferSize * 1024 - 1) + 1];
+                key = new byte[provider.LegalKeySizes[0].MaxSize / 8];
+                buffer = new byte[bufferSize * 1024];
 
                 e = new CryptoEventArgs();
-                e.StartTimeInternal = DateAndTime.Now;
+                e.StartTimeInternal = DateTime.Now;
 
                 provider.BlockSize = provider.LegalBlockSizes[0].MaxSize;
                 hashedPassword = HashStringToByteArray(password);
@@ -343,7 +339,7 @@ namespace CryptoLib
 
                 cs = new CryptoStream(fsOutFile, provider.CreateEncryptor(), CryptoStreamMode.Write);
 
-                while (!(bytesDone >= bytesTotal))
+                while (bytesDone < bytesTotal)
                 {
                     bytesReturned = fsInFile.Read(buffer, 0, buffer.Length);
                     bytesDone += bytesReturned;
@@ -351,7 +347,7 @@ namespace CryptoLib
 
                     cs.Write(buffer, 0, bytesReturned);
 
-                    e.EndTimeInternal = DateAndTime.Now;
+                    e.EndTimeInternal = DateTime.Now;
                     cpa = this.CryptoProgressEvent;
                     if (cpa != null)
                         cpa(this, e);
@@ -372,7 +368,7 @@ namespace CryptoLib
             }
             provider.Clear();
 
-            e.EndTimeInternal = DateAndTime.Now;
+            e.EndTimeInternal = DateTime.Now;
             cca = this.CryptoCompletedEvent;
             if (cca != null)
                 cca(this, e);
@@ -401,22 +397,21 @@ namespace CryptoLib
             byte[] buffer = null;
             byte[] key = null;
             byte[] hashedPassword = null;
-            CryptoEventArgs e = default(CryptoEventArgs);
+            CryptoEventArgs e = null;
             CryptoStream cs = null;
             string hashPrefix = null;
             string hash = null;
             CryptoProgressEventHandler cpa = null;
             CryptoCompletedEventHandler cca = null;
-            Exception ex = null;
 
             if (bufferSize == 0)
                 bufferSize = 256;
 
-            if (inFile == null || inFile + "" == "")
+            if (string.IsNullOrEmpty(inFile))
                 throw new System.ArgumentNullException("inFile", "'inFile' should not be Nothing (null in C#) or String.Empty.");
-            if (outFile == null || outFile + "" == "")
+            if (string.IsNullOrEmpty(outFile))
                 throw new System.ArgumentNullException("outFile", "'outFile' should not be Nothing (null in C#) or String.Empty.");
-            if (password == null || password + "" == "")
+            if (string.IsNullOrEmpty(password))
                 throw new System.ArgumentNullException("password", "'password' should not be Nothing (null in C#) or String.Empty.");
 
             fsInFile = new FileStream(inFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.None, bufferSize * 1024 - 1);
@@ -424,16 +419,15 @@ namespace CryptoLib
             {
                 fsOutFile = new FileStream(outFile, FileMode.Create, FileAccess.Write, FileShare.None, bufferSize * 1024 - 1);
             }
-            catch (Exception ex1)
+            catch
             {
-                ex = ex1;
                 fsInFile.Close();
-                throw ex;
+                throw;
             }
-            buffer = new byte[(bufferSize * 1024 - 1) + 1];
+            buffer = new byte[bufferSize * 1024];
 
             e = new CryptoEventArgs();
-            e.StartTimeInternal = DateAndTime.Now;
+            e.StartTimeInternal = DateTime.Now;
 
             bytesTotal = fsInFile.Length;
             e.BytesTotalInternal = bytesTotal;
@@ -442,24 +436,24 @@ namespace CryptoLib
             hashPrefix = Encoding.ASCII.GetString(hashBuffer);
 
             hash = hashPrefix.Substring(hashPrefix.Length - 2);
-            if (Strings.StrComp(hash, "01", CompareMethod.Binary) == 0)
+            if (hash == "01")
             {
                 provider = new DESCryptoServiceProvider();
             }
-            else if (Strings.StrComp(hash, "02", CompareMethod.Binary) == 0)
+            else if (hash == "02")
             {
                 provider = new RC2CryptoServiceProvider();
             }
-            else if (Strings.StrComp(hash, "03", CompareMethod.Binary) == 0)
+            else if (hash == "03")
             {
                 provider = new TripleDESCryptoServiceProvider();
             }
-            else if (Strings.StrComp(hash, "04", CompareMethod.Binary) == 0)
+            else if (hash == "04")
             {
                 provider = new RijndaelManaged();
             }
 
-            key = new byte[((provider.LegalKeySizes[0].MaxSize / 8 - 1) + 1)];
+            key = new byte[provider.LegalKeySizes[0].MaxSize / 8];
             provider.BlockSize = provider.LegalBlockSizes[0].MaxSize;
             hashedPassword = HashStringToByteArray(password);
             Array.Copy(hashedPassword, key, key.Length);
@@ -467,7 +461,7 @@ namespace CryptoLib
 
             provider.IV = Convert.FromBase64String(hashPrefix.Substring(127, 127).Trim());
 
-            if (Strings.StrComp(hashPrefix.Substring(0, 127).Trim(), HashStringToBase64String(Convert.ToBase64String(hashedPassword) + Convert.ToBase64String(provider.IV)), CompareMethod.Binary) != 0)
+            if (hashPrefix.Substring(0, 127).Trim() != HashStringToBase64String(Convert.ToBase64String(hashedPassword) + Convert.ToBase64String(provider.IV)))
             {
                 fsInFile.Close();
                 fsOutFile.Close();
@@ -483,7 +477,7 @@ namespace CryptoLib
                 {
                     cs = new CryptoStream(fsOutFile, provider.CreateDecryptor(), CryptoStreamMode.Write);
 
-                    while (!(bytesDone >= bytesTotal))
+                    while (bytesDone < bytesTotal)
                     {
                         bytesReturned = fsInFile.Read(buffer, 0, buffer.Length);
                         bytesDone += bytesReturned;
@@ -491,7 +485,7 @@ namespace CryptoLib
 
                         cs.Write(buffer, 0, bytesReturned);
 
-                        e.EndTimeInternal = DateAndTime.Now;
+                        e.EndTimeInternal = DateTime.Now;
                         cpa = this.CryptoProgressEvent;
                         if (cpa != null)
                             cpa(this, e);
@@ -515,7 +509,7 @@ namespace CryptoLib
                 }
                 provider.Clear();
 
-                e.EndTimeInternal = DateAndTime.Now;
+                e.EndTimeInternal = DateTime.Now;
                 cca = this.CryptoCompletedEvent;
                 if (cca != null)
                     cca(this, e);
@@ -549,14 +543,14 @@ namespace CryptoLib
 
             byte[] buffer = null;
             byte[] hashBuffer = null;
-            CryptoEventArgs e = default(CryptoEventArgs);
+            CryptoEventArgs e = null;
             CryptoProgressEventHandler cpa = null;
             CryptoCompletedEventHandler cca = null;
 
             if (bufferSize == 0)
                 bufferSize = 256;
 
-            if (file == null || file + "" == "")
+            if (string.IsNullOrEmpty(file))
                 throw new System.ArgumentNullException("file", "'file' should not be Nothing (null in C#) or String.Empty.");
 
             fsFile = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None, bufferSize * 1024 - 1);
@@ -566,16 +560,16 @@ namespace CryptoLib
                 if (provider == null)
                     provider = new SHA512Managed();
 
-                hashBuffer = new byte[(bufferSize * 1024 - 1) + 1];
-                buffer = new byte[(bufferSize * 1024 - 1) + 1];
+                hashBuffer = new byte[bufferSize * 1024];
+                buffer = new byte[bufferSize * 1024];
 
                 e = new CryptoEventArgs();
-                e.StartTimeInternal = DateAndTime.Now;
+                e.StartTimeInternal = DateTime.Now;
 
                 bytesTotal = fsFile.Length;
                 e.BytesTotalInternal = bytesTotal;
 
-                while (!(bytesDone >= bytesTotal))
+                while (bytesDone < bytesTotal)
                 {
                     bytesReturned = fsFile.Read(hashBuffer, 0, hashBuffer.Length);
                     bytesDone += bytesReturned;
@@ -590,7 +584,7 @@ namespace CryptoLib
                         provider.TransformFinalBlock(hashBuffer, 0, bytesReturned);
                     }
 
-                    e.EndTimeInternal = DateAndTime.Now;
+                    e.EndTimeInternal = DateTime.Now;
                     cpa = this.CryptoProgressEvent;
                     if (cpa != null)
                         cpa(this, e);
@@ -613,7 +607,7 @@ namespace CryptoLib
 
             provider.Clear();
 
-            e.EndTimeInternal = DateAndTime.Now;
+            e.EndTimeInternal = DateTime.Now;
             cca = this.CryptoCompletedEvent;
             if (cca != null)
                 cca(this, e);
@@ -648,14 +642,14 @@ namespace CryptoLib
             FileStream fs = null;
             long bytesTotal = 0L;
             RandomNumberGenerator provider = null;
-            CryptoEventArgs e = default(CryptoEventArgs);
+            CryptoEventArgs e = null;
             CryptoProgressEventHandler cpa = null;
             CryptoCompletedEventHandler cca = null;
 
             if (bufferSize == 0)
                 bufferSize = 256;
 
-            if (file == null || file + "" == "")
+            if (string.IsNullOrEmpty(file))
                 throw new System.ArgumentNullException("file", "'file' should not be Nothing (null in C#) or String.Empty.");
             if (deleteFile)
             {
@@ -671,25 +665,25 @@ namespace CryptoLib
                 throw new System.IO.IOException("The file could not be opened for overwriting.");
 
             provider = RandomNumberGenerator.Create();
-            buffer = new byte[(bufferSize * 1024 - 1) + 1];
+            buffer = new byte[bufferSize * 1024];
 
             e = new CryptoEventArgs();
-            e.StartTimeInternal = DateAndTime.Now;
+            e.StartTimeInternal = DateTime.Now;
 
             bytesTotal = fs.Length;
             e.BytesTotalInternal = bytesTotal;
 
-            while (!(bytesDone >= bytesTotal))
+            while (bytesDone < bytesTotal)
             {
                 if (bytesTotal - bytesDone < buffer.Length)
-                    buffer = new byte[(Convert.ToInt32(bytesTotal - bytesDone - 1L) + 1)];
+                    buffer = new byte[Convert.ToInt32(bytesTotal - bytesDone)];
 
                 provider.GetBytes(buffer);
                 fs.Write(buffer, 0, buffer.Length);
                 bytesDone += buffer.Length;
                 e.BytesDoneInternal = bytesDone;
 
-                e.EndTimeInternal = DateAndTime.Now;
+                e.EndTimeInternal = DateTime.Now;
                 cpa = this.CryptoProgressEvent;
                 if (cpa != null)
                     cpa(this, e);
@@ -700,13 +694,13 @@ namespace CryptoLib
 
             fs.Close();
 
-            if (!(files == null))
+            if (files != null)
                 files.Dispose();
 
             if (deleteFile && !e.Cancel)
                 System.IO.File.Delete(file);
 
-            e.EndTimeInternal = DateAndTime.Now;
+            e.EndTimeInternal = DateTime.Now;
             cca = this.CryptoCompletedEvent;
             if (cca != null)
                 cca(this, e);
