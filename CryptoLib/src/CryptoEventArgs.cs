@@ -96,7 +96,7 @@ namespace CryptoLib
             {
                 // Casting to double keeps the fraction, so 25 of 200 bytes gives 12.5. A total of
                 // zero gives NaN or infinity instead of throwing.
-                return (double)_bytesDone / (double)_bytesTotal * 100;
+                return (double)_bytesDone / _bytesTotal * 100;
             }
         }
 

@@ -23,9 +23,9 @@ namespace CryptoLib
             /// positive int and would not compile otherwise.
             /// </summary>
             GENERIC_READ = unchecked((int)0x80000000),
-            GENERIC_WRITE = unchecked((int)0x40000000),
-            GENERIC_EXECUTE = unchecked((int)0x20000000),
-            GENERIC_ALL = unchecked((int)0x10000000)
+            GENERIC_WRITE = 0x40000000,
+            GENERIC_EXECUTE = 0x20000000,
+            GENERIC_ALL = 0x10000000
         }
         /// <summary>
         /// Specifies the share mode.
@@ -53,15 +53,15 @@ namespace CryptoLib
         private enum FlagsAndAttributes : int
         {
             FILE_FLAG_WRITE_THROUGH = unchecked((int)0x80000000),
-            FILE_FLAG_OVERLAPPED = unchecked((int)0x40000000),
-            FILE_FLAG_NO_BUFFERING = unchecked((int)0x20000000),
-            FILE_FLAG_RANDOM_ACCESS = unchecked((int)0x10000000),
-            FILE_FLAG_SEQUENTIAL_SCAN = unchecked((int)0x8000000),
-            FILE_FLAG_DELETE_ON_CLOSE = unchecked((int)0x4000000),
-            FILE_FLAG_BACKUP_SEMANTICS = unchecked((int)0x2000000),
-            FILE_FLAG_POSIX_SEMANTICS = unchecked((int)0x1000000),
-            FILE_FLAG_OPEN_REPARSE_POINT = unchecked((int)0x200000),
-            FILE_FLAG_OPEN_NO_RECALL = unchecked((int)0x100000)
+            FILE_FLAG_OVERLAPPED = 0x40000000,
+            FILE_FLAG_NO_BUFFERING = 0x20000000,
+            FILE_FLAG_RANDOM_ACCESS = 0x10000000,
+            FILE_FLAG_SEQUENTIAL_SCAN = 0x8000000,
+            FILE_FLAG_DELETE_ON_CLOSE = 0x4000000,
+            FILE_FLAG_BACKUP_SEMANTICS = 0x2000000,
+            FILE_FLAG_POSIX_SEMANTICS = 0x1000000,
+            FILE_FLAG_OPEN_REPARSE_POINT = 0x200000,
+            FILE_FLAG_OPEN_NO_RECALL = 0x100000
         }
         #endregion
 
