@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace LanraVan
 {
     /// <summary>
-    /// A print template of a transaction mode: Reports\<DocREPXFileName>.frxr, previewed by Reports\Doc\<DocPDFFileName>.frxf.
+    /// A print template of a transaction mode: Reports\<DocREPXFileName>.repx, previewed by Reports\Doc\<DocPDFFileName>.pdf.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="DortalixDbModelCommon", Name="DocList")]
     [Serializable()]

@@ -354,9 +354,9 @@ namespace BriraVex
 
                 Forms.ReportViewer dlg = new Forms.ReportViewer();
 
-                // The template file is chosen by the configured default name plus the ".frxr"
+                // The template file is chosen by the configured default name plus the ".repx"
                 // extension inside the Reports folder next to the executable.
-                XtraReport xq = XtraReport.FromFile(mRreportPath + CommanSettings.gDefaultInvoiceTemplate + ".frxr", true);
+                XtraReport xq = XtraReport.FromFile(mRreportPath + CommanSettings.gDefaultInvoiceTemplate + ".repx", true);
                 ReportPrintTool printTool = new ReportPrintTool(xq);
 
                 CmFun.XtraReportPageSizeAndOrientationSet(xq, CommanSettings.gDefaultInvoiceTemplatePageSize, CommanSettings.gDefaultInvoiceTemplatePageOrientation);
@@ -409,7 +409,7 @@ namespace BriraVex
                 string lsub = string.Empty;
                 string lBody = string.Empty;
 
-                XtraReport xq = XtraReport.FromFile(mRreportPath + CommanSettings.gDefaultInvoiceTemplate + ".frxr", true);
+                XtraReport xq = XtraReport.FromFile(mRreportPath + CommanSettings.gDefaultInvoiceTemplate + ".repx", true);
                 ReportPrintTool printTool = new ReportPrintTool(xq);
 
                 xq.Parameters["InvNo"].Value = mInvoiceNo;

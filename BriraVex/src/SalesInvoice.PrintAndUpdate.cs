@@ -32,7 +32,7 @@ namespace BriraVex
 
                 string InvoiceNo = Obj.InvoiceNo;
                 // Create an instance of the report.
-                XtraReport report = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultInvoiceTemplate + ".frxr", true);
+                XtraReport report = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultInvoiceTemplate + ".repx", true);
 
                 ReportPrintTool pt = new ReportPrintTool(report);
 

@@ -740,8 +740,8 @@ namespace BriraVex
                 String lInvoiceNo = obj.InvoiceNo;
                 BriraVex.Forms.ReportViewer ObjRw = new BriraVex.Forms.ReportViewer();
                 // The template name comes from settings and is loaded from mReportPath with the
-                // ".frxr" extension.
-                XtraReport mReport = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultInvoiceTemplate + ".frxr", true);
+                // ".repx" extension.
+                XtraReport mReport = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultInvoiceTemplate + ".repx", true);
                 ReportPrintTool printTool = new ReportPrintTool(mReport);
                 //set print aligement
                 CmFun.XtraReportPageSizeAndOrientationSet(mReport, CommanSettings.gDefaultInvoiceTemplatePageSize, CommanSettings.gDefaultInvoiceTemplatePageOrientation);

@@ -651,7 +651,7 @@ namespace BriraVex
             {
                 tblQuotationMaster obj = db.tblQuotationMasters.Where(c => c.QuotationId == s_QuotId).FirstOrDefault();
                 if (obj == null) return;
-                XtraReport mReport = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultQuoationTemplate + ".frxr", true);
+                XtraReport mReport = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultQuoationTemplate + ".repx", true);
                 ReportPrintTool printTool = new ReportPrintTool(mReport);
                 CmFun.XtraReportPageSizeAndOrientationSet(mReport, CommanSettings.gDefaultQuoationTemplatePageSize, CommanSettings.gDefaultQuoationTemplatePageOrientation);
                 mReport.Parameters["QuotNo"].Value = obj.QuotationNo;

@@ -331,8 +331,8 @@ namespace BriraVex
 
                 ReportViewer fr = new ReportViewer();
                 // The template file is the Reports folder under the startup path, plus the
-                // configured default quotation template name, plus ".frxr".
-                XtraReport xr = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultQuoationTemplate + ".frxr", true);
+                // configured default quotation template name, plus ".repx".
+                XtraReport xr = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultQuoationTemplate + ".repx", true);
                 ReportPrintTool printTool = new ReportPrintTool(xr);
                 // Page size and orientation come from the quotation template settings and are
                 // applied to the report before it is shown.
@@ -389,7 +389,7 @@ namespace BriraVex
 
                 // The report is prepared with the same template and parameters as printing and is
                 // handed unexported to the mail dialog.
-                XtraReport xr = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultQuoationTemplate + ".frxr", true);
+                XtraReport xr = XtraReport.FromFile(mReportPath + CommanSettings.gDefaultQuoationTemplate + ".repx", true);
                 ReportPrintTool printTool = new ReportPrintTool(xr);
 
                 //-------------- Set Quotation No -----------------------

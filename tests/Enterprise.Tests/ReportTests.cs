@@ -220,7 +220,7 @@ namespace Enterprise.Tests
 
         public DesignerTests()
         {
-            report = Path.Combine(Application.StartupPath, "Reports", name + ".frxr");
+            report = Path.Combine(Application.StartupPath, "Reports", name + ".repx");
             dashboard = Path.Combine(Application.StartupPath, "DashBoards", name + ".xml");
             Directory.CreateDirectory(Path.GetDirectoryName(report));
             Directory.CreateDirectory(Path.GetDirectoryName(dashboard));
@@ -251,7 +251,7 @@ namespace Enterprise.Tests
         [Fact]
         public void ReportDesigner_OpensATemplateOfReports_AndSavesTheEdits()
         {
-            Edit(new ReportDesigner(), "CmbTemplate", "xrDesignPanel", name + ".frxr", "Tax Invoice", "ToWord");
+            Edit(new ReportDesigner(), "CmbTemplate", "xrDesignPanel", name + ".repx", "Tax Invoice", "ToWord");
 
             Assert.Equal("<Report Title=\"Tax Invoice\"><Parameter Name=\"InvNo\" /><Parameter Name=\"ToWord\" /></Report>", XElement.Load(report).ToString(SaveOptions.DisableFormatting));
         }

@@ -193,7 +193,7 @@ namespace Enterprise.Tests
             // load it, so its Url stays unset) and no PDF is exported.
             Assert.Equal("Invoice", Field<Label>(form, "LblDocFileName").Text);
             Assert.True(Field<WebBrowser>(form, "WebViwer").Visible);
-            Assert.True(File.Exists(Path.Combine(Application.StartupPath, "Reports", "Doc", "Invoice.frxf")));
+            Assert.True(File.Exists(Path.Combine(Application.StartupPath, "Reports", "Doc", "Invoice.pdf")));
             Assert.Equal(exported, Directory.GetFiles(temp).Length);
             var texts = Answering(() => Field<SimpleButton>(form, "BtnSet").PerformClick(), Yes);
 

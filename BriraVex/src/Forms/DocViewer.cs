@@ -119,8 +119,8 @@ namespace BriraVex.Forms
             string ReportFileName = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "DocREPXFileName"));
 
             // DocREPXFileName is stored without an extension. The layout is loaded from the
-            // Reports folder with ".frxr" appended.
-            XtraReport rp = XtraReport.FromFile(Application.StartupPath + "\\Reports\\" + ReportFileName + ".frxr", true);
+            // Reports folder with ".repx" appended.
+            XtraReport rp = XtraReport.FromFile(Application.StartupPath + "\\Reports\\" + ReportFileName + ".repx", true);
             ReportPrintTool pt = new ReportPrintTool(rp);
 
             FrxDbEntities frx = new FrxDbEntities();
@@ -291,14 +291,14 @@ namespace BriraVex.Forms
             rp.PrintingSystem.Document.AutoFitToPagesWidth = 1;
 
             // With no matching record, the template cannot be filled. Instead, a prebuilt file
-            // named DocPDFFileName plus ".frxf" is shown from the Doc folder. Setting the template
+            // named DocPDFFileName plus ".pdf" is shown from the Doc folder. Setting the template
             // stays enabled.
             if (!IfHaveData)
             {
                 LblDocFileName.Text = ReportFileName;
                 LblHeadTitle.Visible = true;
                 WebViwer.Visible = true;
-                WebViwer.Navigate(mPathPdf + PdfFileName + ".frxf");
+                WebViwer.Navigate(mPathPdf + PdfFileName + ".pdf");
                 BtnSet.Enabled = true;
             }
             else if (IfHaveData)

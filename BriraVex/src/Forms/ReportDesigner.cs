@@ -18,7 +18,7 @@ namespace BriraVex.Forms
         {
             try
             {
-                foreach (string lFile in Directory.GetFiles(lPathOfReports, "*.frxr"))
+                foreach (string lFile in Directory.GetFiles(lPathOfReports, "*.repx"))
                 {
                     CmbTemplate.Properties.Items.Add(Path.GetFileName(lFile));
                 }
