@@ -52,9 +52,9 @@ namespace BriraVex
             this.customerMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.taxesMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cashBankAccountToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.quotationSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.discountSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newComapnyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.quoatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.quotationPrintingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.invoicePrintingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.emailSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.companySelectionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -197,9 +197,9 @@ namespace BriraVex
             this.customerMasterToolStripMenuItem,
             this.taxesMasterToolStripMenuItem,
             this.cashBankAccountToolStripMenuItem,
-            this.quotationSettingsToolStripMenuItem,
+            this.discountSettingsToolStripMenuItem,
             this.newComapnyToolStripMenuItem,
-            this.quoatToolStripMenuItem,
+            this.quotationPrintingToolStripMenuItem,
             this.invoicePrintingToolStripMenuItem,
             this.emailSettingToolStripMenuItem,
             this.companySelectionToolStripMenuItem});
@@ -236,12 +236,12 @@ namespace BriraVex
             this.cashBankAccountToolStripMenuItem.Text = "Cash/ Bank Account";
             this.cashBankAccountToolStripMenuItem.Click += new System.EventHandler(this.cashBankAccountToolStripMenuItem_Click);
             // 
-            // quotationSettingsToolStripMenuItem
+            // discountSettingsToolStripMenuItem
             // 
-            this.quotationSettingsToolStripMenuItem.Name = "quotationSettingsToolStripMenuItem";
-            this.quotationSettingsToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
-            this.quotationSettingsToolStripMenuItem.Text = "Discount Settings";
-            this.quotationSettingsToolStripMenuItem.Click += new System.EventHandler(this.quotationSettingsToolStripMenuItem_Click);
+            this.discountSettingsToolStripMenuItem.Name = "discountSettingsToolStripMenuItem";
+            this.discountSettingsToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
+            this.discountSettingsToolStripMenuItem.Text = "Discount Settings";
+            this.discountSettingsToolStripMenuItem.Click += new System.EventHandler(this.discountSettingsToolStripMenuItem_Click);
             // 
             // newComapnyToolStripMenuItem
             // 
@@ -250,12 +250,12 @@ namespace BriraVex
             this.newComapnyToolStripMenuItem.Text = "New Comapny";
             this.newComapnyToolStripMenuItem.Click += new System.EventHandler(this.newComapnyToolStripMenuItem_Click);
             // 
-            // quoatToolStripMenuItem
+            // quotationPrintingToolStripMenuItem
             // 
-            this.quoatToolStripMenuItem.Name = "quoatToolStripMenuItem";
-            this.quoatToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
-            this.quoatToolStripMenuItem.Text = "Quotation Printing";
-            this.quoatToolStripMenuItem.Click += new System.EventHandler(this.quoatToolStripMenuItem_Click);
+            this.quotationPrintingToolStripMenuItem.Name = "quotationPrintingToolStripMenuItem";
+            this.quotationPrintingToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
+            this.quotationPrintingToolStripMenuItem.Text = "Quotation Printing";
+            this.quotationPrintingToolStripMenuItem.Click += new System.EventHandler(this.quotationPrintingToolStripMenuItem_Click);
             // 
             // invoicePrintingToolStripMenuItem
             // 
@@ -994,7 +994,7 @@ namespace BriraVex
         private DevExpress.XtraNavBar.NavBarItem NavMenu_ItemMaster;
         private DevExpress.XtraNavBar.NavBarItem NavManu_Customers;
         private DevExpress.XtraNavBar.NavBarItem navBarItem1;
-        private System.Windows.Forms.ToolStripMenuItem quotationSettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem discountSettingsToolStripMenuItem;
         private DevExpress.XtraNavBar.NavBarItem NavMenu_Receipt;
         private System.Windows.Forms.ToolStripMenuItem receiptToolStripMenuItem;
         private DevExpress.XtraNavBar.NavBarGroup NavBarOther;
@@ -1007,7 +1007,7 @@ namespace BriraVex
         private DevExpress.XtraNavBar.NavBarItem NavOther_EmailSettings;
         private System.Windows.Forms.ToolStripMenuItem cashBankAccountToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newComapnyToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem quoatToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem quotationPrintingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem invoicePrintingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem emailSettingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem MenuSettings;

@@ -136,7 +136,6 @@ namespace BriraVex
         /// </summary>
         private void quotationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Boolean IsTopFormExist = false;
             SalesQuotationDetails obj = new SalesQuotationDetails();
             CommonFunction.CheckFormIsOpened(obj.Name);
             obj.TopLevel = false;
@@ -410,7 +409,7 @@ namespace BriraVex
             }
         }
 
-        private void quotationSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void discountSettingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SettingsDiscount obj = new SettingsDiscount();
             obj.ShowDialog();
@@ -449,7 +448,7 @@ namespace BriraVex
             objNewCmp.ShowDialog();
         }
 
-        private void quoatToolStripMenuItem_Click(object sender, EventArgs e)
+        private void quotationPrintingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SettingsQuotationPrinting obj = new SettingsQuotationPrinting();
             obj.ShowDialog();
@@ -492,12 +491,12 @@ namespace BriraVex
 
         private void NavOther_DiscountSettings_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            quotationSettingsToolStripMenuItem_Click(sender, e);
+            discountSettingsToolStripMenuItem_Click(sender, e);
         }
 
         private void NavOther_QuotPrintingSettings_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            quoatToolStripMenuItem_Click(sender, e);
+            quotationPrintingToolStripMenuItem_Click(sender, e);
         }
 
         private void NavOther_InvoicePrintingSettings_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
@@ -555,12 +554,12 @@ namespace BriraVex
                 {
                     CommonFunction.CheckFormIsOpened("ReportsSelection");
                     this.MainDashboardViewer.Visible = true;
-                    DevExpress.DashboardCommon.Dashboard rptobj = new DevExpress.DashboardCommon.Dashboard();
+                    DevExpress.DashboardCommon.Dashboard dashboard = new DevExpress.DashboardCommon.Dashboard();
                     Application.DoEvents();
-                    rptobj.LoadFromXml(FilePath);
+                    dashboard.LoadFromXml(FilePath);
                     Application.DoEvents();
                     DevExpress.DashboardCommon.Dashboard lOldDashboard = MainDashboardViewer.Dashboard;
-                    MainDashboardViewer.Dashboard = rptobj;
+                    MainDashboardViewer.Dashboard = dashboard;
                     mactivedashboard = "quicksummary";
                     // The viewer keeps using the dashboard it shows; only the one it replaced is disposed.
                     if (lOldDashboard != null) lOldDashboard.Dispose();
@@ -581,10 +580,10 @@ namespace BriraVex
                 {
                     CommonFunction.CheckFormIsOpened("ReportsSelection");
                     this.MainDashboardViewer.Visible = true;
-                    DevExpress.DashboardCommon.Dashboard rptobj = new DevExpress.DashboardCommon.Dashboard();
-                    rptobj.LoadFromXml(FilePath);
+                    DevExpress.DashboardCommon.Dashboard dashboard = new DevExpress.DashboardCommon.Dashboard();
+                    dashboard.LoadFromXml(FilePath);
                     DevExpress.DashboardCommon.Dashboard lOldDashboard = MainDashboardViewer.Dashboard;
-                    MainDashboardViewer.Dashboard = rptobj;
+                    MainDashboardViewer.Dashboard = dashboard;
                     mactivedashboard = "charts";
                     // The viewer keeps using the dashboard it shows; only the one it replaced is disposed.
                     if (lOldDashboard != null) lOldDashboard.Dispose();
@@ -723,7 +722,7 @@ namespace BriraVex
         private void btnRootChoose_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
-            DialogResult result = folderBrowserDialog1.ShowDialog();
+            folderBrowserDialog1.ShowDialog();
             if (!string.IsNullOrWhiteSpace(folderBrowserDialog1.SelectedPath))
             {
                 this.txtBackupRoot.Text = folderBrowserDialog1.SelectedPath;
