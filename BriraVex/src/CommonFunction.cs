@@ -58,7 +58,7 @@ namespace BriraVex
         /// <summary>
         /// Closes an open form of that name, so that an embedded screen is not stacked twice.
         /// </summary>
-        public static void CheckFormIsOpened(string formName)
+        public static void CloseFormIfOpen(string formName)
         {
             foreach (Form frm in Application.OpenForms.Cast<Form>().ToList())
             {

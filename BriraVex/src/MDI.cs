@@ -137,7 +137,7 @@ namespace BriraVex
         private void quotationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SalesQuotationDetails obj = new SalesQuotationDetails();
-            CommonFunction.CheckFormIsOpened(obj.Name);
+            CommonFunction.CloseFormIfOpen(obj.Name);
             obj.TopLevel = false;
             SplContainer.Panel2.Controls.Add(obj);
             obj.Dock = DockStyle.Fill;
@@ -148,7 +148,7 @@ namespace BriraVex
         private void saleInvoiceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SalesDetails obj = new SalesDetails();
-            CommonFunction.CheckFormIsOpened(obj.Name);
+            CommonFunction.CloseFormIfOpen(obj.Name);
             obj.TopLevel = false;
             SplContainer.Panel2.Controls.Add(obj);
             obj.Dock = DockStyle.Fill;
@@ -341,7 +341,7 @@ namespace BriraVex
         private void customerMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CustomerDetails obj = new CustomerDetails();
-            CommonFunction.CheckFormIsOpened(obj.Name);
+            CommonFunction.CloseFormIfOpen(obj.Name);
             obj.TopLevel = false;
             SplContainer.Panel2.Controls.Add(obj);
             obj.Dock = DockStyle.Fill;
@@ -352,7 +352,7 @@ namespace BriraVex
         private void taxesMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             TaxDetails obj = new TaxDetails();
-            CommonFunction.CheckFormIsOpened(obj.Name);
+            CommonFunction.CloseFormIfOpen(obj.Name);
             obj.TopLevel = false;
             SplContainer.Panel2.Controls.Add(obj);
             obj.Dock = DockStyle.Fill;
@@ -363,7 +363,7 @@ namespace BriraVex
         private void itemMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ItemDetails obj = new ItemDetails();
-            CommonFunction.CheckFormIsOpened(obj.Name);
+            CommonFunction.CloseFormIfOpen(obj.Name);
             obj.TopLevel = false;
             SplContainer.Panel2.Controls.Add(obj);
             obj.Dock = DockStyle.Fill;
@@ -418,7 +418,7 @@ namespace BriraVex
         private void receiptToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ReceiptDetails obj = new ReceiptDetails();
-            CommonFunction.CheckFormIsOpened(obj.Name);
+            CommonFunction.CloseFormIfOpen(obj.Name);
             obj.TopLevel = false;
             SplContainer.Panel2.Controls.Add(obj);
             obj.Dock = DockStyle.Fill;
@@ -433,7 +433,7 @@ namespace BriraVex
         private void cashBankAccountToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashBankAccountsDetails obj = new CashBankAccountsDetails();
-            CommonFunction.CheckFormIsOpened(obj.Name);
+            CommonFunction.CloseFormIfOpen(obj.Name);
             obj.TopLevel = false;
             SplContainer.Panel2.Controls.Add(obj);
             obj.Dock = DockStyle.Fill;
@@ -552,7 +552,7 @@ namespace BriraVex
                 string FilePath = Application.StartupPath + "\\DashBoards\\Qk_101.xml";
                 if (File.Exists(FilePath))
                 {
-                    CommonFunction.CheckFormIsOpened("ReportsSelection");
+                    CommonFunction.CloseFormIfOpen("ReportsSelection");
                     this.MainDashboardViewer.Visible = true;
                     DevExpress.DashboardCommon.Dashboard dashboard = new DevExpress.DashboardCommon.Dashboard();
                     Application.DoEvents();
@@ -578,7 +578,7 @@ namespace BriraVex
                 string FilePath = Application.StartupPath + "\\DashBoards\\Cht_101.xml";
                 if (File.Exists(FilePath))
                 {
-                    CommonFunction.CheckFormIsOpened("ReportsSelection");
+                    CommonFunction.CloseFormIfOpen("ReportsSelection");
                     this.MainDashboardViewer.Visible = true;
                     DevExpress.DashboardCommon.Dashboard dashboard = new DevExpress.DashboardCommon.Dashboard();
                     dashboard.LoadFromXml(FilePath);
@@ -604,7 +604,7 @@ namespace BriraVex
             mactivedashboard = "reports";
             this.MainDashboardViewer.Visible = false;
             BriraVex.Forms.ReportsSelection Obj = new Forms.ReportsSelection();
-            CommonFunction.CheckFormIsOpened(Obj.Name);
+            CommonFunction.CloseFormIfOpen(Obj.Name);
             Obj.TopLevel = false;
             SplitContainerDash.Panel2.Controls.Add(Obj);
             Obj.Dock = DockStyle.Fill;

@@ -37,13 +37,13 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void CheckFormIsOpenedClosesOnlyTheFormOfThatName()
+        public void CloseFormIfOpenClosesOnlyTheFormOfThatName()
         {
             Form a = new Form { Name = "TaxDetails", ShowInTaskbar = false };
             Form b = new Form { Name = "ItemDetails", ShowInTaskbar = false };
             a.Show();
             b.Show();
-            CommonFunction.CheckFormIsOpened("TaxDetails");
+            CommonFunction.CloseFormIfOpen("TaxDetails");
             Assert.True(a.IsDisposed);
             Assert.False(b.IsDisposed);
             b.Close();
