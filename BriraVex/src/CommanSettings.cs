@@ -156,21 +156,21 @@ namespace BriraVex
                 var q = db.ApplicationSettings.Where(_ => _.SettingCode == SettingCode);
                 if (q.Count() > 0)
                 {
-                    ApplicationSetting Updatequery = q.Single();
+                    ApplicationSetting applicationSetting = q.Single();
                     // The code already matches the filter, so this assignment leaves the key
                     // unchanged.
-                    Updatequery.SettingCode = SettingCode;
-                    Updatequery.SettingValue = Settingvalue;
+                    applicationSetting.SettingCode = SettingCode;
+                    applicationSetting.SettingValue = Settingvalue;
                     db.SaveChanges();
                 }
                 else
                 {
                     // Two callers inserting the same new code at once can each see no row and both
                     // insert, leaving the duplicates that later make Single() throw.
-                    ApplicationSetting InsertqQuery = new ApplicationSetting();
-                    InsertqQuery.SettingCode = SettingCode;
-                    InsertqQuery.SettingValue = Settingvalue;
-                    db.ApplicationSettings.AddObject(InsertqQuery);
+                    ApplicationSetting applicationSetting = new ApplicationSetting();
+                    applicationSetting.SettingCode = SettingCode;
+                    applicationSetting.SettingValue = Settingvalue;
+                    db.ApplicationSettings.AddObject(applicationSetting);
                     db.SaveChanges();
                 }
             }
