@@ -26,7 +26,6 @@ namespace BriraVex
         /// </summary>
         public static DataTable SaleRegisterReport()
         {
-            DataTable dt = new DataTable();  ;
             // This local list hides the static field of the same name, so ShowReports does not see
             // it.
             string lStrParameters = "@Date_FromDate,@Date_ToDate,@Lkp_CustomerName,@Lkp_BookName";
@@ -34,12 +33,10 @@ namespace BriraVex
             ReportsByParameter.ShowDialog();
             ReportsByParameter.Dispose();
             FrxDbEntities dbeEntity = new FrxDbEntities();
-            ObjectSet<tblInvoiceMaster> dtInvoiceMaster = dbeEntity.tblInvoiceMasters;
-            List<tblInvoiceMaster> lLstInvoiceMaster = dtInvoiceMaster.Select(e => e).ToList<tblInvoiceMaster>();
+            List<tblInvoiceMaster> lLstInvoiceMaster = dbeEntity.tblInvoiceMasters.ToList();
             dbeEntity.Dispose();
            
-            dt = EntityFunctionCode.EntityToDataTable(lLstInvoiceMaster);
-            return dt;
+            return EntityFunctionCode.EntityToDataTable(lLstInvoiceMaster);
 
         }
         public static void LedgerStatementReport()
