@@ -68,12 +68,12 @@ namespace BriraVex.Forms
                 // so it is set even when the demo row is then removed.
                 CommanSettings.gCurrentDatabase = LsFile;
 
-                if(ChkDemoCompeleted.Checked==true)
+                if(ChkDemoCompeleted.Checked)
                 {
                     // Row ID 1 is taken as the demo entry; every matching row is removed, and the
                     // trimmed list is written back over List.xml so the demo no longer appears
                     // next start.
-                    DataRow[] foundRows = mdtset.Tables[0].Select("ID = '" + 1 + "'");
+                    DataRow[] foundRows = mdtset.Tables[0].Select("ID = '1'");
                     for (int x = 0; x < foundRows.Length; x++)
                     {
                         DataRow DtRow = foundRows[x];
