@@ -1,7 +1,7 @@
 -- One business's database (a SQLite file under SQL Server Compact's .sdf name), made by the build with sqlite3:
 --   sqlite3 DortalixDb.sdf ".parameter set @demo 1" ".read Database.sql"   (the demo business)
 --   sqlite3 FrxDb.sdf ".parameter set @demo 0" ".read Database.sql"        (a new business)
--- Tables follow the entities of 003_LanraVan (Model/ModelCommon.ssdl); dates are stored as ISO text.
+-- Tables follow the entities of LanraVan (Model/ModelCommon.ssdl); dates are stored as ISO text.
 -- Log in as admin@example.com with password admin (user 1; the demo business logs in as user 1 itself).
 
 CREATE TABLE AccountMaster (
