@@ -24,7 +24,7 @@ namespace BriraVex
         /// <summary>
         /// Control styling is applied before values are filled in.
         /// </summary>
-        private void ItemEntry_Load(object sender, EventArgs e)
+        private void SettingsInvoicePrinting_Load(object sender, EventArgs e)
         {
             SetControls();
             FillControls();
@@ -84,7 +84,7 @@ namespace BriraVex
             this.Close();
         }
 
-        private void BtnNew_Click(object sender, EventArgs e)
+        private void BtnSave_Click(object sender, EventArgs e)
         {
             try
             {
@@ -126,7 +126,7 @@ namespace BriraVex
             }
         }
 
-        private void DgvCalculationDetail_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void DgvBookDetail_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
@@ -136,7 +136,7 @@ namespace BriraVex
         /// then sets the clicked row, so at most one invoice type stays default. RowIndex &gt;= 0
         /// skips header clicks.
         /// </summary>
-        private void DgvCalculationDetail_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void DgvBookDetail_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
@@ -162,7 +162,7 @@ namespace BriraVex
         /// "1". The designer starts it hidden, and FillControls sets ChkPrintAfterSave, which
         /// raises this handler to show or hide it.
         /// </summary>
-        private void checkEdit1_CheckedChanged(object sender, EventArgs e)
+        private void ChkPrintAfterSave_CheckedChanged(object sender, EventArgs e)
         {
             if (ChkPrintAfterSave.Checked == true)
                 this.ChkPrintPreViewDialog.Visible = true;
@@ -184,7 +184,7 @@ namespace BriraVex
             // control has focus. It runs the same path as the Save button.
             if (e.KeyCode == Keys.S && ModifierKeys == Keys.Control)
             {
-                BtnNew_Click(sender, e);
+                BtnSave_Click(sender, e);
             }
         }
     }

@@ -110,7 +110,7 @@ namespace BriraVex
             this.ChkPrintAfterSave.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
             this.ChkPrintAfterSave.Size = new System.Drawing.Size(330, 20);
             this.ChkPrintAfterSave.TabIndex = 10;
-            this.ChkPrintAfterSave.CheckedChanged += new System.EventHandler(this.checkEdit1_CheckedChanged);
+            this.ChkPrintAfterSave.CheckedChanged += new System.EventHandler(this.ChkPrintAfterSave_CheckedChanged);
             // 
             // Btnh_SetQuotTemplate
             // 
@@ -172,7 +172,7 @@ namespace BriraVex
             this.BtnSave.Size = new System.Drawing.Size(99, 30);
             this.BtnSave.TabIndex = 0;
             this.BtnSave.Text = "&Save";
-            this.BtnSave.Click += new System.EventHandler(this.BtnNew_Click);
+            this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
             // 
             // DgvBookDetail
             // 
@@ -203,7 +203,7 @@ namespace BriraVex
             this.DgvBookDetail.RowHeadersVisible = false;
             this.DgvBookDetail.Size = new System.Drawing.Size(544, 113);
             this.DgvBookDetail.TabIndex = 1;
-            this.DgvBookDetail.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvCalculationDetail_CellClick);
+            this.DgvBookDetail.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvBookDetail_CellClick);
             // 
             // Activate
             // 
@@ -380,7 +380,7 @@ namespace BriraVex
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Quotation Printing Settings";
-            this.Load += new System.EventHandler(this.ItemEntry_Load);
+            this.Load += new System.EventHandler(this.SettingsQuotationPrinting_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SettingsQuotationPrinting_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.PanelMain)).EndInit();
             this.PanelMain.ResumeLayout(false);

@@ -19,7 +19,7 @@ namespace BriraVex
             InitializeComponent();
         }
 
-        private void ItemEntry_Load(object sender, EventArgs e)
+        private void SettingsQuotationPrinting_Load(object sender, EventArgs e)
         {
             SetControls();
             FillControls();
@@ -68,7 +68,7 @@ namespace BriraVex
             this.Close();
         }
 
-        private void BtnNew_Click(object sender, EventArgs e)
+        private void BtnSave_Click(object sender, EventArgs e)
         {
             try
             {
@@ -105,7 +105,7 @@ namespace BriraVex
         /// <summary>
         /// Column 1 is "Default": a click there leaves the clicked row the only default book.
         /// </summary>
-        private void DgvCalculationDetail_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void DgvBookDetail_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
@@ -127,7 +127,7 @@ namespace BriraVex
         /// <summary>
         /// The preview option shows only with automatic printing, and is unticked when that is off.
         /// </summary>
-        private void checkEdit1_CheckedChanged(object sender, EventArgs e)
+        private void ChkPrintAfterSave_CheckedChanged(object sender, EventArgs e)
         {
             if (ChkPrintAfterSave.Checked == true)
                 this.ChkPrintPreViewDialog.Visible = true;
@@ -142,7 +142,7 @@ namespace BriraVex
         {
             if (e.KeyCode == Keys.S && ModifierKeys == Keys.Control)
             {
-                BtnNew_Click(sender, e);
+                BtnSave_Click(sender, e);
             }
         }
     }

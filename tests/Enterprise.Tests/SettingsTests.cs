@@ -106,7 +106,7 @@ namespace Enterprise.Tests
             var form = Open(new SettingsInvoicePrinting());
             var grid = Field<DataGridView>(form, "DgvBookDetail");
             Assert.Equal(2, grid.RowCount);
-            Call(form, "DgvCalculationDetail_CellClick", new DataGridViewCellEventArgs(1, 1));
+            Call(form, "DgvBookDetail_CellClick", new DataGridViewCellEventArgs(1, 1));
             Assert.Equal(new object[] { false, true }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["chk"].Value));
             Field<CheckEdit>(form, "ChkPrintAfterSave").Checked = true;
             Field<CheckEdit>(form, "ChkPrintPreViewDialog").Checked = true;
