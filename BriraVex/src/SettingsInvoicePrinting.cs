@@ -40,11 +40,11 @@ namespace BriraVex
         {
             // Only serial rows with TransactionMode "Invoice" are listed. Each becomes one grid
             // row.
-            var CmpDtls = db.SerialMsts.Where(c => c.TransactionMode == "Invoice")
+            var BookDtls = db.SerialMsts.Where(c => c.TransactionMode == "Invoice")
               .ToList();
-            if (CmpDtls != null)
+            if (BookDtls != null)
             {
-                foreach (SerialMst obj in CmpDtls)
+                foreach (SerialMst obj in BookDtls)
                 {
                     int RowId = DgvBookDetail.Rows.Add();
                     // IsActive and IsDefault hold 1/0. Compared as trimmed text, any value other

@@ -33,9 +33,9 @@ namespace BriraVex
 
         private void FillControls()
         {
-            var CmpDtls = db.SerialMsts.Where(c => c.TransactionMode == "Quotation")
+            var BookDtls = db.SerialMsts.Where(c => c.TransactionMode == "Quotation")
               .ToList();
-            foreach (SerialMst obj in CmpDtls)
+            foreach (SerialMst obj in BookDtls)
             {
                 int RowId = DgvBookDetail.Rows.Add();
                 DgvBookDetail.Rows[RowId].Cells["Activate"].Value = (obj.IsActive.ToString().Trim() == "1") ? true : false;
