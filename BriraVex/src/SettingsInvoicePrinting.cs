@@ -49,8 +49,8 @@ namespace BriraVex
                     int RowId = DgvBookDetail.Rows.Add();
                     // IsActive and IsDefault hold 1/0. Compared as trimmed text, any value other
                     // than "1" shows as unchecked.
-                    DgvBookDetail.Rows[RowId].Cells["Activate"].Value = (obj.IsActive.ToString().Trim() == "1") ? true : false;
-                    DgvBookDetail.Rows[RowId].Cells["Chk"].Value = (obj.IsDefault.ToString().Trim() == "1") ? true : false;
+                    DgvBookDetail.Rows[RowId].Cells["Activate"].Value = obj.IsActive.ToString().Trim() == "1";
+                    DgvBookDetail.Rows[RowId].Cells["Chk"].Value = obj.IsDefault.ToString().Trim() == "1";
                     DgvBookDetail.Rows[RowId].Cells["BookId"].Value = obj.SerialId;
                     DgvBookDetail.Rows[RowId].Cells["BookName"].Value = obj.TransactionName;
                     DgvBookDetail.Rows[RowId].Cells["CustomTitle"].Value = obj.CustomBookTitle;
@@ -104,11 +104,11 @@ namespace BriraVex
                     db.SaveChanges();
                 }
 
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_ShowNotesRemarks.ToString(), ChkShowRemarks.Checked == true ? "1" : "0");
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_ShowTermsConditions.ToString(), ChkShowTermsCondistions.Checked == true ? "1" : "0");
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_ShowBankDetailOnQuotation.ToString(), ChkShowBankDetails.Checked == true ? "1" : "0");
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_AutomaticPrintAfterInvoiceSaved.ToString(), ChkPrintAfterSave.Checked == true ? "1" : "0");
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_EnablePrintPreview.ToString(), ChkPrintPreViewDialog.Checked == true ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_ShowNotesRemarks.ToString(), ChkShowRemarks.Checked ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_ShowTermsConditions.ToString(), ChkShowTermsCondistions.Checked ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_ShowBankDetailOnQuotation.ToString(), ChkShowBankDetails.Checked ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_AutomaticPrintAfterInvoiceSaved.ToString(), ChkPrintAfterSave.Checked ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_EnablePrintPreview.ToString(), ChkPrintPreViewDialog.Checked ? "1" : "0");
                 this.objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.EnableRoundOff.ToString(), this.ChkRoundOff.Checked ? "1" : "0");
                 objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_NotesRemarks.ToString(), txtNotesRemarks.Text);
                 objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_TermsConditions.ToString(), txtTermsConditions.Text);
@@ -164,7 +164,7 @@ namespace BriraVex
         /// </summary>
         private void ChkPrintAfterSave_CheckedChanged(object sender, EventArgs e)
         {
-            if (ChkPrintAfterSave.Checked == true)
+            if (ChkPrintAfterSave.Checked)
                 this.ChkPrintPreViewDialog.Visible = true;
             else
             {

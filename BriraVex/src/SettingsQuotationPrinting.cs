@@ -38,8 +38,8 @@ namespace BriraVex
             foreach (SerialMst obj in BookDtls)
             {
                 int RowId = DgvBookDetail.Rows.Add();
-                DgvBookDetail.Rows[RowId].Cells["Activate"].Value = (obj.IsActive.ToString().Trim() == "1") ? true : false;
-                DgvBookDetail.Rows[RowId].Cells["Chk"].Value = (obj.IsDefault.ToString().Trim() == "1") ? true : false;
+                DgvBookDetail.Rows[RowId].Cells["Activate"].Value = obj.IsActive.ToString().Trim() == "1";
+                DgvBookDetail.Rows[RowId].Cells["Chk"].Value = obj.IsDefault.ToString().Trim() == "1";
                 DgvBookDetail.Rows[RowId].Cells["BookId"].Value = obj.SerialId;
                 DgvBookDetail.Rows[RowId].Cells["BookName"].Value = obj.TransactionName;
                 DgvBookDetail.Rows[RowId].Cells["CustomTitle"].Value = obj.CustomBookTitle;
@@ -83,11 +83,11 @@ namespace BriraVex
                     db.SaveChanges();
                 }
 
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_ShowNotesRemarks.ToString(), ChkShowRemarks.Checked == true ? "1" : "0");
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_ShowTermsConditions.ToString(), ChkShowTermsCondistions.Checked == true ? "1" : "0");
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_ShowBankDetailOnQuotation.ToString(), ChkShowBankDetails.Checked == true ? "1" : "0");
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_AutomaticPrintAfterQuotationSaved.ToString(), ChkPrintAfterSave.Checked == true ? "1" : "0");
-                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_EnablePrintPreview.ToString(), ChkPrintPreViewDialog.Checked == true ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_ShowNotesRemarks.ToString(), ChkShowRemarks.Checked ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_ShowTermsConditions.ToString(), ChkShowTermsCondistions.Checked ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_ShowBankDetailOnQuotation.ToString(), ChkShowBankDetails.Checked ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_AutomaticPrintAfterQuotationSaved.ToString(), ChkPrintAfterSave.Checked ? "1" : "0");
+                objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_EnablePrintPreview.ToString(), ChkPrintPreViewDialog.Checked ? "1" : "0");
                 objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_Title.ToString(), txtTitle.Text);
                 objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_NotesRemarks.ToString(), txtNotesRemarks.Text);
                 objcmn.UpdateApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_TermsConditions.ToString(), txtTermsConditions.Text);
@@ -129,7 +129,7 @@ namespace BriraVex
         /// </summary>
         private void ChkPrintAfterSave_CheckedChanged(object sender, EventArgs e)
         {
-            if (ChkPrintAfterSave.Checked == true)
+            if (ChkPrintAfterSave.Checked)
                 this.ChkPrintPreViewDialog.Visible = true;
             else
             {
