@@ -67,7 +67,7 @@ namespace BriraVex
             txtNotesRemarks.Text = objcmn.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_NotesRemarks.ToString());
             txtTermsConditions.Text = objcmn.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.InvoicePrinting_TermsConditions.ToString());
 
-            var ComDtl = db.CompanyMsts.Select(c => c).FirstOrDefault();
+            var ComDtl = db.CompanyMsts.FirstOrDefault();
             if (ComDtl != null)
             {
                 // The tooltip shows the stored bank details so the user can see what the checkbox

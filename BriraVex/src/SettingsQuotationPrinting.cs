@@ -53,7 +53,7 @@ namespace BriraVex
             txtNotesRemarks.Text = objcmn.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_NotesRemarks.ToString());
             txtTermsConditions.Text = objcmn.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.QuotPrinting_TermsConditions.ToString());
 
-            var ComDtl = db.CompanyMsts.Select(c => c).FirstOrDefault();
+            var ComDtl = db.CompanyMsts.FirstOrDefault();
             if (ComDtl != null)
             {
                 if (string.IsNullOrEmpty(ComDtl.BankDetails))
