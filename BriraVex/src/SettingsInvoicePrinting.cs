@@ -140,12 +140,11 @@ namespace BriraVex
         {
             if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
-                int ActiveRowData = e.RowIndex;
                 for (int i = 0; i < DgvBookDetail.RowCount; i++)
                 {
                     DgvBookDetail.Rows[i].Cells["Chk"].Value = false;
                 }
-                DgvBookDetail.Rows[ActiveRowData].Cells["Chk"].Value = true;
+                DgvBookDetail.Rows[e.RowIndex].Cells["Chk"].Value = true;
             }
         }
 
