@@ -107,7 +107,7 @@ namespace BriraVex
         /// </summary>
         private void DgvBookDetail_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 1 && e.RowIndex >= 0)
+            if (e.ColumnIndex == chk.Index && e.RowIndex >= 0)
             {
                 for (int i = 0; i < DgvBookDetail.RowCount; i++)
                 {
