@@ -18,7 +18,7 @@ namespace BriraVex
             Application.DoEvents();
         }
 
-        private void ItemDetails_Load(object sender, EventArgs e)
+        private void TaxDetails_Load(object sender, EventArgs e)
         {
             FillxGridDetails();
         }
@@ -140,7 +140,7 @@ namespace BriraVex
         /// The grid is refilled every time the form is activated, for example after a dialog
         /// closes. That reload comes on top of the explicit refills in the button handlers.
         /// </summary>
-        private void ItemDetails_Activated(object sender, EventArgs e)
+        private void TaxDetails_Activated(object sender, EventArgs e)
         {
             FillxGridDetails();
 
