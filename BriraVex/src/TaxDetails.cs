@@ -28,8 +28,8 @@ namespace BriraVex
         }
         private void BtnNew_Click(object sender, EventArgs e)
         {
-            TaxEntry frmCustEntry = new TaxEntry();
-            frmCustEntry.ShowDialog();
+            TaxEntry frmEntry = new TaxEntry();
+            frmEntry.ShowDialog();
             FillxGridDetails();
         }
 
@@ -48,16 +48,16 @@ namespace BriraVex
                 // a group.
                 if (this.xGridDetails.GetRowCellValue(this.xGridDetails.FocusedRowHandle, "MainTaxId").ToString().Trim() == "1")
                 {
-                    TaxGroupEntry frmCustEntry = new TaxGroupEntry();
-                    frmCustEntry.PkVal = Convert.ToInt16(this.xGridDetails.GetRowCellValue(this.xGridDetails.FocusedRowHandle, "TaxId").ToString());
-                    frmCustEntry.ShowDialog();
+                    TaxGroupEntry frmEntry = new TaxGroupEntry();
+                    frmEntry.PkVal = Convert.ToInt16(this.xGridDetails.GetRowCellValue(this.xGridDetails.FocusedRowHandle, "TaxId").ToString());
+                    frmEntry.ShowDialog();
                     FillxGridDetails();
                 }
                 else
                 {
-                    TaxEntry frmCustEntry = new TaxEntry();
-                    frmCustEntry.PkVal = Convert.ToInt16(this.xGridDetails.GetRowCellValue(this.xGridDetails.FocusedRowHandle, "TaxId").ToString());
-                    frmCustEntry.ShowDialog();
+                    TaxEntry frmEntry = new TaxEntry();
+                    frmEntry.PkVal = Convert.ToInt16(this.xGridDetails.GetRowCellValue(this.xGridDetails.FocusedRowHandle, "TaxId").ToString());
+                    frmEntry.ShowDialog();
                     FillxGridDetails();
                 }
 
@@ -211,8 +211,8 @@ namespace BriraVex
 
         private void BtnNewTaxGroup_Click(object sender, EventArgs e)
         {
-            TaxGroupEntry frmCustEntry = new TaxGroupEntry();
-            frmCustEntry.ShowDialog();
+            TaxGroupEntry frmEntry = new TaxGroupEntry();
+            frmEntry.ShowDialog();
             FillxGridDetails();
         }
 
