@@ -193,10 +193,10 @@ namespace BriraVex
                 // SaveChanges per line.
                 if (iMainTaxId > 0)
                 {
-                    List<LanraVan.TaxesGroupDetail> _TaxesGroupDetail = db.TaxesGroupDetails.Where(tm => tm.MainTaxId == lTaxid).ToList();
-                    foreach (var Taxesmst in _TaxesGroupDetail)
+                    List<LanraVan.TaxesGroupDetail> groupDetails = db.TaxesGroupDetails.Where(tm => tm.MainTaxId == lTaxid).ToList();
+                    foreach (var groupDetail in groupDetails)
                     {
-                        db.TaxesGroupDetails.DeleteObject(Taxesmst);
+                        db.TaxesGroupDetails.DeleteObject(groupDetail);
 
                         db.SaveChanges();
 
