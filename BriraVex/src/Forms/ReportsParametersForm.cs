@@ -198,25 +198,25 @@ namespace BriraVex.Forms
             return s_ActualQury;
         }
 
-        private void OneByOneAddControls(string s_ParaFieldName, string s_ParaFieldControlType, string s_condition)
+        private void OneByOneAddControls(string s_ParaFieldControlType, string s_ParaFieldName, string s_condition)
         {
             //Add Field label
             LabelControl lbl = new LabelControl();
             lbl.AutoSize = true;
             lbl.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lbl.Location = new System.Drawing.Point(lFieldNameX, lFieldNameY);
-            lbl.Name = "lbl_" + s_ParaFieldControlType;
+            lbl.Name = "lbl_" + s_ParaFieldName;
             lbl.TabIndex = lTabIndex;
-            lbl.Text = s_ParaFieldControlType;
+            lbl.Text = s_ParaFieldName;
             this.PnlFilterBox.Controls.Add(lbl);
             lTabIndex = lTabIndex + 1;
 
-            if (s_ParaFieldName.Contains("@Date"))
+            if (s_ParaFieldControlType.Contains("@Date"))
             {
                 DateEdit dte = new DevExpress.XtraEditors.DateEdit();
                 dte.EditValue = DateTime.Now.ToShortDateString();
                 dte.Location = new System.Drawing.Point(lFieldControlTypeX, lFieldControlTypeY);
-                dte.Name = "dtp_" + s_ParaFieldControlType;
+                dte.Name = "dtp_" + s_ParaFieldName;
                 dte.Properties.BorderStyle = BorderStyles.HotFlat;
                 dte.Size = new System.Drawing.Size(100, 22);
                 dte.Properties.Mask.EditMask = "dd/MM/yyyy";
@@ -227,41 +227,41 @@ namespace BriraVex.Forms
                 dte.Tag = s_condition;
                 this.PnlFilterBox.Controls.Add(dte);
             }
-            else if (s_ParaFieldName.Contains("@Lkp"))
+            else if (s_ParaFieldControlType.Contains("@Lkp"))
             {
                 SearchLookUpEdit lkproadtype = new DevExpress.XtraEditors.SearchLookUpEdit();
                 lkproadtype.EditValue = "";
                 lkproadtype.Location = new System.Drawing.Point(lFieldControlTypeX, lFieldControlTypeY);
-                lkproadtype.Name = "Lkp_" + s_ParaFieldControlType;
+                lkproadtype.Name = "Lkp_" + s_ParaFieldName;
                 lkproadtype.Properties.BorderStyle = BorderStyles.HotFlat;
                 lkproadtype.Properties.DataSource = null;
                 lkproadtype.Properties.NullText = "";
                 lkproadtype.Size = new System.Drawing.Size(331, 22);
                 lkproadtype.TabIndex = lTabIndex;
                 lkproadtype.Tag = s_condition;
-                if (s_ParaFieldControlType.Contains("Customer"))
+                if (s_ParaFieldName.Contains("Customer"))
                 {
                     CmFun.FunFillSearchLookUpEditFromCustomerEntityObject(lkproadtype);
                 }
-                else if (s_ParaFieldControlType.Contains("salesperson"))
+                else if (s_ParaFieldName.Contains("salesperson"))
                 {
                     CmFun.FunFillSearchLookUpEditFromSalesPersonEntityObject(lkproadtype);
                 }
-                else if (s_ParaFieldControlType.Contains("Book"))
+                else if (s_ParaFieldName.Contains("Book"))
                 {
                     CmFun.FunFillSearchLookUpEditFromBookNameEntityObject(lkproadtype, "Invoice");
                 }
                 this.PnlFilterBox.Controls.Add(lkproadtype);
             }
-            else if (s_ParaFieldName.Contains("@Chk"))
+            else if (s_ParaFieldControlType.Contains("@Chk"))
             {
                 
             }
-            else if (s_ParaFieldName.Contains("@Text"))
+            else if (s_ParaFieldControlType.Contains("@Text"))
             {
                 TextEdit txts = new TextEdit();
                 txts.Location = new System.Drawing.Point(lFieldControlTypeX, lFieldControlTypeY);
-                txts.Name = "txt_" + s_ParaFieldControlType;
+                txts.Name = "txt_" + s_ParaFieldName;
                 txts.Properties.Appearance.BackColor = System.Drawing.Color.White;
                 txts.Properties.Appearance.Options.UseBackColor = true;
                 txts.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
