@@ -160,10 +160,10 @@ namespace BriraVex.Forms
                 foreach (string str in lParameterNames)
                 {
                     int j = str.IndexOf("_");
-                    string lstrFirst = str.Substring(0, j);
+                    string lstrControlType = str.Substring(0, j);
                     j = j + 1;
-                    string lstrSecond = str.Substring(j, str.Length - j);
-                    OneByOneAddControls(lstrFirst, lstrSecond, lConditions[i]);
+                    string lstrFieldName = str.Substring(j, str.Length - j);
+                    OneByOneAddControls(lstrControlType, lstrFieldName, lConditions[i]);
                     i++;
                 }
                 //Set Size of Form According to FIeld
