@@ -229,29 +229,29 @@ namespace BriraVex.Forms
             }
             else if (s_ParaFieldControlType.Contains("@Lkp"))
             {
-                SearchLookUpEdit lkproadtype = new DevExpress.XtraEditors.SearchLookUpEdit();
-                lkproadtype.EditValue = "";
-                lkproadtype.Location = new System.Drawing.Point(lFieldControlTypeX, lFieldControlTypeY);
-                lkproadtype.Name = "Lkp_" + s_ParaFieldName;
-                lkproadtype.Properties.BorderStyle = BorderStyles.HotFlat;
-                lkproadtype.Properties.DataSource = null;
-                lkproadtype.Properties.NullText = "";
-                lkproadtype.Size = new System.Drawing.Size(331, 22);
-                lkproadtype.TabIndex = lTabIndex;
-                lkproadtype.Tag = s_condition;
+                SearchLookUpEdit lkpParameter = new DevExpress.XtraEditors.SearchLookUpEdit();
+                lkpParameter.EditValue = "";
+                lkpParameter.Location = new System.Drawing.Point(lFieldControlTypeX, lFieldControlTypeY);
+                lkpParameter.Name = "Lkp_" + s_ParaFieldName;
+                lkpParameter.Properties.BorderStyle = BorderStyles.HotFlat;
+                lkpParameter.Properties.DataSource = null;
+                lkpParameter.Properties.NullText = "";
+                lkpParameter.Size = new System.Drawing.Size(331, 22);
+                lkpParameter.TabIndex = lTabIndex;
+                lkpParameter.Tag = s_condition;
                 if (s_ParaFieldName.Contains("Customer"))
                 {
-                    CmFun.FunFillSearchLookUpEditFromCustomerEntityObject(lkproadtype);
+                    CmFun.FunFillSearchLookUpEditFromCustomerEntityObject(lkpParameter);
                 }
                 else if (s_ParaFieldName.Contains("salesperson"))
                 {
-                    CmFun.FunFillSearchLookUpEditFromSalesPersonEntityObject(lkproadtype);
+                    CmFun.FunFillSearchLookUpEditFromSalesPersonEntityObject(lkpParameter);
                 }
                 else if (s_ParaFieldName.Contains("Book"))
                 {
-                    CmFun.FunFillSearchLookUpEditFromBookNameEntityObject(lkproadtype, "Invoice");
+                    CmFun.FunFillSearchLookUpEditFromBookNameEntityObject(lkpParameter, "Invoice");
                 }
-                this.PnlFilterBox.Controls.Add(lkproadtype);
+                this.PnlFilterBox.Controls.Add(lkpParameter);
             }
             else if (s_ParaFieldControlType.Contains("@Chk"))
             {
