@@ -38,15 +38,15 @@ namespace BriraVex.Forms
             {
                 // The query is deferred; rows are fetched when the grid binds to it, and only
                 // reports with IsActive equal to 1 are listed.
-                LanraVan.DortalixDbEntities AcMstReadDb = new LanraVan.DortalixDbEntities();
+                LanraVan.DortalixDbEntities reportsDb = new LanraVan.DortalixDbEntities();
 
-                var db = AcMstReadDb.ReportsMsts.Where(u => u.IsActive == 1);
+                var reportsQuery = reportsDb.ReportsMsts.Where(u => u.IsActive == 1);
 
                 //Clear All Previous Column
                 xGridReportList.BeginUpdate();
                 xGridReportListDetails.Columns.Clear();
                 xGridReportList.DataSource = null;
-                xGridReportList.DataSource = db;
+                xGridReportList.DataSource = reportsQuery;
                 xGridReportList.EndUpdate();
                 
                 //Apply very initiali property to xGridReportListDetails
