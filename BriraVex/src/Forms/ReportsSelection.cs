@@ -80,7 +80,6 @@ namespace BriraVex.Forms
             {
                 // All values come from the focused row; Convert.ToString turns a missing or null
                 // cell into an empty string rather than throwing.
-                string lMethodName = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "MethodName"));
                 LblHead.Text = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "ReportTitle"));
                 LblFilter.Text = "";
 
@@ -90,15 +89,6 @@ namespace BriraVex.Forms
                 CommonReports.lStrConditions = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "Conditions"));
                 CommonReports.lStrIsPivot = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "IsPivot"));
                 CommonReports.lStrPivotScript = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "PivotScript"));
-
-                string lStrQuery = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "Query"));
-                string lStrParameters = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "Parameters"));
-                // These locals are never read; the run itself takes its input only from the static
-                // CommonReports fields set just above, so those fields must be set before
-                // ShowReports is invoked.
-                string lStrConditions = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "Conditions"));
-                string lStrIsPivot = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "IsPivot"));
-                string lStrPivotScript = Convert.ToString(xGridReportListDetails.GetRowCellValue(xGridReportListDetails.FocusedRowHandle, "PivotScript"));                
 
                 
                 xGridMain.BeginUpdate();
