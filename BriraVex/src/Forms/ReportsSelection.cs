@@ -197,10 +197,8 @@ namespace BriraVex.Forms
 
         private void PrintableComponentLink_CreateReportHeaderArea(object sender, CreateAreaEventArgs e)
         {
-            string reportHeader = LblHead.Text;
-            // The first assignment is overwritten here; the header is three lines: company, report
-            // title and filter text.
-            reportHeader = CommanSettings.gCompanyName + "\n";
+            // The header is three lines: company, report title and filter text.
+            string reportHeader = CommanSettings.gCompanyName + "\n";
             reportHeader = reportHeader + "Report : " + LblHead.Text + "\n";
             reportHeader = reportHeader + "Filter : " + LblFilter.Text;
 
