@@ -116,10 +116,7 @@ namespace BriraVex.Forms
                 // (210, 6).
                 xGridDetails.BestFitColumns(); // This help us to get xcurrent with required        
 
-               int lStrlblWidth = LblHead.Width;
-               int lStrlblY = LblHead.Location.Y;
-
-               LblFilter.Location = new Point(lStrlblWidth  + 10,lStrlblY);
+               LblFilter.Location = new Point(LblHead.Width  + 10,LblHead.Location.Y);
                LblFilter.Text = CommonReports.lStrFilterString;
                
                DataTable lDtdata = xGridMain.DataSource as DataTable;                
