@@ -168,7 +168,7 @@ namespace BriraVex.Forms
             // already exist.
             Random r = new Random();
             int tmp = r.Next(323232);
-            string path = Application.StartupPath + "\\" + "Docs" + "\\" + tmp + ".xls";
+            string path = Application.StartupPath + "\\Docs\\" + tmp + ".xls";
 
             PrintingSystem ps = new PrintingSystem();
             PrintableComponentLink link = new PrintableComponentLink(ps);
@@ -212,7 +212,7 @@ namespace BriraVex.Forms
         {
             Random r = new Random();
             int tmp = r.Next(323232);
-            string path = Application.StartupPath + "\\" + "Docs" + "\\" + tmp + ".pdf";
+            string path = Application.StartupPath + "\\Docs\\" + tmp + ".pdf";
                         
             PrintingSystem ps = new PrintingSystem();
             PrintableComponentLink link = new PrintableComponentLink(ps);
