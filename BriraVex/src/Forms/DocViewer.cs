@@ -66,8 +66,8 @@ namespace BriraVex.Forms
         {
             try
             {
-                FrxDbEntities tblde = new FrxDbEntities();
-                var docMaster = from u in tblde.DocLists
+                FrxDbEntities db = new FrxDbEntities();
+                var docMaster = from u in db.DocLists
                                 where u.TransactionMode == mTransactionMode
                                 && u.IsActive == 1
                                 orderby u.DocTitle
@@ -413,13 +413,13 @@ namespace BriraVex.Forms
             // DocList before that.
             if (mDocListId > 0)
             {
-                FrxDbEntities tblde = new FrxDbEntities();
-                DocList rt = (from c in tblde.DocLists where c.DocListId == mDocListId select c).FirstOrDefault();
+                FrxDbEntities db = new FrxDbEntities();
+                DocList rt = (from c in db.DocLists where c.DocListId == mDocListId select c).FirstOrDefault();
                 // This assumes the row still exists. FirstOrDefault returns null for a missing id,
                 // and this line would then throw.
                 rt.PageSize = lPageSize;
                 rt.PageOrientation = lPageOrientation;
-                tblde.SaveChanges();
+                db.SaveChanges();
             }
         }
 
