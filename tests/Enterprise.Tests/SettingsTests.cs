@@ -11,7 +11,7 @@ using static Enterprise.Tests.FormDriver;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// The settings dialogs of issue 6 on the demo business: each opened as the menu opens it,
+    /// The settings dialogs on the demo business: each opened as the menu opens it,
     /// filled through its controls, saved, and opened again.
     /// </summary>
     [Collection("Database")]
