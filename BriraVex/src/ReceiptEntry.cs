@@ -29,7 +29,7 @@ namespace BriraVex
         /// Editing fills the form from the stored receipt. A new receipt instead takes the next
         /// number, and opening from an invoice prefills that invoice's payment.
         /// </summary>
-        private void ItemEntry_Load(object sender, EventArgs e)
+        private void ReceiptEntry_Load(object sender, EventArgs e)
         {
             SetControls();
             if (PkVal > 0)
@@ -1610,7 +1610,7 @@ namespace BriraVex
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ItemEntry";
-            this.Load += new System.EventHandler(this.ItemEntry_Load);
+            this.Load += new System.EventHandler(this.ReceiptEntry_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ReceiptEntry_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.PanelMain)).EndInit();
             this.PanelMain.ResumeLayout(false);
