@@ -646,7 +646,7 @@ namespace BriraVex
             }
         }
 
-        private void BtnNew_Click(object sender, EventArgs e)
+        private void BtnSave_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1060,7 +1060,7 @@ namespace BriraVex
         {
             if (e.KeyCode == Keys.S && Control.ModifierKeys == Keys.Control)
             {
-                BtnNew_Click(sender, e);
+                BtnSave_Click(sender, e);
             }
         }
 
@@ -1247,7 +1247,7 @@ namespace BriraVex
             this.BtnSave.Size = new System.Drawing.Size(99, 30);
             this.BtnSave.TabIndex = 16;
             this.BtnSave.Text = "&Save";
-            this.BtnSave.Click += new System.EventHandler(this.BtnNew_Click);
+            this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
             // 
             // PnlAvailableBalance
             // 
