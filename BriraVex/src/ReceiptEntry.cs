@@ -185,8 +185,8 @@ namespace BriraVex
                 result = a3.Clone();
 
                 //sort this data table and make one as final 
-                System.Data.DataRow[] dropRows = a3.Select("", "InvoiceDate");
-                foreach (var dropRow in dropRows) result.ImportRow(dropRow);
+                System.Data.DataRow[] sortedRows = a3.Select("", "InvoiceDate");
+                foreach (var sortedRow in sortedRows) result.ImportRow(sortedRow);
 
               
              
