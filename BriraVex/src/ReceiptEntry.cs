@@ -98,15 +98,15 @@ namespace BriraVex
         {
             try
             {
-                tblReceiptMaster objPu =
+                tblReceiptMaster objLastReceipt =
                       (from n in db.tblReceiptMasters
                        orderby n.ReceiptNumber descending
                        select n).FirstOrDefault();
 
-                if (objPu == null)
+                if (objLastReceipt == null)
                     txtReceiptNo.Text = "1";
                 else
-                    txtReceiptNo.Text = Convert.ToString(objPu.ReceiptNumber + 1);
+                    txtReceiptNo.Text = Convert.ToString(objLastReceipt.ReceiptNumber + 1);
             }
             catch (Exception ex)
             {
