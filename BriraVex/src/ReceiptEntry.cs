@@ -902,10 +902,10 @@ namespace BriraVex
                     btnReceivedAmount.Text = "Adjusted Amount : " + LblReceiveNowAmount.Text;              
                     btnExcessAmount.Visible = true;
 
-                    decimal leasamt = Convert.ToDecimal(txtReceiveAmt.Text) - Convert.ToDecimal(LblReceiveNowAmount.Text);
-                    LblExcessAmount.Text = leasamt.ToString();
+                    decimal lexcessamt = Convert.ToDecimal(txtReceiveAmt.Text) - Convert.ToDecimal(LblReceiveNowAmount.Text);
+                    LblExcessAmount.Text = lexcessamt.ToString();
 
-                    btnExcessAmount.Text = "Excess Amount : " + leasamt.ToString();
+                    btnExcessAmount.Text = "Excess Amount : " + lexcessamt.ToString();
                 }
                 else if (Convert.ToDecimal(LblReceiveNowAmount.Text) > Convert.ToDecimal(txtReceiveAmt.Text))
                 {
