@@ -983,8 +983,8 @@ namespace BriraVex
                      }
 
                     //Balance=DueAmt-(ReceiveAmt+Discount)
-                    decimal lblamt = decimal.Round(lduamt - (Convert.ToDecimal(xGridDetails.GetRowCellValue(i, "ReceiveAmount")) + Convert.ToDecimal(xGridDetails.GetRowCellValue(i, "DiscountAmount"))));
-                    xGridDetails.SetRowCellValue(i, "BalanceAmount", lblamt);
+                    decimal lbalamt = decimal.Round(lduamt - (Convert.ToDecimal(xGridDetails.GetRowCellValue(i, "ReceiveAmount")) + Convert.ToDecimal(xGridDetails.GetRowCellValue(i, "DiscountAmount"))));
+                    xGridDetails.SetRowCellValue(i, "BalanceAmount", lbalamt);
                 }
             }
             // Recomputes the totals and the excess figure from the rows this method has just
