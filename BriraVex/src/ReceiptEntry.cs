@@ -965,7 +965,7 @@ namespace BriraVex
 
                     // Keeps the amount left before this row so the final, partly covered row can
                     // be given exactly what remains.
-                    decimal ldffamt = receiveamount;
+                    decimal lleftamt = receiveamount;
 
                     receiveamount = receiveamount - lduamt;
 
@@ -979,7 +979,7 @@ namespace BriraVex
                      }
                      else
                      {
-                         xGridDetails.SetRowCellValue(i, "ReceiveAmount", ldffamt);
+                         xGridDetails.SetRowCellValue(i, "ReceiveAmount", lleftamt);
                      }
 
                     //Balance=DueAmt-(ReceiveAmt+Discount)
