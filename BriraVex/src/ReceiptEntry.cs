@@ -156,9 +156,9 @@ namespace BriraVex
                          }).ToList();
 
                 //create one entityobject 
-                var a = EntityFunctionCode.EntityToDataTable(list.ToList());
+                var dtPending = EntityFunctionCode.EntityToDataTable(list.ToList());
          
-                var q2 = (from x in db.tblReceiptDetails
+                var savedLines = (from x in db.tblReceiptDetails
                           where x.ReceiptMasterId == PkVal
                           select new
                           {
@@ -174,18 +174,18 @@ namespace BriraVex
                               x.DueAmount
                           }).ToList();
                 //second entityobject
-                var a2 = EntityFunctionCode.EntityToDataTable(q2.ToList());
+                var dtSaved = EntityFunctionCode.EntityToDataTable(savedLines.ToList());
 
                 
                 //concate both data table
 
-                var a3 = a.Rows.Count + a2.Rows.Count == 0 ? a.Clone() : a.AsEnumerable().Concat(a2.AsEnumerable()).Distinct(System.Data.DataRowComparer.Default).CopyToDataTable();
+                var dtMerged = dtPending.Rows.Count + dtSaved.Rows.Count == 0 ? dtPending.Clone() : dtPending.AsEnumerable().Concat(dtSaved.AsEnumerable()).Distinct(System.Data.DataRowComparer.Default).CopyToDataTable();
             
                 var result = new System.Data.DataTable();
-                result = a3.Clone();
+                result = dtMerged.Clone();
 
                 //sort this data table and make one as final 
-                System.Data.DataRow[] sortedRows = a3.Select("", "InvoiceDate");
+                System.Data.DataRow[] sortedRows = dtMerged.Select("", "InvoiceDate");
                 foreach (var sortedRow in sortedRows) result.ImportRow(sortedRow);
 
               
