@@ -422,21 +422,21 @@ namespace BriraVex
                                     var linvid = Convert.ToInt32(xGridDetails.GetRowCellValue(k, "InvoiceId"));
                                     decimal lreceiveamt = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceiveAmount"));
 
-                                    tblReceiptDetail objq = new tblReceiptDetail();
-                                    objq.ReceiptMasterId = objm.ReceiptId;
-                                    objq.SrNo = k + 1;
-                                    objq.InvoiceNo = xGridDetails.GetRowCellValue(k, "InvoiceNo").ToString();
-                                    objq.InvoiceId =linvid;
-                                    objq.InvoiceDate = Convert.ToDateTime(xGridDetails.GetRowCellValue(k, "InvoiceDate"));
-                                    objq.BillAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "InvoiceAmount"));
-                                    objq.ReceivedAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceivedAmount"));
-                                    objq.DueAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "DueAmount"));
-                                    objq.ReceiveAmount = lreceiveamt;
-                                    objq.DiscountAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "DiscountAmount"));
-                                    objq.BalanceAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "BalanceAmount"));
-                                    objq.EntryModule = this.Name;
-                                    objq.EntryModuleMode = "Receipt";
-                                    dc.tblReceiptDetails.AddObject(objq);
+                                    tblReceiptDetail objdetail = new tblReceiptDetail();
+                                    objdetail.ReceiptMasterId = objm.ReceiptId;
+                                    objdetail.SrNo = k + 1;
+                                    objdetail.InvoiceNo = xGridDetails.GetRowCellValue(k, "InvoiceNo").ToString();
+                                    objdetail.InvoiceId =linvid;
+                                    objdetail.InvoiceDate = Convert.ToDateTime(xGridDetails.GetRowCellValue(k, "InvoiceDate"));
+                                    objdetail.BillAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "InvoiceAmount"));
+                                    objdetail.ReceivedAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceivedAmount"));
+                                    objdetail.DueAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "DueAmount"));
+                                    objdetail.ReceiveAmount = lreceiveamt;
+                                    objdetail.DiscountAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "DiscountAmount"));
+                                    objdetail.BalanceAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "BalanceAmount"));
+                                    objdetail.EntryModule = this.Name;
+                                    objdetail.EntryModuleMode = "Receipt";
+                                    dc.tblReceiptDetails.AddObject(objdetail);
                                     dc.SaveChanges();
 
 
@@ -552,21 +552,21 @@ namespace BriraVex
                                     var linvid = Convert.ToInt32(xGridDetails.GetRowCellValue(k, "InvoiceId"));
                                     decimal lreceiveamt = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceiveAmount"));
 
-                                    tblReceiptDetail objq = new tblReceiptDetail();
-                                    objq.ReceiptMasterId = objm.ReceiptId;
-                                    objq.SrNo = k + 1;
-                                    objq.InvoiceNo = xGridDetails.GetRowCellValue(k, "InvoiceNo").ToString();
-                                    objq.InvoiceId = linvid;
-                                    objq.InvoiceDate = Convert.ToDateTime(xGridDetails.GetRowCellValue(k, "InvoiceDate"));
-                                    objq.BillAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "InvoiceAmount"));
-                                    objq.ReceivedAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceivedAmount"));
-                                    objq.DueAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "DueAmount"));
-                                    objq.ReceiveAmount = lreceiveamt;
-                                    objq.DiscountAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "DiscountAmount"));
-                                    objq.BalanceAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "BalanceAmount"));
-                                    objq.EntryModule = this.Name;
-                                    objq.EntryModuleMode = "Receipt";
-                                    dc.tblReceiptDetails.AddObject(objq);
+                                    tblReceiptDetail objdetail = new tblReceiptDetail();
+                                    objdetail.ReceiptMasterId = objm.ReceiptId;
+                                    objdetail.SrNo = k + 1;
+                                    objdetail.InvoiceNo = xGridDetails.GetRowCellValue(k, "InvoiceNo").ToString();
+                                    objdetail.InvoiceId = linvid;
+                                    objdetail.InvoiceDate = Convert.ToDateTime(xGridDetails.GetRowCellValue(k, "InvoiceDate"));
+                                    objdetail.BillAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "InvoiceAmount"));
+                                    objdetail.ReceivedAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "ReceivedAmount"));
+                                    objdetail.DueAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "DueAmount"));
+                                    objdetail.ReceiveAmount = lreceiveamt;
+                                    objdetail.DiscountAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "DiscountAmount"));
+                                    objdetail.BalanceAmount = Convert.ToDecimal(xGridDetails.GetRowCellValue(k, "BalanceAmount"));
+                                    objdetail.EntryModule = this.Name;
+                                    objdetail.EntryModuleMode = "Receipt";
+                                    dc.tblReceiptDetails.AddObject(objdetail);
                                     dc.SaveChanges();
 
 
