@@ -476,16 +476,16 @@ namespace BriraVex
 
                         if (Convert.ToDecimal(LblExcessAmount.Text) > 0)
                         {
-                            tblReceiptExcessAmtDetail objrmm = new tblReceiptExcessAmtDetail();
-                            objrmm.ReceiptMasterId = objm.ReceiptId;
-                            objrmm.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
-                            objrmm.ReceiveAmount = Convert.ToDecimal(txtReceiveAmt.Text);
-                            objrmm.ReceivedAmount = Convert.ToDecimal(LblReceiveNowAmount.Text);
-                            objrmm.ExcessAmount = Convert.ToDecimal(LblExcessAmount.Text);
-                            objrmm.DrAmount = Convert.ToDecimal(LblExcessAmount.Text);
-                            objrmm.CrAmount = 0;
-                            objrmm.Mode = "Add";
-                            dc.tblReceiptExcessAmtDetails.AddObject(objrmm);
+                            tblReceiptExcessAmtDetail objexcess = new tblReceiptExcessAmtDetail();
+                            objexcess.ReceiptMasterId = objm.ReceiptId;
+                            objexcess.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
+                            objexcess.ReceiveAmount = Convert.ToDecimal(txtReceiveAmt.Text);
+                            objexcess.ReceivedAmount = Convert.ToDecimal(LblReceiveNowAmount.Text);
+                            objexcess.ExcessAmount = Convert.ToDecimal(LblExcessAmount.Text);
+                            objexcess.DrAmount = Convert.ToDecimal(LblExcessAmount.Text);
+                            objexcess.CrAmount = 0;
+                            objexcess.Mode = "Add";
+                            dc.tblReceiptExcessAmtDetails.AddObject(objexcess);
                             dc.SaveChanges();
                         }
 
@@ -599,16 +599,16 @@ namespace BriraVex
                         // in "Use" mode. The amount comes from the Tag set in PendingInvoiceList.
                         if (ChkUseAvailableBalance.Checked)
                         {
-                            tblReceiptExcessAmtDetail objrmm = new tblReceiptExcessAmtDetail();
-                            objrmm.ReceiptMasterId = objm.ReceiptId;
-                            objrmm.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
-                            objrmm.ReceiveAmount = Convert.ToDecimal(txtReceiveAmt.Text);
-                            objrmm.ReceivedAmount = Convert.ToDecimal(LblReceiveNowAmount.Text);
-                            objrmm.ExcessAmount = Convert.ToDecimal(btnAvailablebalance.Tag);
-                            objrmm.DrAmount = 0;
-                            objrmm.CrAmount = Convert.ToDecimal(btnAvailablebalance.Tag);
-                            objrmm.Mode = "Use";
-                            dc.tblReceiptExcessAmtDetails.AddObject(objrmm);
+                            tblReceiptExcessAmtDetail objexcess = new tblReceiptExcessAmtDetail();
+                            objexcess.ReceiptMasterId = objm.ReceiptId;
+                            objexcess.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
+                            objexcess.ReceiveAmount = Convert.ToDecimal(txtReceiveAmt.Text);
+                            objexcess.ReceivedAmount = Convert.ToDecimal(LblReceiveNowAmount.Text);
+                            objexcess.ExcessAmount = Convert.ToDecimal(btnAvailablebalance.Tag);
+                            objexcess.DrAmount = 0;
+                            objexcess.CrAmount = Convert.ToDecimal(btnAvailablebalance.Tag);
+                            objexcess.Mode = "Use";
+                            dc.tblReceiptExcessAmtDetails.AddObject(objexcess);
                             dc.SaveChanges();
                         }
 
@@ -616,16 +616,16 @@ namespace BriraVex
                         // mode, so it can later be offered as an available balance.
                         if (Convert.ToDecimal(LblExcessAmount.Text) > 0)
                         {
-                            tblReceiptExcessAmtDetail objrmm = new tblReceiptExcessAmtDetail();
-                            objrmm.ReceiptMasterId = objm.ReceiptId;
-                            objrmm.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
-                            objrmm.ReceiveAmount = Convert.ToDecimal(txtReceiveAmt.Text);
-                            objrmm.ReceivedAmount = Convert.ToDecimal(LblReceiveNowAmount.Text);
-                            objrmm.ExcessAmount = Convert.ToDecimal(LblExcessAmount.Text);
-                            objrmm.DrAmount = Convert.ToDecimal(LblExcessAmount.Text);
-                            objrmm.CrAmount = 0;
-                            objrmm.Mode = "Add";
-                            dc.tblReceiptExcessAmtDetails.AddObject(objrmm);
+                            tblReceiptExcessAmtDetail objexcess = new tblReceiptExcessAmtDetail();
+                            objexcess.ReceiptMasterId = objm.ReceiptId;
+                            objexcess.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
+                            objexcess.ReceiveAmount = Convert.ToDecimal(txtReceiveAmt.Text);
+                            objexcess.ReceivedAmount = Convert.ToDecimal(LblReceiveNowAmount.Text);
+                            objexcess.ExcessAmount = Convert.ToDecimal(LblExcessAmount.Text);
+                            objexcess.DrAmount = Convert.ToDecimal(LblExcessAmount.Text);
+                            objexcess.CrAmount = 0;
+                            objexcess.Mode = "Add";
+                            dc.tblReceiptExcessAmtDetails.AddObject(objexcess);
                             dc.SaveChanges();
                         }
 
