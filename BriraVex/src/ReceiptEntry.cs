@@ -181,8 +181,7 @@ namespace BriraVex
 
                 var dtMerged = dtPending.Rows.Count + dtSaved.Rows.Count == 0 ? dtPending.Clone() : dtPending.AsEnumerable().Concat(dtSaved.AsEnumerable()).Distinct(System.Data.DataRowComparer.Default).CopyToDataTable();
             
-                var result = new System.Data.DataTable();
-                result = dtMerged.Clone();
+                var result = dtMerged.Clone();
 
                 //sort this data table and make one as final 
                 System.Data.DataRow[] sortedRows = dtMerged.Select("", "InvoiceDate");
