@@ -749,8 +749,7 @@ namespace BriraVex
                         }).ToList();
               
 
-                var dt = new DataTable();
-                dt = EntityFunctionCode.EntityToDataTable(list.ToList());
+                var dt = EntityFunctionCode.EntityToDataTable(list.ToList());
 
 
                 xGridMain.BeginUpdate();
