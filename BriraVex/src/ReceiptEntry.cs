@@ -356,8 +356,7 @@ namespace BriraVex
                     {
                        
                        //Receipt Master
-                        var p = dc.tblReceiptMasters.Where(itm => itm.ReceiptId == PkVal).FirstOrDefault();
-                        var objm = p;
+                        var objm = dc.tblReceiptMasters.Where(itm => itm.ReceiptId == PkVal).FirstOrDefault();
                         objm.ReceiptNumber = Convert.ToInt32(txtReceiptNo.Text);
                         objm.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
                         objm.ReceiveById = Convert.ToInt16(sledReceiveByName.EditValue);
