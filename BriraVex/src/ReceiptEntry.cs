@@ -381,8 +381,7 @@ namespace BriraVex
                         var receiptdetails = dc.tblReceiptDetails.Where(c => c.ReceiptMasterId == PkVal).ToList();
                         foreach (var item in receiptdetails)
                         {
-                            var invoice = dc.tblInvoiceMasters.Where(c => c.InvoiceId == item.InvoiceId).FirstOrDefault();
-                            var objinvoice = invoice;
+                            var objinvoice = dc.tblInvoiceMasters.Where(c => c.InvoiceId == item.InvoiceId).FirstOrDefault();
 
                             // Undoes this receipt's effect on the invoice. The received amount
                             // drops by the line's receive amount, and the due rises by the receive
@@ -438,8 +437,7 @@ namespace BriraVex
                                     dc.SaveChanges();
 
 
-                                    var invoice = dc.tblInvoiceMasters.Where(c => c.InvoiceId == linvid).FirstOrDefault();
-                                    var objinvoice = invoice;
+                                    var objinvoice = dc.tblInvoiceMasters.Where(c => c.InvoiceId == linvid).FirstOrDefault();
 
                                     if (objinvoice != null)
                                     {
@@ -568,8 +566,7 @@ namespace BriraVex
                                     dc.SaveChanges();
 
 
-                                    var invoice = dc.tblInvoiceMasters.Where(c => c.InvoiceId == linvid).FirstOrDefault();
-                                    var objinvoice = invoice;
+                                    var objinvoice = dc.tblInvoiceMasters.Where(c => c.InvoiceId == linvid).FirstOrDefault();
 
                                     if (objinvoice != null)
                                     {
