@@ -452,7 +452,7 @@ namespace BriraVex
                                         objinvoice.ReceiptId = objm.ReceiptId;
 
                                         if (ldueamt > 0) objinvoice.ReceiveStatus="Received Partially";
-                                        else objinvoice.ReceiveStatus = "Received";;
+                                        else objinvoice.ReceiveStatus = "Received";
 
                                         dc.SaveChanges();
                                     }
@@ -583,7 +583,7 @@ namespace BriraVex
                                         objinvoice.ReceiptId = objm.ReceiptId; 
 
                                         if (ldueamt > 0) objinvoice.ReceiveStatus = "Received Partially";
-                                        else objinvoice.ReceiveStatus = "Received"; ;
+                                        else objinvoice.ReceiveStatus = "Received";
                                         dc.SaveChanges();
                                     }
                                 }
