@@ -25,7 +25,7 @@ namespace BriraVex
             InitializeComponent();
         }
 
-        private void ItemDetails_Load(object sender, EventArgs e)
+        private void SalesQuotationDetails_Load(object sender, EventArgs e)
         {
             FillxGridDetails();
         }
@@ -230,7 +230,7 @@ namespace BriraVex
         /// The grid is reloaded every time the form becomes active again, including right after a
         /// dialog opened from this screen closes.
         /// </summary>
-        private void ItemDetails_Activated(object sender, EventArgs e)
+        private void SalesQuotationDetails_Activated(object sender, EventArgs e)
         {
             FillxGridDetails();
         }
