@@ -268,11 +268,11 @@ namespace BriraVex
                 // The focused row's hidden QuotationId column supplies the key. The header,
                 // details and tax summaries are matched on this one id.
                 int lpkid = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "QuotationId").ToString());
-                var dbsales = new DortalixDbEntities();
-                using (dbsales)
+                var dbquotation = new DortalixDbEntities();
+                using (dbquotation)
                 {
-                    dbsales.Connection.Open();
-                    using (var dbtran = dbsales.Connection.BeginTransaction())
+                    dbquotation.Connection.Open();
+                    using (var dbtran = dbquotation.Connection.BeginTransaction())
                     {
                         try
                         {
@@ -280,28 +280,28 @@ namespace BriraVex
                             // rows and tax summary rows, each with its own SaveChanges. All of
                             // these run inside one transaction on the opened connection, so a
                             // failure at any step rolls back every delete made before it.
-                            var saledel = dbsales.tblQuotationMasters.Where(c => c.QuotationId == lpkid).FirstOrDefault();
-                            dbsales.DeleteObject(saledel);
-                            dbsales.SaveChanges();
+                            var quotationdel = dbquotation.tblQuotationMasters.Where(c => c.QuotationId == lpkid).FirstOrDefault();
+                            dbquotation.DeleteObject(quotationdel);
+                            dbquotation.SaveChanges();
 
-                            var salesdetailsdel = dbsales.tblQuotationDetails.Where(c => c.QuotationMasterId == lpkid).ToList();
-                            foreach (var del in salesdetailsdel)
+                            var quotationdetailsdel = dbquotation.tblQuotationDetails.Where(c => c.QuotationMasterId == lpkid).ToList();
+                            foreach (var del in quotationdetailsdel)
                             {
-                                dbsales.tblQuotationDetails.DeleteObject(del);
-                                dbsales.SaveChanges();
+                                dbquotation.tblQuotationDetails.DeleteObject(del);
+                                dbquotation.SaveChanges();
                             }
 
-                            var saleTaxSummarydel = dbsales.tblQuotationTaxesSummaries.Where(c => c.QuotationMasterId == lpkid).ToList();
-                            foreach (var del in saleTaxSummarydel)
+                            var quotationTaxSummarydel = dbquotation.tblQuotationTaxesSummaries.Where(c => c.QuotationMasterId == lpkid).ToList();
+                            foreach (var del in quotationTaxSummarydel)
                             {
-                                dbsales.tblQuotationTaxesSummaries.DeleteObject(del);
-                                dbsales.SaveChanges();
+                                dbquotation.tblQuotationTaxesSummaries.DeleteObject(del);
+                                dbquotation.SaveChanges();
                             }
 
                             // The commit comes before AcceptAllChanges, so the context marks its
                             // tracked changes as accepted only once the database has kept them.
                             dbtran.Commit();
-                            dbsales.AcceptAllChanges();
+                            dbquotation.AcceptAllChanges();
                         }
                         catch (Exception ex)
                         {
