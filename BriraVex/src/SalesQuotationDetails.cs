@@ -380,10 +380,8 @@ namespace BriraVex
                 // A row without a customer, or a customer without an e-mail, has a null cell; it is
                 // taken as empty, and the mail dialog opens with no recipient.
                 string mTomailid = Convert.ToString(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "CustomerEmailId"));
-                string mCustomerName = Convert.ToString(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "CustomerName"));
                 double AmtIndoc = Convert.ToDouble(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Amount").ToString());
 
-                string mCmpName = string.Empty;
                 string mMailSubject = string.Empty;
                 string mMailBody = string.Empty;
 
