@@ -36,10 +36,10 @@ namespace BriraVex
         {
             try
             {
-                isDiscountItemLevel = cmnstng.GetTextBoxApplicationSettings("ApplyDiscountPerItem");
-                isDiscountTotalLevel = cmnstng.GetTextBoxApplicationSettings("ApplyDiscountTotalAmount");
-                isDiscountBeforeTax = cmnstng.GetTextBoxApplicationSettings("ApplyDiscountBeforeTax");
-                isDiscountAfterTax = cmnstng.GetTextBoxApplicationSettings("ApplyDiscountAfterTax");
+                isDiscountItemLevel = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.ApplyDiscountPerItem.ToString());
+                isDiscountTotalLevel = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.ApplyDiscountTotalAmount.ToString());
+                isDiscountBeforeTax = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.ApplyDiscountBeforeTax.ToString());
+                isDiscountAfterTax = cmnstng.GetTextBoxApplicationSettings(CommanSettings.ApplicationSettingsCode.ApplyDiscountAfterTax.ToString());
                 txtDiscountPer.Enabled = isDiscountItemLevel == "1";
 
                 CmFun.FunFillSearchLookUpEditFromCustomerEntityObject(sledCustomerName);
