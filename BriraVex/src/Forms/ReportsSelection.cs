@@ -53,7 +53,7 @@ namespace BriraVex.Forms
                 xGridReportListDetails.BestFitColumns();                                              
                 // These columns hold the hidden run settings (method, query, parameters,
                 // conditions, pivot data) and must stay in the data source, because the click
-                // handler reads them from the focused row.
+                // handler reads all but the method from the focused row.
                 xGridReportListDetails.Columns["ReportId"].Visible = false;
                 xGridReportListDetails.Columns["MethodName"].Visible = false;                
                 xGridReportListDetails.Columns["IsActive"].Visible = false;                
