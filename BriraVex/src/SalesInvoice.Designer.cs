@@ -23,7 +23,7 @@ namespace BriraVex
             this.label2 = new System.Windows.Forms.Label();
             this.CmbBook = new DevExpress.XtraEditors.ComboBoxEdit();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtQuotationNo = new DevExpress.XtraEditors.TextEdit();
+            this.txtInvoiceNo = new DevExpress.XtraEditors.TextEdit();
             this.pBtnNumberSettings = new DevExpress.XtraEditors.PictureEdit();
             this.label4 = new System.Windows.Forms.Label();
             this.txtTitle = new DevExpress.XtraEditors.TextEdit();
@@ -113,7 +113,7 @@ namespace BriraVex
             this.panelHead.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmbInvoiceType.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CmbBook.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtQuotationNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBtnNumberSettings.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTitle.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtpDate.Properties)).BeginInit();
@@ -208,14 +208,14 @@ namespace BriraVex
             this.label3.Name = "label3";
             this.label3.Text = "Invoice No";
             // 
-            // txtQuotationNo
+            // txtInvoiceNo
             // 
-            this.txtQuotationNo.Location = new System.Drawing.Point(530, 50);
-            this.txtQuotationNo.Name = "txtQuotationNo";
-            this.txtQuotationNo.Size = new System.Drawing.Size(120, 22);
-            this.txtQuotationNo.TabIndex = 3;
-            this.txtQuotationNo.EditValueChanged += new System.EventHandler(this.txtQuotationNo_EditValueChanged);
-            this.txtQuotationNo.Leave += new System.EventHandler(this.txtQuotationNo_Leave);
+            this.txtInvoiceNo.Location = new System.Drawing.Point(530, 50);
+            this.txtInvoiceNo.Name = "txtInvoiceNo";
+            this.txtInvoiceNo.Size = new System.Drawing.Size(120, 22);
+            this.txtInvoiceNo.TabIndex = 3;
+            this.txtInvoiceNo.EditValueChanged += new System.EventHandler(this.txtInvoiceNo_EditValueChanged);
+            this.txtInvoiceNo.Leave += new System.EventHandler(this.txtInvoiceNo_Leave);
             // 
             // pBtnNumberSettings
             // 
@@ -881,7 +881,7 @@ namespace BriraVex
             this.Controls.Add(this.label2);
             this.Controls.Add(this.CmbBook);
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.txtQuotationNo);
+            this.Controls.Add(this.txtInvoiceNo);
             this.Controls.Add(this.pBtnNumberSettings);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.txtTitle);
@@ -940,7 +940,7 @@ namespace BriraVex
             this.panelHead.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmbInvoiceType.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CmbBook.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtQuotationNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBtnNumberSettings.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTitle.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtpDate.Properties)).EndInit();
@@ -995,7 +995,7 @@ namespace BriraVex
         private System.Windows.Forms.Label label2;
         private DevExpress.XtraEditors.ComboBoxEdit CmbBook;
         private System.Windows.Forms.Label label3;
-        private DevExpress.XtraEditors.TextEdit txtQuotationNo;
+        private DevExpress.XtraEditors.TextEdit txtInvoiceNo;
         private DevExpress.XtraEditors.PictureEdit pBtnNumberSettings;
         private System.Windows.Forms.Label label4;
         private DevExpress.XtraEditors.TextEdit txtTitle;

@@ -36,10 +36,10 @@ namespace BriraVex
                 CmbBook.Focus();
                 return false;
             }
-            if (txtQuotationNo.Text.ToString().Trim() == "")
+            if (txtInvoiceNo.Text.ToString().Trim() == "")
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Kindly Enter a Quotation No.!");
-                txtQuotationNo.Focus();
+                txtInvoiceNo.Focus();
                 return false;
             }
             // Either a looked-up credit customer or a typed cash customer name is enough.
@@ -64,7 +64,7 @@ namespace BriraVex
         /// </summary>
         private void ClearControls()
         {
-            txtQuotationNo.Text = "";
+            txtInvoiceNo.Text = "";
             txtReferenceNo.Text = "";
             mOnEditOldInvNo = "";
             mOnEditOldInvNumb = 0;
@@ -105,8 +105,8 @@ namespace BriraVex
                     {
                         if (CmbBook.Text == mOnEditOldBookName)
                         {
-                            txtQuotationNo.Text = mOnEditOldInvNo;
-                            txtQuotationNo.Tag = mOnEditOldInvNumb;
+                            txtInvoiceNo.Text = mOnEditOldInvNo;
+                            txtInvoiceNo.Tag = mOnEditOldInvNumb;
                             txtTitle.Text = mOnEditOldBookTitle;
                             return;
                         }
@@ -138,8 +138,8 @@ namespace BriraVex
                             var BlSeries = dbs.tblInvoiceMasters.Where(n => n.SeriesMode == "A" && n.BookName == CmbBook.Text).OrderByDescending(n => n.InvoiceId).FirstOrDefault();
                             if (BlSeries == null)
                             {
-                                if (l.Prefix.Length > 0) txtQuotationNo.Text = l.Prefix + "-" + NumbVal; else txtQuotationNo.Text = NumbVal.ToString();
-                                txtQuotationNo.Tag = NumbVal;
+                                if (l.Prefix.Length > 0) txtInvoiceNo.Text = l.Prefix + "-" + NumbVal; else txtInvoiceNo.Text = NumbVal.ToString();
+                                txtInvoiceNo.Tag = NumbVal;
                             }
                             else
                             {
@@ -148,16 +148,16 @@ namespace BriraVex
                                 // "INV-58" when the prefix is "INV".
                                 if (NumbVal > BlSeries.InvoiceNumber)
                                 {
-                                    if (l.Prefix.Length > 0) txtQuotationNo.Text = l.Prefix + "-" + NumbVal; else txtQuotationNo.Text = NumbVal.ToString();
-                                    txtQuotationNo.Tag = NumbVal;
+                                    if (l.Prefix.Length > 0) txtInvoiceNo.Text = l.Prefix + "-" + NumbVal; else txtInvoiceNo.Text = NumbVal.ToString();
+                                    txtInvoiceNo.Tag = NumbVal;
                                 }
                                 else
                                 {
                                     if (l.Prefix.Length > 0)
-                                        txtQuotationNo.Text = l.Prefix + "-" + (BlSeries.InvoiceNumber + 1);
+                                        txtInvoiceNo.Text = l.Prefix + "-" + (BlSeries.InvoiceNumber + 1);
                                     else
-                                        txtQuotationNo.Text = (BlSeries.InvoiceNumber + 1).ToString();
-                                    txtQuotationNo.Tag = (BlSeries.InvoiceNumber + 1);
+                                        txtInvoiceNo.Text = (BlSeries.InvoiceNumber + 1).ToString();
+                                    txtInvoiceNo.Tag = (BlSeries.InvoiceNumber + 1);
                                 }
 
                             }
@@ -167,8 +167,8 @@ namespace BriraVex
                         {
                             // In manual mode no number is proposed and Tag is 0, so the user has to
                             // type the number.
-                            txtQuotationNo.Text = "";
-                            txtQuotationNo.Tag = 0;
+                            txtInvoiceNo.Text = "";
+                            txtInvoiceNo.Tag = 0;
                             pBtnNumberSettings.Tag = "M";
                         }
                         txtTitle.Text = l.CustomBookTitle;
@@ -339,27 +339,27 @@ namespace BriraVex
                 }
         }
 
-        private void txtQuotationNo_EditValueChanged(object sender, EventArgs e)
+        private void txtInvoiceNo_EditValueChanged(object sender, EventArgs e)
         {
             
         }
 
-        private void txtQuotationNo_Leave(object sender, EventArgs e)
+        private void txtInvoiceNo_Leave(object sender, EventArgs e)
         {
             
-            if (txtQuotationNo.Text.Length != 0)
+            if (txtInvoiceNo.Text.Length != 0)
             {
                 // Only new invoices are checked, because an invoice being edited would match its
                 // own stored number.
                 if (PkVal <= 0)
                 {
-                    var Invoice = db.tblInvoiceMasters.Any(c => c.InvoiceNo == txtQuotationNo.Text.Trim());
+                    var Invoice = db.tblInvoiceMasters.Any(c => c.InvoiceNo == txtInvoiceNo.Text.Trim());
                     if (Invoice == true)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Duplicate Invoice Number.");
                         // Focus is sent back, but nothing else stops the user from leaving the
                         // field.
-                        txtQuotationNo.Focus();
+                        txtInvoiceNo.Focus();
                     }
                 }
             }

@@ -43,8 +43,8 @@ namespace BriraVex
                          // Convert.ToInt32 of a null EditValue yields 0.
                          var objqmst = new tblInvoiceMaster()
                          {
-                             InvoiceNo = txtQuotationNo.Text,
-                             InvoiceNumber = Convert.ToInt32(txtQuotationNo.Tag),
+                             InvoiceNo = txtInvoiceNo.Text,
+                             InvoiceNumber = Convert.ToInt32(txtInvoiceNo.Tag),
                              InvoiceType = cmbInvoiceType.Text,
                              BookId =Convert.ToInt16( pSerialDetail.SerialId),
                              BookName = CmbBook.Text,
@@ -195,7 +195,7 @@ namespace BriraVex
                                  ReceiveDate = Convert.ToDateTime(dtpDate.EditValue),
                                  Amount = Convert.ToDecimal(LblBillAmount.Text),
                                  ReferenceNo = txtReferenceNo.Text,
-                                 Remarks = "Receipt generated again cash bill : " + txtQuotationNo.Text,
+                                 Remarks = "Receipt generated again cash bill : " + txtInvoiceNo.Text,
                                  Notes = "",
                                  EntryDate = System.DateTime.Now,
                                  EntryTime=System.DateTime.Now.ToShortTimeString(),
@@ -217,7 +217,7 @@ namespace BriraVex
                                  {
                                      ReceiptMasterId = objrcptmst.ReceiptId,
                                      SrNo = 1,
-                                     InvoiceNo = txtQuotationNo.Text,
+                                     InvoiceNo = txtInvoiceNo.Text,
                                      InvoiceId = objqmst.InvoiceId,
                                      InvoiceDate = Convert.ToDateTime(dtpDate.EditValue),
                                      BillAmount = Convert.ToDecimal(LblBillAmount.Text),
@@ -262,7 +262,7 @@ namespace BriraVex
 
                                         /////////update grid data ////////////
 
-                                        DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceNo"].Value=txtQuotationNo.Text;
+                                        DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceNo"].Value=txtInvoiceNo.Text;
                                         DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value=objqmst.InvoiceId;
                                         DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceDate"].Value = Convert.ToDateTime(dtpDate.EditValue);
                                         DgvReceiptAdvanceDetail.Rows[i].Cells["BillAmount"].Value=Convert.ToDecimal(LblBillAmount.Text);

@@ -97,8 +97,8 @@ namespace BriraVex
 
                     tblInvoiceMaster tblInvoiceMaster = query.FirstOrDefault();
 
-                    tblInvoiceMaster.InvoiceNo = txtQuotationNo.Text;
-                    tblInvoiceMaster.InvoiceNumber = Convert.ToInt32(txtQuotationNo.Tag);
+                    tblInvoiceMaster.InvoiceNo = txtInvoiceNo.Text;
+                    tblInvoiceMaster.InvoiceNumber = Convert.ToInt32(txtInvoiceNo.Tag);
                     tblInvoiceMaster.InvoiceType = cmbInvoiceType.Text;
                     tblInvoiceMaster.BookId = Convert.ToInt16(BookDetail.SerialId);
                     tblInvoiceMaster.BookName = CmbBook.Text;
@@ -243,7 +243,7 @@ namespace BriraVex
                             v1.ReceiveDate = Convert.ToDateTime(dtpDate.EditValue);
                             v1.Amount = Convert.ToDecimal(LblBillAmount.Text);
                             v1.ReferenceNo = txtReferenceNo.Text;
-                            v1.Remarks = "Receipt generated again cash bill : "+txtQuotationNo.Text;
+                            v1.Remarks = "Receipt generated again cash bill : "+txtInvoiceNo.Text;
                             v1.Notes = "";
                             v1.EntryDate = DateTime.Now;
                             v1.EntryTime = DateTime.Now.ToShortTimeString();
@@ -264,7 +264,7 @@ namespace BriraVex
                             {
                                 var v1 = l1;
                                 v1.SrNo = 1;
-                                v1.InvoiceNo = txtQuotationNo.Text;
+                                v1.InvoiceNo = txtInvoiceNo.Text;
                                 v1.InvoiceId = tblInvoiceMaster.InvoiceId;
                                 v1.InvoiceDate = Convert.ToDateTime(dtpDate.EditValue);
                                 v1.BillAmount = Convert.ToDecimal(LblBillAmount.Text);

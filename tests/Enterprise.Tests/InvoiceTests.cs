@@ -65,7 +65,7 @@ namespace Enterprise.Tests
         {
             CommanSettings.gEnablePrintInvoiceAfterSave = "0";
             SalesInvoice form = Open();
-            string number = Field<TextEdit>(form, "txtQuotationNo").Text;
+            string number = Field<TextEdit>(form, "txtInvoiceNo").Text;
             Assert.StartsWith("INV-", number);
             Field<TextEdit>(form, "txtCustomerName").Text = "Walk in";
             AddItem(form, 2, "2");
@@ -76,7 +76,7 @@ namespace Enterprise.Tests
                 shown_viewer = ((BriraVex.Forms.ReportViewer)f).ReportViewer_Dx.Text;
                 f.Close();
             });
-            Assert.Equal("INV-" + (long.Parse(number.Substring(4)) + 1), Field<TextEdit>(form, "txtQuotationNo").Text);
+            Assert.Equal("INV-" + (long.Parse(number.Substring(4)) + 1), Field<TextEdit>(form, "txtInvoiceNo").Text);
             form.Close();
 
             Assert.Equal(new[] { "Invoice Preview" }, shown);
@@ -224,9 +224,9 @@ namespace Enterprise.Tests
             string book = Field<ComboBoxEdit>(form, "CmbBook").Text;
             Field<ComboBoxEdit>(form, "CmbBook").Text = ""; save();
             Field<ComboBoxEdit>(form, "CmbBook").Text = book;
-            string number = Field<TextEdit>(form, "txtQuotationNo").Text;
-            Field<TextEdit>(form, "txtQuotationNo").Text = ""; save();
-            Field<TextEdit>(form, "txtQuotationNo").Text = number; save();
+            string number = Field<TextEdit>(form, "txtInvoiceNo").Text;
+            Field<TextEdit>(form, "txtInvoiceNo").Text = ""; save();
+            Field<TextEdit>(form, "txtInvoiceNo").Text = number; save();
             Field<TextEdit>(form, "txtCustomerName").Text = "Walk in"; save();
             form.Close();
             Assert.Equal(new[] { "Kindly Select a Invoice type.!", "Kindly Select a Book.!", "Kindly Enter a Quotation No.!", "Kindly select a customer name!", "Kindly select an item.!" }, refusals);
@@ -471,7 +471,7 @@ namespace Enterprise.Tests
                 db.SaveChanges();
             }
             SalesInvoice form = Open();
-            string number = Field<TextEdit>(form, "txtQuotationNo").Text;
+            string number = Field<TextEdit>(form, "txtInvoiceNo").Text;
             Field<TextEdit>(form, "txtCustomerName").Text = "Walk in";
             AddItem(form, 2, "1");
             Call(form, "BtnSave_Click");
