@@ -252,8 +252,8 @@ namespace BriraVex
             this.Text = "Item List";
             this.TransparencyKey = System.Drawing.Color.Transparent;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Activated += new System.EventHandler(this.ItemDetails_Activated);
-            this.Load += new System.EventHandler(this.ItemDetails_Load);
+            this.Activated += new System.EventHandler(this.SalesDetails_Activated);
+            this.Load += new System.EventHandler(this.SalesDetails_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();

@@ -32,7 +32,7 @@ namespace BriraVex
         private CommanSettings CmSet = new CommanSettings();
         private CommonFunction CmFun = new CommonFunction();
 
-        private void ItemDetails_Load(object sender, EventArgs e)
+        private void SalesDetails_Load(object sender, EventArgs e)
         {
             FillxGridDetails();
         }
@@ -213,7 +213,7 @@ namespace BriraVex
         /// The grid is reloaded every time the form regains focus, which also picks up changes made
         /// in the dialogs opened from it.
         /// </summary>
-        private void ItemDetails_Activated(object sender, EventArgs e)
+        private void SalesDetails_Activated(object sender, EventArgs e)
         {
             FillxGridDetails();
         }
