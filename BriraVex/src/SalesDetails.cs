@@ -178,7 +178,7 @@ namespace BriraVex
                 Button3.Buttons[0].Image = Properties.Resources.Copy20x20;
                 Button3.Buttons[0].ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
                 Button3.Buttons[0].ToolTip = "Copy Invoice";
-                Button3.Click += new EventHandler(BtnCopyQuotation_Click);
+                Button3.Click += new EventHandler(BtnCopyInvoice_Click);
                 Button3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
                 Button3.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
 
@@ -236,7 +236,7 @@ namespace BriraVex
             ReceiptDialog.ShowDialog();
             FillxGridDetails();
         }
-        private void BtnCopyQuotation_Click(object sender, EventArgs e)
+        private void BtnCopyInvoice_Click(object sender, EventArgs e)
         {
             DialogResult Res = DevExpress.XtraEditors.XtraMessageBox.Show("Want to copy Invoice ?", "Alert", MessageBoxButtons.YesNo);
             if (Res == DialogResult.No)

@@ -203,7 +203,7 @@ namespace Enterprise.Tests
             var shown = new List<string>();
             Action<Form> look = f => { shown.Add(Field<Label>(f, "LblHead").Text + " " + Field<Label>(f, "LblBillAmount").Text); f.Close(); };
             Answering(() => Call(list, "EditButton_Click"), look);
-            Answering(() => Call(list, "BtnCopyQuotation_Click"), Yes, look);
+            Answering(() => Call(list, "BtnCopyInvoice_Click"), Yes, look);
             list.Close();
             Assert.Equal(new[] { "Edit Invoice 2655.0", "New Invoice 2655.0" }, shown);
         }
