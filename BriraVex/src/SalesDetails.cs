@@ -54,12 +54,12 @@ namespace BriraVex
         {
             if (xGridDetails.RowCount > 0)
             {
-                SalesInvoice PartyDialog = new SalesInvoice();
-                PartyDialog.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
+                SalesInvoice InvoiceDialog = new SalesInvoice();
+                InvoiceDialog.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
                 // The status is lower-cased before it is passed, matching the lower-case "copy"
                 // mode set by the copy button.
-                PartyDialog.mStatus = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Status").ToString().ToLower();
-                PartyDialog.ShowDialog();
+                InvoiceDialog.mStatus = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Status").ToString().ToLower();
+                InvoiceDialog.ShowDialog();
                 FillxGridDetails();
             }
         }
@@ -242,10 +242,10 @@ namespace BriraVex
             if (Res == DialogResult.No)
                 return;
 
-            SalesInvoice PartyDialog = new SalesInvoice();
-            PartyDialog.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
-            PartyDialog.mStatus = "copy";
-            PartyDialog.ShowDialog();
+            SalesInvoice InvoiceDialog = new SalesInvoice();
+            InvoiceDialog.PkVal = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
+            InvoiceDialog.mStatus = "copy";
+            InvoiceDialog.ShowDialog();
             FillxGridDetails();
 
         }
