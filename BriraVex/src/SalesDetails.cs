@@ -345,9 +345,6 @@ namespace BriraVex
         {
             try
             {
-                DataSet ds = new DataSet();
-                int mSalesInvId = Convert.ToInt32(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceId").ToString());
-
                 string mInvoiceNo = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "InvoiceNo").ToString();
                 double fromSalesTotalAmt = Convert.ToDouble(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Amount").ToString());
 
@@ -405,7 +402,6 @@ namespace BriraVex
                 string mCustomerName = xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "CustomerName").ToString();
                 double fromSalesTotalAmt = Convert.ToDouble(xGridDetails.GetRowCellValue(xGridDetails.FocusedRowHandle, "Amount").ToString());
 
-                string lpASomer = string.Empty;
                 string lsub = string.Empty;
                 string lBody = string.Empty;
 
