@@ -281,9 +281,8 @@ namespace BriraVex
                     // The master row is deleted and saved before its detail and tax rows, so this
                     // order depends on the store accepting a master delete while child rows still
                     // exist; reordering changes which constraint, if any, is hit first.
-                    var pDetails = objdb.tblInvoiceMasters.Where(c => c.InvoiceId == lpkid).FirstOrDefault();
-                    LanraVan.tblInvoiceMaster objparty = pDetails as LanraVan.tblInvoiceMaster;
-                    objdb.DeleteObject(objparty);
+                    var lInvoice = objdb.tblInvoiceMasters.Where(c => c.InvoiceId == lpkid).FirstOrDefault();
+                    objdb.DeleteObject(lInvoice);
                     objdb.SaveChanges();
 
                     var TblDetail = objdb.tblInvoiceDetails.Where(c => c.InvoiceMasterId == lpkid).ToList();
@@ -303,12 +302,11 @@ namespace BriraVex
                     // A quotation that was converted into this invoice is released: its
                     // back-reference is cleared to 0 and it returns to Open, so it can be
                     // converted again.
-                    var pDetailsq = objdb.tblQuotationMasters.Where(c => c.Ref_InvoiceId == lpkid).FirstOrDefault();
-                    var tblqmast = pDetailsq as LanraVan.tblQuotationMaster;
-                    if (tblqmast != null)
+                    var lQuotation = objdb.tblQuotationMasters.Where(c => c.Ref_InvoiceId == lpkid).FirstOrDefault();
+                    if (lQuotation != null)
                     {
-                        tblqmast.Ref_InvoiceId = 0;
-                        tblqmast.Status = "Open";
+                        lQuotation.Ref_InvoiceId = 0;
+                        lQuotation.Status = "Open";
                         objdb.SaveChanges();
                     }
 
