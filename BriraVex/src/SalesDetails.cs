@@ -292,8 +292,8 @@ namespace BriraVex
                         objdb.SaveChanges();
                     }
 
-                    var TblDetail1 = objdb.tblInvoiceTaxesSummaries.Where(c => c.InvoiceMasterId == lpkid).ToList();
-                    foreach (var d in TblDetail1)
+                    var lTaxSummaries = objdb.tblInvoiceTaxesSummaries.Where(c => c.InvoiceMasterId == lpkid).ToList();
+                    foreach (var d in lTaxSummaries)
                     {
                         objdb.tblInvoiceTaxesSummaries.DeleteObject(d);
                         objdb.SaveChanges();
