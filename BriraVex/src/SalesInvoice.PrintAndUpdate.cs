@@ -234,24 +234,23 @@ namespace BriraVex
                         // never creates a receipt.
                         var lCreatedReceiptNo = Convert.ToInt16(tblInvoiceMaster.ReceiptId);
                         
-                        tblReceiptMaster ll = db.tblReceiptMasters.Where(n => n.ReceiptId == lCreatedReceiptNo).FirstOrDefault();
-                        if (ll != null)
+                        tblReceiptMaster lReceipt = db.tblReceiptMasters.Where(n => n.ReceiptId == lCreatedReceiptNo).FirstOrDefault();
+                        if (lReceipt != null)
                         {
-                            var v1 = ll;
-                            v1.CustomerId = Convert.ToInt16(0);
-                            v1.ReceiveById = Convert.ToInt16(1);
-                            v1.ReceiveDate = Convert.ToDateTime(dtpDate.EditValue);
-                            v1.Amount = Convert.ToDecimal(LblBillAmount.Text);
-                            v1.ReferenceNo = txtReferenceNo.Text;
-                            v1.Remarks = "Receipt generated again cash bill : "+txtInvoiceNo.Text;
-                            v1.Notes = "";
-                            v1.EntryDate = DateTime.Now;
-                            v1.EntryTime = DateTime.Now.ToShortTimeString();
-                            v1.UserId = Convert.ToInt16(CommanSettings.gUserId);
-                            v1.ReceivedAmount = Convert.ToDecimal(0);
-                            v1.ExcessAmount = Convert.ToDecimal(0);
-                            v1.EntryModule = this.Name;
-                            v1.EntryModuleMode = "CashReceipt" ;
+                            lReceipt.CustomerId = Convert.ToInt16(0);
+                            lReceipt.ReceiveById = Convert.ToInt16(1);
+                            lReceipt.ReceiveDate = Convert.ToDateTime(dtpDate.EditValue);
+                            lReceipt.Amount = Convert.ToDecimal(LblBillAmount.Text);
+                            lReceipt.ReferenceNo = txtReferenceNo.Text;
+                            lReceipt.Remarks = "Receipt generated again cash bill : "+txtInvoiceNo.Text;
+                            lReceipt.Notes = "";
+                            lReceipt.EntryDate = DateTime.Now;
+                            lReceipt.EntryTime = DateTime.Now.ToShortTimeString();
+                            lReceipt.UserId = Convert.ToInt16(CommanSettings.gUserId);
+                            lReceipt.ReceivedAmount = Convert.ToDecimal(0);
+                            lReceipt.ExcessAmount = Convert.ToDecimal(0);
+                            lReceipt.EntryModule = this.Name;
+                            lReceipt.EntryModuleMode = "CashReceipt" ;
                             db.SaveChanges();
                         }
                         
@@ -259,22 +258,21 @@ namespace BriraVex
                         // this receipt id.
                         if (lCreatedReceiptNo > 0)
                         {
-                            tblReceiptDetail l1 = db.tblReceiptDetails.Where(n => n.ReceiptMasterId == lCreatedReceiptNo).FirstOrDefault();
-                            if (l1 != null)
+                            tblReceiptDetail lReceiptDetail = db.tblReceiptDetails.Where(n => n.ReceiptMasterId == lCreatedReceiptNo).FirstOrDefault();
+                            if (lReceiptDetail != null)
                             {
-                                var v1 = l1;
-                                v1.SrNo = 1;
-                                v1.InvoiceNo = txtInvoiceNo.Text;
-                                v1.InvoiceId = tblInvoiceMaster.InvoiceId;
-                                v1.InvoiceDate = Convert.ToDateTime(dtpDate.EditValue);
-                                v1.BillAmount = Convert.ToDecimal(LblBillAmount.Text);
-                                v1.ReceivedAmount = Convert.ToDecimal(0);
-                                v1.DueAmount = Convert.ToDecimal(0);
-                                v1.ReceiveAmount = Convert.ToDecimal(LblBillAmount.Text);
-                                v1.DiscountAmount = Convert.ToDecimal(0);
-                                v1.BalanceAmount = Convert.ToDecimal(0);
-                                v1.EntryModule = this.Name;
-                                v1.EntryModuleMode = "CashReceipt";
+                                lReceiptDetail.SrNo = 1;
+                                lReceiptDetail.InvoiceNo = txtInvoiceNo.Text;
+                                lReceiptDetail.InvoiceId = tblInvoiceMaster.InvoiceId;
+                                lReceiptDetail.InvoiceDate = Convert.ToDateTime(dtpDate.EditValue);
+                                lReceiptDetail.BillAmount = Convert.ToDecimal(LblBillAmount.Text);
+                                lReceiptDetail.ReceivedAmount = Convert.ToDecimal(0);
+                                lReceiptDetail.DueAmount = Convert.ToDecimal(0);
+                                lReceiptDetail.ReceiveAmount = Convert.ToDecimal(LblBillAmount.Text);
+                                lReceiptDetail.DiscountAmount = Convert.ToDecimal(0);
+                                lReceiptDetail.BalanceAmount = Convert.ToDecimal(0);
+                                lReceiptDetail.EntryModule = this.Name;
+                                lReceiptDetail.EntryModuleMode = "CashReceipt";
                                 db.SaveChanges();
 
                                 // For cash sales the full bill amount counts as received. With a
