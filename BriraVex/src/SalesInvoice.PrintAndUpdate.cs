@@ -232,9 +232,9 @@ namespace BriraVex
                     {
                         // Only a receipt already linked to this invoice is updated; this method
                         // never creates a receipt.
-                        var lCreatedReceiptNo = Convert.ToInt16(tblInvoiceMaster.ReceiptId);
+                        var lReceiptId = Convert.ToInt16(tblInvoiceMaster.ReceiptId);
                         
-                        tblReceiptMaster lReceipt = db.tblReceiptMasters.Where(n => n.ReceiptId == lCreatedReceiptNo).FirstOrDefault();
+                        tblReceiptMaster lReceipt = db.tblReceiptMasters.Where(n => n.ReceiptId == lReceiptId).FirstOrDefault();
                         if (lReceipt != null)
                         {
                             lReceipt.CustomerId = Convert.ToInt16(0);
@@ -256,9 +256,9 @@ namespace BriraVex
                         
                         // The invoice is marked paid only when a receipt detail row exists for
                         // this receipt id.
-                        if (lCreatedReceiptNo > 0)
+                        if (lReceiptId > 0)
                         {
-                            tblReceiptDetail lReceiptDetail = db.tblReceiptDetails.Where(n => n.ReceiptMasterId == lCreatedReceiptNo).FirstOrDefault();
+                            tblReceiptDetail lReceiptDetail = db.tblReceiptDetails.Where(n => n.ReceiptMasterId == lReceiptId).FirstOrDefault();
                             if (lReceiptDetail != null)
                             {
                                 lReceiptDetail.SrNo = 1;
@@ -279,7 +279,7 @@ namespace BriraVex
                                 // due amount of 0, the invoice shows as settled.
                                 tblInvoiceMaster.ReceivedAmount = Convert.ToDecimal(LblBillAmount.Text);
                                 tblInvoiceMaster.DueAmount = Convert.ToDecimal(0);
-                                tblInvoiceMaster.ReceiptId = lCreatedReceiptNo;
+                                tblInvoiceMaster.ReceiptId = lReceiptId;
                                 tblInvoiceMaster.ReceiveStatus = "Received";
                                 db.SaveChanges();
                             }
