@@ -237,8 +237,8 @@ namespace BriraVex
                         tblReceiptMaster lReceipt = db.tblReceiptMasters.Where(n => n.ReceiptId == lReceiptId).FirstOrDefault();
                         if (lReceipt != null)
                         {
-                            lReceipt.CustomerId = Convert.ToInt16(0);
-                            lReceipt.ReceiveById = Convert.ToInt16(1);
+                            lReceipt.CustomerId = 0;
+                            lReceipt.ReceiveById = 1;
                             lReceipt.ReceiveDate = Convert.ToDateTime(dtpDate.EditValue);
                             lReceipt.Amount = Convert.ToDecimal(LblBillAmount.Text);
                             lReceipt.ReferenceNo = txtReferenceNo.Text;
@@ -247,8 +247,8 @@ namespace BriraVex
                             lReceipt.EntryDate = DateTime.Now;
                             lReceipt.EntryTime = DateTime.Now.ToShortTimeString();
                             lReceipt.UserId = Convert.ToInt16(CommanSettings.gUserId);
-                            lReceipt.ReceivedAmount = Convert.ToDecimal(0);
-                            lReceipt.ExcessAmount = Convert.ToDecimal(0);
+                            lReceipt.ReceivedAmount = 0;
+                            lReceipt.ExcessAmount = 0;
                             lReceipt.EntryModule = this.Name;
                             lReceipt.EntryModuleMode = "CashReceipt" ;
                             db.SaveChanges();
@@ -266,11 +266,11 @@ namespace BriraVex
                                 lReceiptDetail.InvoiceId = tblInvoiceMaster.InvoiceId;
                                 lReceiptDetail.InvoiceDate = Convert.ToDateTime(dtpDate.EditValue);
                                 lReceiptDetail.BillAmount = Convert.ToDecimal(LblBillAmount.Text);
-                                lReceiptDetail.ReceivedAmount = Convert.ToDecimal(0);
-                                lReceiptDetail.DueAmount = Convert.ToDecimal(0);
+                                lReceiptDetail.ReceivedAmount = 0;
+                                lReceiptDetail.DueAmount = 0;
                                 lReceiptDetail.ReceiveAmount = Convert.ToDecimal(LblBillAmount.Text);
-                                lReceiptDetail.DiscountAmount = Convert.ToDecimal(0);
-                                lReceiptDetail.BalanceAmount = Convert.ToDecimal(0);
+                                lReceiptDetail.DiscountAmount = 0;
+                                lReceiptDetail.BalanceAmount = 0;
                                 lReceiptDetail.EntryModule = this.Name;
                                 lReceiptDetail.EntryModuleMode = "CashReceipt";
                                 db.SaveChanges();
@@ -278,7 +278,7 @@ namespace BriraVex
                                 // For cash sales the full bill amount counts as received. With a
                                 // due amount of 0, the invoice shows as settled.
                                 tblInvoiceMaster.ReceivedAmount = Convert.ToDecimal(LblBillAmount.Text);
-                                tblInvoiceMaster.DueAmount = Convert.ToDecimal(0);
+                                tblInvoiceMaster.DueAmount = 0;
                                 tblInvoiceMaster.ReceiptId = lReceiptId;
                                 tblInvoiceMaster.ReceiveStatus = "Received";
                                 db.SaveChanges();
