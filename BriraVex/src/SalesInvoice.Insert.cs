@@ -41,7 +41,7 @@ namespace BriraVex
                          // Any failed conversion of the screen values, such as empty date text,
                          // non-numeric due days or a null Tag, throws and rolls back.
                          // Convert.ToInt32 of a null EditValue yields 0.
-                         var objqmst = new tblInvoiceMaster()
+                         var objInvoiceMst = new tblInvoiceMaster()
                          {
                              InvoiceNo = txtInvoiceNo.Text,
                              InvoiceNumber = Convert.ToInt32(txtInvoiceNo.Tag),
@@ -79,24 +79,24 @@ namespace BriraVex
                          {
                              // Cash sales use customer id 0 and take the customer details from
                              // free text.
-                             objqmst.CustomerId = 0;
-                             objqmst.CustomerName = txtCustomerName.Text;
-                             objqmst.CustomerAddress = txtCustomerAddress.Text;
-                             objqmst.CustomerContactNo = txtCustomerContactNo.Text;
+                             objInvoiceMst.CustomerId = 0;
+                             objInvoiceMst.CustomerName = txtCustomerName.Text;
+                             objInvoiceMst.CustomerAddress = txtCustomerAddress.Text;
+                             objInvoiceMst.CustomerContactNo = txtCustomerContactNo.Text;
                          }
                          else if (cmbInvoiceType.Text.ToLower() == "credit")
                          {
-                             objqmst.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
-                             objqmst.CustomerName = sledCustomerName.Text;
+                             objInvoiceMst.CustomerId = Convert.ToInt16(sledCustomerName.EditValue);
+                             objInvoiceMst.CustomerName = sledCustomerName.Text;
                          }
                          
-                         entities.tblInvoiceMasters.AddObject(objqmst);
+                         entities.tblInvoiceMasters.AddObject(objInvoiceMst);
 
                          // Saving the master first makes the store-generated InvoiceId available.
                          // Detail, tax and receipt rows reference it.
                          entities.SaveChanges();
 
-                         if (objqmst.InvoiceId>0)
+                         if (objInvoiceMst.InvoiceId>0)
                          {
 
                              // Every cell read here must be non-null, because Value.ToString() on
@@ -105,7 +105,7 @@ namespace BriraVex
                              {
                                  var objitem = new tblInvoiceDetail()
                                  {
-                                     InvoiceMasterId = objqmst.InvoiceId,
+                                     InvoiceMasterId = objInvoiceMst.InvoiceId,
                                      Date = dtpDate.DateTime,
                                      SrNo = Convert.ToInt16(DgvItemDetails.Rows[i].Cells["iSrNo"].Value.ToString()),
                                      ItemId = Convert.ToInt16(DgvItemDetails.Rows[i].Cells["IItemCode"].Value.ToString()),
@@ -131,7 +131,7 @@ namespace BriraVex
                              }
                          }
 
-                        if (objqmst.InvoiceId > 0)
+                        if (objInvoiceMst.InvoiceId > 0)
                         {
                             for (int i = 0; i < DgvCalculationDetail.Rows.Count; i++)
                             {
@@ -140,7 +140,7 @@ namespace BriraVex
                                 // be present.
                                 var objcal = new tblInvoiceTaxesSummary()
                                 {
-                                    InvoiceMasterId = objqmst.InvoiceId,
+                                    InvoiceMasterId = objInvoiceMst.InvoiceId,
                                     TaxSummarySrNo = i+1,
                                     FieldName = DgvCalculationDetail.Rows[i].Cells["LblName"].Value.ToString(),
                                     FieldPer = DgvCalculationDetail.Rows[i].Cells["LblPer"].Value == null ? "" : DgvCalculationDetail.Rows[i].Cells["LblPer"].Value.ToString(),
@@ -162,7 +162,7 @@ namespace BriraVex
                              var result = entities.tblQuotationMasters.Where(c => c.QuotationId == mQuotationId).FirstOrDefault();
                              if (result != null)
                              {
-                                 result.Ref_InvoiceId = objqmst.InvoiceId;
+                                 result.Ref_InvoiceId = objInvoiceMst.InvoiceId;
                                  result.Status = "Invoiced";
                                  entities.SaveChanges();
                              }
@@ -218,7 +218,7 @@ namespace BriraVex
                                      ReceiptMasterId = objrcptmst.ReceiptId,
                                      SrNo = 1,
                                      InvoiceNo = txtInvoiceNo.Text,
-                                     InvoiceId = objqmst.InvoiceId,
+                                     InvoiceId = objInvoiceMst.InvoiceId,
                                      InvoiceDate = Convert.ToDateTime(dtpDate.EditValue),
                                      BillAmount = Convert.ToDecimal(LblBillAmount.Text),
                                      ReceivedAmount = Convert.ToDecimal(0),
@@ -234,12 +234,12 @@ namespace BriraVex
 
 
                                  //////update invoice////////
-                                 objqmst.ReceivedAmount = Convert.ToDecimal(LblBillAmount.Text);
+                                 objInvoiceMst.ReceivedAmount = Convert.ToDecimal(LblBillAmount.Text);
                                  // A cash invoice is settled at once, so it is closed with nothing
                                  // due and linked to its receipt.
-                                 objqmst.DueAmount = 0;
-                                 objqmst.ReceiptId = objrcptmst.ReceiptId;
-                                 objqmst.ReceiveStatus = "Received";
+                                 objInvoiceMst.DueAmount = 0;
+                                 objInvoiceMst.ReceiptId = objrcptmst.ReceiptId;
+                                 objInvoiceMst.ReceiveStatus = "Received";
                                  entities.SaveChanges();
                              }
                          }
@@ -263,7 +263,7 @@ namespace BriraVex
                                         /////////update grid data ////////////
 
                                         DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceNo"].Value=txtInvoiceNo.Text;
-                                        DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value=objqmst.InvoiceId;
+                                        DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value=objInvoiceMst.InvoiceId;
                                         DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceDate"].Value = Convert.ToDateTime(dtpDate.EditValue);
                                         DgvReceiptAdvanceDetail.Rows[i].Cells["BillAmount"].Value=Convert.ToDecimal(LblBillAmount.Text);
                                         
@@ -311,7 +311,7 @@ namespace BriraVex
                                 // loop filled with this invoice; the rows it left are skipped.
                                 for (int i = 0; i < DgvReceiptAdvanceDetail.RowCount; i++)
                                 {
-                                        if (Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value) != objqmst.InvoiceId) continue;
+                                        if (Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value) != objInvoiceMst.InvoiceId) continue;
                                         
                                             ////////// update Receipt Detail/////////
                                             int lsrno = i + 1;                                      
@@ -352,7 +352,7 @@ namespace BriraVex
                                         }
 
                                         /////update Invoice/////////////
-                                        var pInvoice = entities.tblInvoiceMasters.Where(c => c.InvoiceId == objqmst.InvoiceId).FirstOrDefault();
+                                        var pInvoice = entities.tblInvoiceMasters.Where(c => c.InvoiceId == objInvoiceMst.InvoiceId).FirstOrDefault();
                                         if (pInvoice != null)
                                         {
                                             // ReceivedAmount accumulates across rows, with a null
@@ -385,7 +385,7 @@ namespace BriraVex
                          transaction.Commit();
                          entities.AcceptAllChanges();
 
-                         return objqmst.InvoiceId.ToString();
+                         return objInvoiceMst.InvoiceId.ToString();
                      }
                      catch (Exception ex)
                      {
