@@ -247,8 +247,7 @@ namespace BriraVex
                         if (Convert.ToDecimal(btnAvailablebalance.Tag)>0)
                         {
                             // The answer was asked before the transaction began.
-                            var result = lAdjustResult;
-                            if (result==System.Windows.Forms.DialogResult.Yes)
+                            if (lAdjustResult==System.Windows.Forms.DialogResult.Yes)
                             {
                                 // Starts at the full bill and is reduced by each row's applied
                                 // amount. Once it reaches zero, the first loop leaves the
