@@ -276,7 +276,7 @@ namespace BriraVex
                                         }
                                         else
                                         {
-                                            DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiveAmount"].Value = Convert.ToDecimal(lreceiveamt);
+                                            DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiveAmount"].Value = lreceiveamt;
                                         }
 
                                         
