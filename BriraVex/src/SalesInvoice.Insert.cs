@@ -320,7 +320,7 @@ namespace BriraVex
                                             var objrecptdtl = new tblReceiptDetail()
                                             {
                                                 ReceiptMasterId = Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["ReceiptMasterId"].Value),
-                                                SrNo = lsrno++,
+                                                SrNo = lsrno,
                                                 InvoiceNo = DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceNo"].Value.ToString(),
                                                 InvoiceId=  Convert.ToInt32(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceId"].Value),
                                                 InvoiceDate=Convert.ToDateTime(DgvReceiptAdvanceDetail.Rows[i].Cells["InvoiceDate"].Value),
