@@ -189,9 +189,9 @@ namespace BriraVex
                              var objrcptmst = new tblReceiptMaster()
                              {
                                  ReceiptNumber = pReceiptNumber,
-                                 CustomerId = Convert.ToInt16(0),
+                                 CustomerId = 0,
                                  
-                                 ReceiveById = Convert.ToInt16(1),
+                                 ReceiveById = 1,
                                  ReceiveDate = Convert.ToDateTime(dtpDate.EditValue),
                                  Amount = Convert.ToDecimal(LblBillAmount.Text),
                                  ReferenceNo = txtReferenceNo.Text,
@@ -221,11 +221,11 @@ namespace BriraVex
                                      InvoiceId = objInvoiceMst.InvoiceId,
                                      InvoiceDate = Convert.ToDateTime(dtpDate.EditValue),
                                      BillAmount = Convert.ToDecimal(LblBillAmount.Text),
-                                     ReceivedAmount = Convert.ToDecimal(0),
-                                     DueAmount = Convert.ToDecimal(0),
+                                     ReceivedAmount = 0,
+                                     DueAmount = 0,
                                      ReceiveAmount = Convert.ToDecimal(LblBillAmount.Text),
-                                     DiscountAmount = Convert.ToDecimal(0),
-                                     BalanceAmount = Convert.ToDecimal(0),
+                                     DiscountAmount = 0,
+                                     BalanceAmount = 0,
                                      EntryModule = this.Name,
                                      EntryModuleMode = "CashReceipt"
                                  };
