@@ -36,7 +36,7 @@ namespace BriraVex
                 CmbBook.Focus();
                 return false;
             }
-            if (txtInvoiceNo.Text.ToString().Trim() == "")
+            if (txtInvoiceNo.Text.Trim() == "")
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Kindly Enter a Quotation No.!");
                 txtInvoiceNo.Focus();
@@ -125,7 +125,7 @@ namespace BriraVex
                     var serialWise = dbs.SerialMsts.Where(c => c.TransactionName == lbookname);
                     foreach (SerialMst l in serialWise)
                     {
-                        if (l.NumberMode.ToString().Trim().ToLower() == "A".ToLower())
+                        if (l.NumberMode.Trim().ToLower() == "A".ToLower())
                         {
                             pBtnNumberSettings.Tag = "A";
                             int NumbLngth = l.Number.Length;
