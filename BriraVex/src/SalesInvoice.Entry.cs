@@ -353,8 +353,7 @@ namespace BriraVex
                 // own stored number.
                 if (PkVal <= 0)
                 {
-                    var Invoice = db.tblInvoiceMasters.Any(c => c.InvoiceNo == txtInvoiceNo.Text.Trim());
-                    if (Invoice == true)
+                    if (db.tblInvoiceMasters.Any(c => c.InvoiceNo == txtInvoiceNo.Text.Trim()))
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Duplicate Invoice Number.");
                         // Focus is sent back, but nothing else stops the user from leaving the
