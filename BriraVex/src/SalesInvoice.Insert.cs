@@ -118,7 +118,7 @@ namespace BriraVex
                                      AfterTaxDiscountAmount = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IDiscountAfterTaxAmt"].Value.ToString()),
                                      TaxId = Convert.ToInt16(DgvItemDetails.Rows[i].Cells["ITaxCode"].Value.ToString()),
                                      ItemAmount = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IAmount"].Value.ToString()),
-                                     IsAmountIncludeTax = Convert.ToBoolean(DgvItemDetails.Rows[i].Cells["iAmtIncludeTax"].Value)==true?"1":"0",
+                                     IsAmountIncludeTax = Convert.ToBoolean(DgvItemDetails.Rows[i].Cells["iAmtIncludeTax"].Value)?"1":"0",
                                      Description = DgvItemDetails.Rows[i].Cells["iItemDesc"].Value.ToString(),
                                      TaxableAmount = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["INetAmount"].Value.ToString()),
                                      BeforeTaxDiscountAmountPerQty = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IDiscountBeforeTaxAmtPerQty"].Value.ToString()),

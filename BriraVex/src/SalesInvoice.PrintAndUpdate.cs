@@ -178,7 +178,7 @@ namespace BriraVex
                             tblInvoice.ItemAmount = Convert.ToDecimal(DgvItemDetails.Rows[i].Cells["IAmount"].Value.ToString());
                             // The include-tax flag is stored as the string "1" or "0", not as a
                             // boolean.
-                            if (Convert.ToBoolean(DgvItemDetails.Rows[i].Cells["iAmtIncludeTax"].Value) == true)
+                            if (Convert.ToBoolean(DgvItemDetails.Rows[i].Cells["iAmtIncludeTax"].Value))
                                 tblInvoice.IsAmountIncludeTax = "1";
                             else
                                 tblInvoice.IsAmountIncludeTax = "0";

@@ -692,7 +692,7 @@ namespace BriraVex
                 if (lInvoiceId.Length == 0) return;
 
                     // showing Print Preview;
-                    if (ChkPrintAfterSave.Checked == true && lInvoiceId.Length > 0)
+                    if (ChkPrintAfterSave.Checked && lInvoiceId.Length > 0)
                     {
                         // With print-after-save disabled, a preview is still shown. With it
                         // enabled, the preview flag chooses between preview and direct print.
