@@ -385,7 +385,6 @@ namespace BriraVex
                 Int16 ltaxcode = Convert.ToInt16(DgvItemDetails.Rows[I].Cells["iTaxCode"].Value);
                 string ltaxname = DgvItemDetails.Rows[I].Cells["iTaxName"].Value.ToString();
                 Decimal ldItemAmt = Convert.ToDecimal(DgvItemDetails.Rows[I].Cells["iAmount"].Value);
-                bool lTaxMstAvl = false;
                 decimal ldTaxper = 0;
                 decimal ldTaxAmount = 0;
                 lBillAmt += ldItemAmt;
@@ -397,7 +396,6 @@ namespace BriraVex
 
                     if ((TaxMst.MainTaxId == null) || (TaxMst.MainTaxId == 0))
                     {
-                        lTaxMstAvl = true;
                         ldTaxper = Convert.ToDecimal(TaxMst.TaxPer);
                         // Tax is rounded per item before being merged, so a bill total can differ
                         // from rounding the summed amount. Example: 1000 at 12.5 gives 125.00.
@@ -406,7 +404,6 @@ namespace BriraVex
                     }
                     else
                     {
-                        lTaxMstAvl = true;
                         // Group tax: each component rate is applied to the full item amount, not
                         // compounded. Rows arrive in descending SrNo, and since each new tax row
                         // is inserted at index 1, the lowest SrNo ends up on top.
