@@ -407,11 +407,11 @@ namespace BriraVex
                         // Group tax: each component rate is applied to the full item amount, not
                         // compounded. Rows arrive in descending SrNo, and since each new tax row
                         // is inserted at index 1, the lowest SrNo ends up on top.
-                        List<TaxesGroupDetail> ListTaxMst = db.TaxesGroupDetails.OrderByDescending(c => c.SrNo).Where(c => c.MainTaxId == ltaxcode).ToList();
+                        List<TaxesGroupDetail> ListTaxGroupDetail = db.TaxesGroupDetails.OrderByDescending(c => c.SrNo).Where(c => c.MainTaxId == ltaxcode).ToList();
                         
-                        foreach (TaxesGroupDetail objvar in ListTaxMst)
+                        foreach (TaxesGroupDetail objGroupDetail in ListTaxGroupDetail)
                         {
-                            TaxMst = db.TaxesMsts.Where(c => c.TaxId == objvar.ReferenceTaxId).FirstOrDefault();
+                            TaxMst = db.TaxesMsts.Where(c => c.TaxId == objGroupDetail.ReferenceTaxId).FirstOrDefault();
                             ldTaxper = Convert.ToDecimal(TaxMst.TaxPer);
                             ldTaxAmount = Math.Round(((ldItemAmt * ldTaxper) / 100), 2);
                             CalculateBillAmountExtend(TaxMst.TaxId, ldTaxAmount, TaxMst.TaxName, ldTaxper);

@@ -190,10 +190,10 @@ namespace BriraVex
                 else
                 {
                     // Group tax: each component rate is applied to the full item amount.
-                    List<TaxesGroupDetail> ListTaxMst = db.TaxesGroupDetails.OrderByDescending(c => c.SrNo).Where(c => c.MainTaxId == ltaxcode).ToList();
-                    foreach (TaxesGroupDetail objvar in ListTaxMst)
+                    List<TaxesGroupDetail> ListTaxGroupDetail = db.TaxesGroupDetails.OrderByDescending(c => c.SrNo).Where(c => c.MainTaxId == ltaxcode).ToList();
+                    foreach (TaxesGroupDetail objGroupDetail in ListTaxGroupDetail)
                     {
-                        TaxMst = db.TaxesMsts.Where(c => c.TaxId == objvar.ReferenceTaxId).FirstOrDefault();
+                        TaxMst = db.TaxesMsts.Where(c => c.TaxId == objGroupDetail.ReferenceTaxId).FirstOrDefault();
                         CalculateBillAmountExtend(TaxMst.TaxId, Math.Round(((ldItemAmt * Convert.ToDecimal(TaxMst.TaxPer)) / 100), 2), TaxMst.TaxName, Convert.ToDecimal(TaxMst.TaxPer));
                     }
                 }
